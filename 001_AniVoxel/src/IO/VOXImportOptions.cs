@@ -1,0 +1,6 @@
+namespace AniVoxel.IO;
+
+public class VOXImportOptions : ImportOptions
+{
+    public bool ReplaceCurrent;
+}

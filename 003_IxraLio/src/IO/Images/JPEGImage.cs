@@ -1,0 +1,9 @@
+namespace IxraLio.IO.Images;
+
+public class JPEGImage : Image
+{
+    public JPEGImage() { }
+
+
+
+}

@@ -1,0 +1,7 @@
+namespace IxraLio.IO.Images;
+
+public class PNGImage : Image
+{ 
+    public PNGImage() { }
+
+}

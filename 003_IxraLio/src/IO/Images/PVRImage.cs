@@ -1,0 +1,8 @@
+namespace IxraLio.IO.Images;
+
+public class PVRImage : Image
+{ 
+    public PVRImage()
+    { }
+    
+}

@@ -1,0 +1,6 @@
+namespace IxraLio.IO.Images;
+
+public class TIFFImage : Image
+{ 
+    public TIFFImage() { }
+}

@@ -1,0 +1,11 @@
+using IxraLio.Audio;
+
+namespace IxraLio.Platforms.Desktop
+{
+    /// <summary>
+    /// Adds no members to SoundDevice.
+    /// </summary>
+    public abstract class OpenALSoundDevice : SoundDevice
+    {
+    }
+}

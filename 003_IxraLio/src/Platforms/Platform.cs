@@ -1,0 +1,709 @@
+namespace IxraLio.Platforms;
+
+/// <summary>
+/// Each member's value is the numeric code the graphics driver expects, and the enum is backed by
+/// uint so a member can be cast straight to the driver's unsigned enum argument. Members are listed
+/// alphabetically, not by value, so declaration order carries no meaning.
+/// </summary>
+public enum PixelMap : uint
+{
+    GL_PIXEL_MAP_A_TO_A = 0x0C79,
+    GL_PIXEL_MAP_B_TO_B = 0x0C78,
+    GL_PIXEL_MAP_G_TO_G = 0x0C77,
+    GL_PIXEL_MAP_I_TO_A = 0x0C75,
+    GL_PIXEL_MAP_I_TO_B = 0x0C74,
+    GL_PIXEL_MAP_I_TO_G = 0x0C73,
+    GL_PIXEL_MAP_I_TO_I = 0x0C70,
+    GL_PIXEL_MAP_I_TO_R = 0x0C72,
+    GL_PIXEL_MAP_R_TO_R = 0x0C76,
+    GL_PIXEL_MAP_S_TO_S = 0x0C71,
+}
+
+/// <summary>
+/// Several members are aliases that share one value, for example GL_PACK_ROW_LENGTH and
+/// GL_PACK_ROW_LENGTH_NV are both 0x0D02. Enum.ToString or GetName returns only one of the names,
+/// and which one is not specified. A switch cannot list two aliases as separate cases, because
+/// duplicate case values do not compile.
+/// </summary>
+public enum PixelStoreParameter : uint
+{
+    GL_PACK_ALIGNMENT = 0x0D05,
+    GL_PACK_IMAGE_DEPTH_SGIS = 0x8131,
+    GL_PACK_IMAGE_HEIGHT = 0x806C,
+    GL_PACK_IMAGE_HEIGHT_EXT = 0x806C,
+    GL_PACK_LSB_FIRST = 0x0D01,
+    GL_PACK_RESAMPLE_OML = 0x8984,
+    GL_PACK_RESAMPLE_SGIX = 0x842E,
+    GL_PACK_ROW_LENGTH = 0x0D02,
+    GL_PACK_ROW_LENGTH_NV = 0x0D02,
+    GL_PACK_SKIP_IMAGES = 0x806B,
+    GL_PACK_SKIP_IMAGES_EXT = 0x806B,
+    GL_PACK_SKIP_PIXELS = 0x0D04,
+    GL_PACK_SKIP_PIXELS_NV = 0x0D04,
+    GL_PACK_SKIP_ROWS = 0x0D03,
+    GL_PACK_SKIP_ROWS_NV = 0x0D03,
+    GL_PACK_SKIP_VOLUMES_SGIS = 0x8130,
+    GL_PACK_SUBSAMPLE_RATE_SGIX = 0x85A0,
+    GL_PACK_SWAP_BYTES = 0x0D00,
+    GL_PIXEL_TILE_CACHE_SIZE_SGIX = 0x8145,
+    GL_PIXEL_TILE_GRID_DEPTH_SGIX = 0x8144,
+    GL_PIXEL_TILE_GRID_HEIGHT_SGIX = 0x8143,
+    GL_PIXEL_TILE_GRID_WIDTH_SGIX = 0x8142,
+    GL_PIXEL_TILE_HEIGHT_SGIX = 0x8141,
+    GL_PIXEL_TILE_WIDTH_SGIX = 0x8140,
+    GL_UNPACK_ALIGNMENT = 0x0CF5,
+    GL_UNPACK_IMAGE_DEPTH_SGIS = 0x8133,
+    GL_UNPACK_IMAGE_HEIGHT = 0x806E,
+    GL_UNPACK_IMAGE_HEIGHT_EXT = 0x806E,
+    GL_UNPACK_LSB_FIRST = 0x0CF1,
+    GL_UNPACK_RESAMPLE_OML = 0x8985,
+    GL_UNPACK_RESAMPLE_SGIX = 0x842F,
+    GL_UNPACK_ROW_LENGTH = 0x0CF2,
+    GL_UNPACK_ROW_LENGTH_EXT = 0x0CF2,
+    GL_UNPACK_SKIP_IMAGES = 0x806D,
+    GL_UNPACK_SKIP_IMAGES_EXT = 0x806D,
+    GL_UNPACK_SKIP_PIXELS = 0x0CF4,
+    GL_UNPACK_SKIP_PIXELS_EXT = 0x0CF4,
+    GL_UNPACK_SKIP_ROWS = 0x0CF3,
+    GL_UNPACK_SKIP_ROWS_EXT = 0x0CF3,
+    GL_UNPACK_SKIP_VOLUMES_SGIS = 0x8132,
+    GL_UNPACK_SUBSAMPLE_RATE_SGIX = 0x85A1,
+    GL_UNPACK_SWAP_BYTES = 0x0CF0,
+}
+
+/// <summary>
+/// Resample mode values given for the RESAMPLE_SGIX and RESAMPLE_OML entries of
+/// PixelStoreParameter.
+/// </summary>
+public enum PixelStoreResampleMode : uint
+{
+    GL_RESAMPLE_DECIMATE_SGIX = 0x8430,
+    GL_RESAMPLE_REPLICATE_SGIX = 0x8433,
+    GL_RESAMPLE_ZERO_FILL_SGIX = 0x8434,
+}
+
+/// <summary>
+/// Subsample rate values given for the SUBSAMPLE_RATE_SGIX entries of PixelStoreParameter.
+/// </summary>
+public enum PixelStoreSubsampleRate : uint
+{
+    GL_PIXEL_SUBSAMPLE_2424_SGIX = 0x85A3,
+    GL_PIXEL_SUBSAMPLE_4242_SGIX = 0x85A4,
+    GL_PIXEL_SUBSAMPLE_4444_SGIX = 0x85A2,
+}
+
+/// <summary>
+/// This enum mixes format codes such as GL_RGBA with extension-specific modes, so one parameter can
+/// take either kind.
+/// </summary>
+public enum PixelTexGenModeSGIX : uint
+{
+    GL_ALPHA = 0x1906,
+    /// <summary>
+    /// GL_NONE is 0, so default(PixelTexGenModeSGIX) and any field left unset read as GL_NONE.
+    /// </summary>
+    GL_NONE = 0,
+    GL_PIXEL_TEX_GEN_ALPHA_LS_SGIX = 0x8189,
+    GL_PIXEL_TEX_GEN_ALPHA_MS_SGIX = 0x818A,
+    GL_PIXEL_TEX_GEN_Q_CEILING_SGIX = 0x8184,
+    GL_PIXEL_TEX_GEN_Q_FLOOR_SGIX = 0x8186,
+    GL_PIXEL_TEX_GEN_Q_ROUND_SGIX = 0x8185,
+    GL_RGB = 0x1907,
+    GL_RGBA = 0x1908,
+};
+public enum PixelTexGenParameterNameSGIS : uint
+{
+    GL_PIXEL_FRAGMENT_ALPHA_SOURCE_SGIS = 0x8355,
+    GL_PIXEL_FRAGMENT_RGB_SOURCE_SGIS = 0x8354,
+};
+public enum PixelTransferParameter : uint
+{
+    GL_ALPHA_BIAS = 0x0D1D,
+    GL_ALPHA_SCALE = 0x0D1C,
+    GL_BLUE_BIAS = 0x0D1B,
+    GL_BLUE_SCALE = 0x0D1A,
+    GL_DEPTH_BIAS = 0x0D1F,
+    GL_DEPTH_SCALE = 0x0D1E,
+    GL_GREEN_BIAS = 0x0D19,
+    GL_GREEN_SCALE = 0x0D18,
+    GL_INDEX_OFFSET = 0x0D13,
+    GL_INDEX_SHIFT = 0x0D12,
+    GL_MAP_COLOR = 0x0D10,
+    GL_MAP_STENCIL = 0x0D11,
+    GL_POST_COLOR_MATRIX_ALPHA_BIAS = 0x80BB,
+    GL_POST_COLOR_MATRIX_ALPHA_BIAS_SGI = 0x80BB,
+    GL_POST_COLOR_MATRIX_ALPHA_SCALE = 0x80B7,
+    GL_POST_COLOR_MATRIX_ALPHA_SCALE_SGI = 0x80B7,
+    GL_POST_COLOR_MATRIX_BLUE_BIAS = 0x80BA,
+    GL_POST_COLOR_MATRIX_BLUE_BIAS_SGI = 0x80BA,
+    GL_POST_COLOR_MATRIX_BLUE_SCALE = 0x80B6,
+    GL_POST_COLOR_MATRIX_BLUE_SCALE_SGI = 0x80B6,
+    GL_POST_COLOR_MATRIX_GREEN_BIAS = 0x80B9,
+    GL_POST_COLOR_MATRIX_GREEN_BIAS_SGI = 0x80B9,
+    GL_POST_COLOR_MATRIX_GREEN_SCALE = 0x80B5,
+    GL_POST_COLOR_MATRIX_GREEN_SCALE_SGI = 0x80B5,
+    GL_POST_COLOR_MATRIX_RED_BIAS = 0x80B8,
+    GL_POST_COLOR_MATRIX_RED_BIAS_SGI = 0x80B8,
+    GL_POST_COLOR_MATRIX_RED_SCALE = 0x80B4,
+    GL_POST_COLOR_MATRIX_RED_SCALE_SGI = 0x80B4,
+    GL_POST_CONVOLUTION_ALPHA_BIAS = 0x8023,
+    GL_POST_CONVOLUTION_ALPHA_BIAS_EXT = 0x8023,
+    GL_POST_CONVOLUTION_ALPHA_SCALE = 0x801F,
+    GL_POST_CONVOLUTION_ALPHA_SCALE_EXT = 0x801F,
+    GL_POST_CONVOLUTION_BLUE_BIAS = 0x8022,
+    GL_POST_CONVOLUTION_BLUE_BIAS_EXT = 0x8022,
+    GL_POST_CONVOLUTION_BLUE_SCALE = 0x801E,
+    GL_POST_CONVOLUTION_BLUE_SCALE_EXT = 0x801E,
+    GL_POST_CONVOLUTION_GREEN_BIAS = 0x8021,
+    GL_POST_CONVOLUTION_GREEN_BIAS_EXT = 0x8021,
+    GL_POST_CONVOLUTION_GREEN_SCALE = 0x801D,
+    GL_POST_CONVOLUTION_GREEN_SCALE_EXT = 0x801D,
+    GL_POST_CONVOLUTION_RED_BIAS = 0x8020,
+    GL_POST_CONVOLUTION_RED_BIAS_EXT = 0x8020,
+    GL_POST_CONVOLUTION_RED_SCALE = 0x801C,
+    GL_POST_CONVOLUTION_RED_SCALE_EXT = 0x801C,
+    GL_RED_BIAS = 0x0D15,
+    GL_RED_SCALE = 0x0D14,
+};
+public enum PixelTransformPNameEXT : uint
+{
+    GL_PIXEL_CUBIC_WEIGHT_EXT = 0x8333,
+    GL_PIXEL_MAG_FILTER_EXT = 0x8331,
+    GL_PIXEL_MIN_FILTER_EXT = 0x8332,
+};
+
+public enum PixelTransformTargetEXT : uint
+{
+    GL_PIXEL_TRANSFORM_2D_EXT = 0x8330,
+}
+/// <summary>
+/// Four names here share 0x140B (GL_HALF_FLOAT and its vendor aliases), and four share 0x84FA.
+/// Comparing values treats all of them as equal, but ToString may print any of the aliases.
+/// </summary>
+public enum PixelType : uint
+{
+    GL_BITMAP = 0x1A00,
+    GL_BYTE = 0x1400,
+    GL_FLOAT = 0x1406,
+    GL_FLOAT_32_UNSIGNED_INT_24_8_REV = 0x8DAD,
+    GL_FLOAT_32_UNSIGNED_INT_24_8_REV_NV = 0x8DAD,
+    GL_HALF_APPLE = 0x140B,
+    GL_HALF_FLOAT = 0x140B,
+    GL_HALF_FLOAT_ARB = 0x140B,
+    GL_HALF_FLOAT_NV = 0x140B,
+    GL_INT = 0x1404,
+    GL_SHORT = 0x1402,
+    GL_UNSIGNED_BYTE = 0x1401,
+    GL_UNSIGNED_BYTE_2_3_3_REV = 0x8362,
+    GL_UNSIGNED_BYTE_2_3_3_REV_EXT = 0x8362,
+    GL_UNSIGNED_BYTE_3_3_2 = 0x8032,
+    GL_UNSIGNED_BYTE_3_3_2_EXT = 0x8032,
+    GL_UNSIGNED_INT = 0x1405,
+    GL_UNSIGNED_INT_10F_11F_11F_REV = 0x8C3B,
+    GL_UNSIGNED_INT_10F_11F_11F_REV_APPLE = 0x8C3B,
+    GL_UNSIGNED_INT_10F_11F_11F_REV_EXT = 0x8C3B,
+    GL_UNSIGNED_INT_10_10_10_2 = 0x8036,
+    GL_UNSIGNED_INT_10_10_10_2_EXT = 0x8036,
+    GL_UNSIGNED_INT_24_8 = 0x84FA,
+    GL_UNSIGNED_INT_24_8_EXT = 0x84FA,
+    GL_UNSIGNED_INT_24_8_NV = 0x84FA,
+    GL_UNSIGNED_INT_24_8_OES = 0x84FA,
+    GL_UNSIGNED_INT_2_10_10_10_REV = 0x8368,
+    GL_UNSIGNED_INT_2_10_10_10_REV_EXT = 0x8368,
+    GL_UNSIGNED_INT_5_9_9_9_REV = 0x8C3E,
+    GL_UNSIGNED_INT_5_9_9_9_REV_APPLE = 0x8C3E,
+    GL_UNSIGNED_INT_5_9_9_9_REV_EXT = 0x8C3E,
+    GL_UNSIGNED_INT_8_8_8_8 = 0x8035,
+    GL_UNSIGNED_INT_8_8_8_8_EXT = 0x8035,
+    GL_UNSIGNED_INT_8_8_8_8_REV = 0x8367,
+    GL_UNSIGNED_INT_8_8_8_8_REV_EXT = 0x8367,
+    GL_UNSIGNED_SHORT = 0x1403,
+    GL_UNSIGNED_SHORT_1_5_5_5_REV = 0x8366,
+    GL_UNSIGNED_SHORT_1_5_5_5_REV_EXT = 0x8366,
+    GL_UNSIGNED_SHORT_4_4_4_4 = 0x8033,
+    GL_UNSIGNED_SHORT_4_4_4_4_EXT = 0x8033,
+    GL_UNSIGNED_SHORT_4_4_4_4_REV = 0x8365,
+    GL_UNSIGNED_SHORT_4_4_4_4_REV_EXT = 0x8365,
+    GL_UNSIGNED_SHORT_4_4_4_4_REV_IMG = 0x8365,
+    GL_UNSIGNED_SHORT_5_5_5_1 = 0x8034,
+    GL_UNSIGNED_SHORT_5_5_5_1_EXT = 0x8034,
+    GL_UNSIGNED_SHORT_5_6_5 = 0x8363,
+    GL_UNSIGNED_SHORT_5_6_5_EXT = 0x8363,
+    GL_UNSIGNED_SHORT_5_6_5_REV = 0x8364,
+    GL_UNSIGNED_SHORT_5_6_5_REV_EXT = 0x8364,
+}
+
+/// <summary>
+/// Every point parameter has up to four vendor-suffixed aliases with the same code. Any alias
+/// selects the same driver setting.
+/// </summary>
+public enum PointParameterNameARB : uint
+{
+    GL_DISTANCE_ATTENUATION_EXT = 0x8129,
+    GL_DISTANCE_ATTENUATION_SGIS = 0x8129,
+    GL_POINT_DISTANCE_ATTENUATION = 0x8129,
+    GL_POINT_DISTANCE_ATTENUATION_ARB = 0x8129,
+    GL_POINT_FADE_THRESHOLD_SIZE = 0x8128,
+    GL_POINT_FADE_THRESHOLD_SIZE_ARB = 0x8128,
+    GL_POINT_FADE_THRESHOLD_SIZE_EXT = 0x8128,
+    GL_POINT_FADE_THRESHOLD_SIZE_SGIS = 0x8128,
+    GL_POINT_SIZE_MAX = 0x8127,
+    GL_POINT_SIZE_MAX_ARB = 0x8127,
+    GL_POINT_SIZE_MAX_EXT = 0x8127,
+    GL_POINT_SIZE_MAX_SGIS = 0x8127,
+    GL_POINT_SIZE_MIN = 0x8126,
+    GL_POINT_SIZE_MIN_ARB = 0x8126,
+    GL_POINT_SIZE_MIN_EXT = 0x8126,
+    GL_POINT_SIZE_MIN_SGIS = 0x8126,
+}
+
+public enum PolygonMode : uint
+{
+    GL_FILL = 0x1B02,
+    GL_LINE = 0x1B01,
+    GL_POINT = 0x1B00,
+}
+
+public enum PrecisionType : uint
+{
+    GL_HIGH_FLOAT = 0x8DF2,
+    GL_HIGH_INT = 0x8DF5,
+    GL_LOW_FLOAT = 0x8DF0,
+    GL_LOW_INT = 0x8DF3,
+    GL_MEDIUM_FLOAT = 0x8DF1,
+    GL_MEDIUM_INT = 0x8DF4,
+}
+
+public enum PreserveModeATI : uint
+{
+    GL_DISCARD_ATI = 0x8763,
+    GL_PRESERVE_ATI = 0x8762,
+}
+
+/// <summary>
+/// GL_POINTS is 0, so an uninitialized PrimitiveType means points rather than triangles. The codes
+/// fill 0 through 0x000E with no gaps, so any integer cast into that range names a real member.
+/// </summary>
+public enum PrimitiveType : uint
+{
+    GL_LINES = 0x0001,
+    GL_LINES_ADJACENCY = 0x000A,
+    GL_LINES_ADJACENCY_ARB = 0x000A,
+    GL_LINES_ADJACENCY_EXT = 0x000A,
+    GL_LINE_LOOP = 0x0002,
+    GL_LINE_STRIP = 0x0003,
+    GL_LINE_STRIP_ADJACENCY = 0x000B,
+    GL_LINE_STRIP_ADJACENCY_ARB = 0x000B,
+    GL_LINE_STRIP_ADJACENCY_EXT = 0x000B,
+    GL_PATCHES = 0x000E,
+    GL_PATCHES_EXT = 0x000E,
+    GL_POINTS = 0x0000,
+    GL_POLYGON = 0x0009,
+    GL_QUADS = 0x0007,
+    GL_QUADS_EXT = 0x0007,
+    GL_QUAD_STRIP = 0x0008,
+    GL_TRIANGLES = 0x0004,
+    GL_TRIANGLES_ADJACENCY = 0x000C,
+    GL_TRIANGLES_ADJACENCY_ARB = 0x000C,
+    GL_TRIANGLES_ADJACENCY_EXT = 0x000C,
+    GL_TRIANGLE_FAN = 0x0006,
+    GL_TRIANGLE_STRIP = 0x0005,
+    GL_TRIANGLE_STRIP_ADJACENCY = 0x000D,
+    GL_TRIANGLE_STRIP_ADJACENCY_ARB = 0x000D,
+    GL_TRIANGLE_STRIP_ADJACENCY_EXT = 0x000D,
+}
+
+/// <summary>
+/// Only one format is defined, so this parameter always carries 0x8875.
+/// </summary>
+public enum ProgramFormat : uint
+{
+    GL_PROGRAM_FORMAT_ASCII_ARB = 0x8875,
+}
+
+/// <summary>
+/// GL_TRANSFORM_FEEDBACK_BUFFER (0x8C8E) lies outside the 0x92E1 to 0x92F4 block that holds the
+/// other interfaces.
+/// </summary>
+public enum ProgramInterface : uint
+{
+    GL_BUFFER_VARIABLE = 0x92E5,
+    GL_COMPUTE_SUBROUTINE = 0x92ED,
+    GL_COMPUTE_SUBROUTINE_UNIFORM = 0x92F3,
+    GL_FRAGMENT_SUBROUTINE = 0x92EC,
+    GL_FRAGMENT_SUBROUTINE_UNIFORM = 0x92F2,
+    GL_GEOMETRY_SUBROUTINE = 0x92EB,
+    GL_GEOMETRY_SUBROUTINE_UNIFORM = 0x92F1,
+    GL_PROGRAM_INPUT = 0x92E3,
+    GL_PROGRAM_OUTPUT = 0x92E4,
+    GL_SHADER_STORAGE_BLOCK = 0x92E6,
+    GL_TESS_CONTROL_SUBROUTINE = 0x92E9,
+    GL_TESS_CONTROL_SUBROUTINE_UNIFORM = 0x92EF,
+    GL_TESS_EVALUATION_SUBROUTINE = 0x92EA,
+    GL_TESS_EVALUATION_SUBROUTINE_UNIFORM = 0x92F0,
+    GL_TRANSFORM_FEEDBACK_BUFFER = 0x8C8E,
+    GL_TRANSFORM_FEEDBACK_VARYING = 0x92F4,
+    GL_UNIFORM = 0x92E1,
+    GL_UNIFORM_BLOCK = 0x92E2,
+    GL_VERTEX_SUBROUTINE = 0x92E8,
+    GL_VERTEX_SUBROUTINE_UNIFORM = 0x92EE,
+}
+
+public enum ProgramInterfacePName : uint
+{
+    GL_ACTIVE_RESOURCES = 0x92F5,
+    GL_MAX_NAME_LENGTH = 0x92F6,
+    GL_MAX_NUM_ACTIVE_VARIABLES = 0x92F7,
+    GL_MAX_NUM_COMPATIBLE_SUBROUTINES = 0x92F8,
+}
+
+public enum ProgramParameterPName : uint
+{
+    GL_PROGRAM_BINARY_RETRIEVABLE_HINT = 0x8257,
+    GL_PROGRAM_SEPARABLE = 0x8258,
+}
+
+/// <summary>
+/// Some of these properties only exist for particular program kinds, such as the GEOMETRY and
+/// COMPUTE entries. The enum itself does not restrict which one is passed.
+/// </summary>
+public enum ProgramPropertyARB : uint
+{
+    GL_ACTIVE_ATOMIC_COUNTER_BUFFERS = 0x92D9,
+    GL_ACTIVE_ATTRIBUTES = 0x8B89,
+    GL_ACTIVE_ATTRIBUTE_MAX_LENGTH = 0x8B8A,
+    GL_ACTIVE_UNIFORMS = 0x8B86,
+    GL_ACTIVE_UNIFORM_BLOCKS = 0x8A36,
+    GL_ACTIVE_UNIFORM_BLOCK_MAX_NAME_LENGTH = 0x8A35,
+    GL_ACTIVE_UNIFORM_MAX_LENGTH = 0x8B87,
+    GL_ATTACHED_SHADERS = 0x8B85,
+    GL_COMPUTE_WORK_GROUP_SIZE = 0x8267,
+    GL_DELETE_STATUS = 0x8B80,
+    GL_GEOMETRY_INPUT_TYPE = 0x8917,
+    GL_GEOMETRY_OUTPUT_TYPE = 0x8918,
+    GL_GEOMETRY_VERTICES_OUT = 0x8916,
+    GL_INFO_LOG_LENGTH = 0x8B84,
+    GL_LINK_STATUS = 0x8B82,
+    GL_PROGRAM_BINARY_LENGTH = 0x8741,
+    GL_TRANSFORM_FEEDBACK_BUFFER_MODE = 0x8C7F,
+    GL_TRANSFORM_FEEDBACK_VARYINGS = 0x8C83,
+    GL_TRANSFORM_FEEDBACK_VARYING_MAX_LENGTH = 0x8C76,
+    GL_VALIDATE_STATUS = 0x8B83,
+}
+
+public enum ProgramResourceProperty : uint
+{
+    GL_ACTIVE_VARIABLES = 0x9305,
+    GL_ARRAY_SIZE = 0x92FB,
+    GL_ARRAY_STRIDE = 0x92FE,
+    GL_ATOMIC_COUNTER_BUFFER_INDEX = 0x9301,
+    GL_BLOCK_INDEX = 0x92FD,
+    GL_BUFFER_BINDING = 0x9302,
+    GL_BUFFER_DATA_SIZE = 0x9303,
+    GL_COMPATIBLE_SUBROUTINES = 0x8E4B,
+    GL_IS_PER_PATCH = 0x92E7,
+    GL_IS_ROW_MAJOR = 0x9300,
+    GL_LOCATION = 0x930E,
+    GL_LOCATION_COMPONENT = 0x934A,
+    GL_LOCATION_INDEX = 0x930F,
+    GL_MATRIX_STRIDE = 0x92FF,
+    GL_NAME_LENGTH = 0x92F9,
+    GL_NUM_ACTIVE_VARIABLES = 0x9304,
+    GL_NUM_COMPATIBLE_SUBROUTINES = 0x8E4A,
+    GL_OFFSET = 0x92FC,
+    GL_REFERENCED_BY_COMPUTE_SHADER = 0x930B,
+    GL_REFERENCED_BY_FRAGMENT_SHADER = 0x930A,
+    GL_REFERENCED_BY_GEOMETRY_SHADER = 0x9309,
+    GL_REFERENCED_BY_TESS_CONTROL_SHADER = 0x9307,
+    GL_REFERENCED_BY_TESS_EVALUATION_SHADER = 0x9308,
+    GL_REFERENCED_BY_VERTEX_SHADER = 0x9306,
+    GL_TOP_LEVEL_ARRAY_SIZE = 0x930C,
+    GL_TOP_LEVEL_ARRAY_STRIDE = 0x930D,
+    GL_TRANSFORM_FEEDBACK_BUFFER_INDEX = 0x934B,
+    GL_TRANSFORM_FEEDBACK_BUFFER_STRIDE = 0x934C,
+    GL_TYPE = 0x92FA,
+    /// <summary>
+    /// GL_UNIFORM has the same value, 0x92E1, as ProgramInterface.GL_UNIFORM. Casting between the
+    /// two enums therefore keeps the code unchanged.
+    /// </summary>
+    GL_UNIFORM = 0x92E1,
+}
+
+public enum ProgramStagePName : uint
+{
+    GL_ACTIVE_SUBROUTINES = 0x8DE5,
+    GL_ACTIVE_SUBROUTINE_MAX_LENGTH = 0x8E48,
+    GL_ACTIVE_SUBROUTINE_UNIFORMS = 0x8DE6,
+    GL_ACTIVE_SUBROUTINE_UNIFORM_LOCATIONS = 0x8E47,
+    GL_ACTIVE_SUBROUTINE_UNIFORM_MAX_LENGTH = 0x8E49,
+}
+
+public enum ProgramStringProperty : uint
+{
+    GL_PROGRAM_STRING_ARB = 0x8628,
+}
+
+public enum ProgramTarget : uint
+{
+    GL_COMPUTE_PROGRAM_NV = 0x90FB,
+    GL_FRAGMENT_PROGRAM_ARB = 0x8804,
+    GL_GEOMETRY_PROGRAM_NV = 0x8C26,
+    GL_TESS_CONTROL_PROGRAM_NV = 0x891E,
+    GL_TESS_EVALUATION_PROGRAM_NV = 0x891F,
+    GL_TEXT_FRAGMENT_SHADER_ATI = 0x8200,
+    GL_VERTEX_PROGRAM_ARB = 0x8620,
+}
+
+/// <summary>
+/// GL_TIMESTAMP and GL_TIMESTAMP_EXT are one code, 0x8E28.
+/// </summary>
+public enum QueryCounterTarget : uint
+{
+    GL_TIMESTAMP = 0x8E28,
+    GL_TIMESTAMP_EXT = 0x8E28,
+}
+
+/// <summary>
+/// GL_QUERY_RESULT and GL_QUERY_RESULT_NO_WAIT are distinct codes (0x8866 and 0x9194) and are not
+/// aliases of each other.
+/// </summary>
+public enum QueryObjectParameterName : uint
+{
+    GL_QUERY_RESULT = 0x8866,
+    GL_QUERY_RESULT_AVAILABLE = 0x8867,
+    GL_QUERY_RESULT_NO_WAIT = 0x9194,
+    GL_QUERY_TARGET = 0x82EA,
+}
+
+public enum QueryParameterName : uint
+{
+    GL_CURRENT_QUERY = 0x8865,
+    GL_QUERY_COUNTER_BITS = 0x8864,
+}
+
+public enum QueryTarget : uint
+{
+    GL_ANY_SAMPLES_PASSED = 0x8C2F,
+    GL_ANY_SAMPLES_PASSED_CONSERVATIVE = 0x8D6A,
+    GL_PRIMITIVES_GENERATED = 0x8C87,
+    GL_PRIMITIVES_SUBMITTED = 0x82EF,
+    GL_SAMPLES_PASSED = 0x8914,
+    GL_TIME_ELAPSED = 0x88BF,
+    GL_TRANSFORM_FEEDBACK_OVERFLOW = 0x82EC,
+    GL_TRANSFORM_FEEDBACK_PRIMITIVES_WRITTEN = 0x8C88,
+    GL_VERTEX_SHADER_INVOCATIONS = 0x82F0,
+    GL_VERTICES_SUBMITTED = 0x82EE,
+}
+
+public enum ReadBufferMode : uint
+{
+    /// <summary>
+    /// The AUX buffers run consecutively from 0x0409 to 0x040C, so GL_AUX0 + n gives AUXn for n
+    /// from 0 to 3.
+    /// </summary>
+    GL_AUX0 = 0x0409,
+    GL_AUX1 = 0x040A,
+    GL_AUX2 = 0x040B,
+    GL_AUX3 = 0x040C,
+    GL_BACK = 0x0405,
+    GL_BACK_LEFT = 0x0402,
+    GL_BACK_RIGHT = 0x0403,
+    /// <summary>
+    /// GL_COLOR_ATTACHMENTn equals 0x8CE0 + n; for example, attachment 10 is 0x8CE0 + 10 = 0x8CEA.
+    /// Because the list is alphabetical, ATTACHMENT10 to ATTACHMENT15 appear before ATTACHMENT2.
+    /// Compute an index from the base value rather than from declaration position.
+    /// </summary>
+    GL_COLOR_ATTACHMENT0 = 0x8CE0,
+    GL_COLOR_ATTACHMENT1 = 0x8CE1,
+    GL_COLOR_ATTACHMENT10 = 0x8CEA,
+    GL_COLOR_ATTACHMENT11 = 0x8CEB,
+    GL_COLOR_ATTACHMENT12 = 0x8CEC,
+    GL_COLOR_ATTACHMENT13 = 0x8CED,
+    GL_COLOR_ATTACHMENT14 = 0x8CEE,
+    GL_COLOR_ATTACHMENT15 = 0x8CEF,
+    GL_COLOR_ATTACHMENT2 = 0x8CE2,
+    GL_COLOR_ATTACHMENT3 = 0x8CE3,
+    GL_COLOR_ATTACHMENT4 = 0x8CE4,
+    GL_COLOR_ATTACHMENT5 = 0x8CE5,
+    GL_COLOR_ATTACHMENT6 = 0x8CE6,
+    GL_COLOR_ATTACHMENT7 = 0x8CE7,
+    GL_COLOR_ATTACHMENT8 = 0x8CE8,
+    GL_COLOR_ATTACHMENT9 = 0x8CE9,
+    GL_FRONT = 0x0404,
+    GL_FRONT_LEFT = 0x0400,
+    GL_FRONT_RIGHT = 0x0401,
+    GL_LEFT = 0x0406,
+    /// <summary>
+    /// GL_NONE and GL_NONE_OES are both 0, which is also default(ReadBufferMode).
+    /// </summary>
+    GL_NONE = 0,
+    GL_NONE_OES = 0,
+    GL_RIGHT = 0x0407,
+}
+
+public enum RenderbufferParameterName : uint
+{
+    GL_RENDERBUFFER_ALPHA_SIZE = 0x8D53,
+    GL_RENDERBUFFER_ALPHA_SIZE_EXT = 0x8D53,
+    GL_RENDERBUFFER_ALPHA_SIZE_OES = 0x8D53,
+    GL_RENDERBUFFER_BLUE_SIZE = 0x8D52,
+    GL_RENDERBUFFER_BLUE_SIZE_EXT = 0x8D52,
+    GL_RENDERBUFFER_BLUE_SIZE_OES = 0x8D52,
+    GL_RENDERBUFFER_COLOR_SAMPLES_NV = 0x8E10,
+    /// <summary>
+    /// GL_RENDERBUFFER_COVERAGE_SAMPLES_NV shares 0x8CAB with GL_RENDERBUFFER_SAMPLES and its
+    /// aliases. GL_RENDERBUFFER_SAMPLES_IMG, at 0x9133, is a different code despite its similar
+    /// name.
+    /// </summary>
+    GL_RENDERBUFFER_COVERAGE_SAMPLES_NV = 0x8CAB,
+    GL_RENDERBUFFER_DEPTH_SIZE = 0x8D54,
+    GL_RENDERBUFFER_DEPTH_SIZE_EXT = 0x8D54,
+    GL_RENDERBUFFER_DEPTH_SIZE_OES = 0x8D54,
+    GL_RENDERBUFFER_GREEN_SIZE = 0x8D51,
+    GL_RENDERBUFFER_GREEN_SIZE_EXT = 0x8D51,
+    GL_RENDERBUFFER_GREEN_SIZE_OES = 0x8D51,
+    GL_RENDERBUFFER_HEIGHT = 0x8D43,
+    GL_RENDERBUFFER_HEIGHT_EXT = 0x8D43,
+    GL_RENDERBUFFER_HEIGHT_OES = 0x8D43,
+    GL_RENDERBUFFER_INTERNAL_FORMAT = 0x8D44,
+    GL_RENDERBUFFER_INTERNAL_FORMAT_EXT = 0x8D44,
+    GL_RENDERBUFFER_INTERNAL_FORMAT_OES = 0x8D44,
+    GL_RENDERBUFFER_RED_SIZE = 0x8D50,
+    GL_RENDERBUFFER_RED_SIZE_EXT = 0x8D50,
+    GL_RENDERBUFFER_RED_SIZE_OES = 0x8D50,
+    GL_RENDERBUFFER_SAMPLES = 0x8CAB,
+    GL_RENDERBUFFER_SAMPLES_ANGLE = 0x8CAB,
+    GL_RENDERBUFFER_SAMPLES_APPLE = 0x8CAB,
+    GL_RENDERBUFFER_SAMPLES_EXT = 0x8CAB,
+    GL_RENDERBUFFER_SAMPLES_IMG = 0x9133,
+    GL_RENDERBUFFER_SAMPLES_NV = 0x8CAB,
+    GL_RENDERBUFFER_STENCIL_SIZE = 0x8D55,
+    GL_RENDERBUFFER_STENCIL_SIZE_EXT = 0x8D55,
+    GL_RENDERBUFFER_STENCIL_SIZE_OES = 0x8D55,
+    GL_RENDERBUFFER_STORAGE_SAMPLES_AMD = 0x91B2,
+    GL_RENDERBUFFER_WIDTH = 0x8D42,
+    GL_RENDERBUFFER_WIDTH_EXT = 0x8D42,
+    GL_RENDERBUFFER_WIDTH_OES = 0x8D42,
+}
+
+/// <summary>
+/// Both names are one target, 0x8D41.
+/// </summary>
+public enum RenderbufferTarget : uint
+{
+    GL_RENDERBUFFER = 0x8D41,
+    GL_RENDERBUFFER_OES = 0x8D41,
+}
+
+public enum RenderingMode : uint
+{
+    GL_FEEDBACK = 0x1C01,
+    GL_RENDER = 0x1C00,
+    GL_SELECT = 0x1C02,
+}
+
+/// <summary>
+/// These three codes are identical to the same-named members of PixelType and ScalarType, so a
+/// value cast between these enums keeps its meaning.
+/// </summary>
+public enum ReplacementCodeTypeSUN : uint
+{
+    GL_UNSIGNED_BYTE = 0x1401,
+    GL_UNSIGNED_INT = 0x1405,
+    GL_UNSIGNED_SHORT = 0x1403,
+}
+
+public enum SamplePatternEXT : uint
+{
+    GL_1PASS_EXT = 0x80A1,
+    GL_2PASS_0_EXT = 0x80A2,
+    GL_2PASS_1_EXT = 0x80A3,
+    GL_4PASS_0_EXT = 0x80A4,
+    GL_4PASS_1_EXT = 0x80A5,
+    GL_4PASS_2_EXT = 0x80A6,
+    GL_4PASS_3_EXT = 0x80A7,
+}
+
+/// <summary>
+/// This enum holds every value of SamplePatternEXT plus an SGIS alias for each one. Casting an EXT
+/// value into this enum always lands on a named member.
+/// </summary>
+public enum SamplePatternSGIS : uint
+{
+    GL_1PASS_EXT = 0x80A1,
+    GL_1PASS_SGIS = 0x80A1,
+    GL_2PASS_0_EXT = 0x80A2,
+    GL_2PASS_0_SGIS = 0x80A2,
+    GL_2PASS_1_EXT = 0x80A3,
+    GL_2PASS_1_SGIS = 0x80A3,
+    GL_4PASS_0_EXT = 0x80A4,
+    GL_4PASS_0_SGIS = 0x80A4,
+    GL_4PASS_1_EXT = 0x80A5,
+    GL_4PASS_1_SGIS = 0x80A5,
+    GL_4PASS_2_EXT = 0x80A6,
+    GL_4PASS_2_SGIS = 0x80A6,
+    GL_4PASS_3_EXT = 0x80A7,
+    GL_4PASS_3_SGIS = 0x80A7,
+}
+
+public enum SamplerParameterF : uint
+{
+    GL_TEXTURE_BORDER_COLOR = 0x1004,
+    GL_TEXTURE_LOD_BIAS = 0x8501,
+    GL_TEXTURE_MAX_ANISOTROPY = 0x84FE,
+    GL_TEXTURE_MAX_LOD = 0x813B,
+    GL_TEXTURE_MIN_LOD = 0x813A,
+    /// <summary>
+    /// This code, 0x8F6A, also appears in SamplerParameterI. The driver accepts it through either
+    /// the float or the integer setter.
+    /// </summary>
+    GL_TEXTURE_UNNORMALIZED_COORDINATES_ARM = 0x8F6A,
+}
+
+public enum SamplerParameterI : uint
+{
+    GL_TEXTURE_COMPARE_FUNC = 0x884D,
+    GL_TEXTURE_COMPARE_MODE = 0x884C,
+    GL_TEXTURE_MAG_FILTER = 0x2800,
+    GL_TEXTURE_MIN_FILTER = 0x2801,
+    GL_TEXTURE_UNNORMALIZED_COORDINATES_ARM = 0x8F6A,
+    GL_TEXTURE_WRAP_R = 0x8072,
+    GL_TEXTURE_WRAP_S = 0x2802,
+    GL_TEXTURE_WRAP_T = 0x2803,
+}
+
+/// <summary>
+/// The unsigned byte, short and int codes are 0x1401, 0x1403 and 0x1405, matching PixelType.
+/// </summary>
+public enum ScalarType : uint
+{
+    GL_UNSIGNED_BYTE = 0x1401,
+    GL_UNSIGNED_INT = 0x1405,
+    GL_UNSIGNED_SHORT = 0x1403,
+}
+
+public enum SecondaryColorPointerTypeIBM : uint
+{
+    GL_DOUBLE = 0x140A,
+    GL_FLOAT = 0x1406,
+    GL_INT = 0x1404,
+    GL_SHORT = 0x1402,
+}
+
+public enum SemaphoreParameterName : uint
+{
+    /// <summary>
+    /// GL_D3D12_FENCE_VALUE_EXT and GL_TIMELINE_SEMAPHORE_VALUE_NV share 0x9595, so the driver
+    /// cannot tell which name was used.
+    /// </summary>
+    GL_D3D12_FENCE_VALUE_EXT = 0x9595,
+    GL_SEMAPHORE_TYPE_BINARY_NV = 0x95B4,
+    GL_SEMAPHORE_TYPE_NV = 0x95B3,
+    GL_SEMAPHORE_TYPE_TIMELINE_NV = 0x95B5,
+    GL_TIMELINE_SEMAPHORE_VALUE_NV = 0x9595,
+}
+
+public enum SeparableTarget : uint
+{
+    GL_SEPARABLE_2D = 0x8012,
+}
