@@ -100,7 +100,7 @@ internal class AnivoxelGame : Game
         _state.Camera.LookAt = Model.NotEmptyBounds.Center;
         _state.Camera.CameraDistance = Model.NotEmptyBounds.Size.Length * 2f;
         _gui = new EditorGUI(Window, GraphicsDevice, Input, Content, _state);
-        _gui.RegisterTexture("AboutLogo", Content.LoadImage(GraphicsDevice, "AboutLogo", IxraLio.Platforms.TextureWrapMode.ClampToEdge));
+        _gui.RegisterTexture("AboutLogo", Content.LoadImage(GraphicsDevice, "AboutLogo", IxraLio.Platforms.TextureWrapMode.GL_CLAMP_TO_EDGE));
         _gui.OnExit += Exit;
         Window.OnDragDrop += _gui.HandleDragDrop;
         Window.OnClosing += _gui.HandleClosing;
@@ -133,7 +133,7 @@ internal class AnivoxelGame : Game
             return;
         }
 
-        if (Input.Keyboard.GetState(Keys.Space) == ButtonState.Pressed && _state.ActiveAnimation != null)
+        if (Input.Keyboard.GetState(Keys.Space) == ButtonState.JustPressed && _state.ActiveAnimation != null)
         {
             if (_state.PlaybackState == PlaybackState.Playing)
             {
@@ -149,15 +149,15 @@ internal class AnivoxelGame : Game
         // keeps Ctrl+S release frames from also triggering these actions.
         if (Input.Keyboard.IsKeyDown(Keys.Ctrl)
             && !Input.Keyboard.IsKeyDown(Keys.Shift)
-            && Input.Keyboard.GetState(Keys.S) != ButtonState.JustReleased
-            && Input.Keyboard.GetState(Keys.O) == ButtonState.JustReleased)
+            && Input.Keyboard.GetState(Keys.S) != ButtonState.Released
+            && Input.Keyboard.GetState(Keys.O) == ButtonState.Released)
         {
             _state.ShowOpenNextFrame = true;
         }
         else if (Input.Keyboard.IsKeyDown(Keys.Ctrl)
             && !Input.Keyboard.IsKeyDown(Keys.Shift)
-            && Input.Keyboard.GetState(Keys.S) != ButtonState.JustReleased
-            && Input.Keyboard.GetState(Keys.Z) == ButtonState.JustReleased)
+            && Input.Keyboard.GetState(Keys.S) != ButtonState.Released
+            && Input.Keyboard.GetState(Keys.Z) == ButtonState.Released)
         {
             _state.UndoRedo.Undo();
             // After undo or redo the mesh is rebuilt and the file counts as unsaved.
@@ -167,8 +167,8 @@ internal class AnivoxelGame : Game
         else if (
             Input.Keyboard.IsKeyDown(Keys.Ctrl)
             && !Input.Keyboard.IsKeyDown(Keys.Shift)
-            && Input.Keyboard.GetState(Keys.S) != ButtonState.JustReleased
-            && Input.Keyboard.GetState(Keys.Y) == ButtonState.JustReleased)
+            && Input.Keyboard.GetState(Keys.S) != ButtonState.Released
+            && Input.Keyboard.GetState(Keys.Y) == ButtonState.Released)
         {
             _state.UndoRedo.Redo();
             _state.ModelStateDirty = true;
@@ -256,7 +256,7 @@ internal class AnivoxelGame : Game
         var saved = _state.IsSaveDirty ? " *" : string.Empty;
         Title = $"AniVoxel - {modelName}{saved}";
 
-        GraphicsDevice.GL.GLEnable(EnableCap.DepthTest);
+        GraphicsDevice.GL.GLEnable(EnableCap.GL_DEPTH_TEST);
         GraphicsDevice.ClearColor = _state.BackgroundColor;
         GraphicsDevice.Clear(ClearOptions.ColorBufferBit | ClearOptions.DepthBufferBit);
         GraphicsDevice.BlendState = BlendState.Default;
@@ -344,7 +344,7 @@ internal class AnivoxelGame : Game
         _instancedBuffer.Bind();
         _instancedBuffer.MapVertexDeclaration(_instancedVoxelShader, 2, 1);
         GraphicsDevice.DrawInstancedPrimitives(
-            _state.ShowWireframe ? PrimitiveType.LineList : PrimitiveType.Triangles,
+            _state.ShowWireframe ? PrimitiveType.GL_LINES : PrimitiveType.GL_TRIANGLES,
             0,
             36,
             _renderVoxelCount);
@@ -358,7 +358,7 @@ internal class AnivoxelGame : Game
         if (_state.ShowBones)
         {
             // Detect bone handle selection
-            if (_state.ToolState == ToolState.Selection && !_state.DisableViewportInput && _state.IsMouseInViewport)
+            if (_state.ToolState == ToolState.Cursor && !_state.DisableViewportInput && _state.IsMouseInViewport)
             {
                 // Picks the bone whose intersection is closest to the ray origin.
                 _state.HoveredBoneId = null;
@@ -412,7 +412,7 @@ internal class AnivoxelGame : Game
         }
 
         _state.VoxelSelector.RenderOverlay();
-        if (_state.CameraCrop != null)
+        if (_state.CameraCrop is { Width: > 0, Height: > 0 })
         {
             _cameraCropRectangle.Render(_state.CameraCrop);
         }

@@ -1,4 +1,5 @@
 using IxraLio;
+using IxraLio.Utilities;
 
 namespace AniVoxel;
 /// <summary>
@@ -126,9 +127,9 @@ public class Armature
     public Matrix GetRotationMat4(Vector3 rotation)
     {
         // Multiplication order corresponds so that X is applied first, then Y, then Z
-        return Matrix.CreateRotationZ((double)rotation.Z * MathUtils.DegreeToRadian)
-             * Matrix.CreateRotationY((double)rotation.Y * MathUtils.DegreeToRadian)
-             * Matrix.CreateRotationX((double)rotation.X * MathUtils.DegreeToRadian);
+        return Matrix.CreateRotationZ((double)rotation.Z * MathExtensions.DegreeToRadiansFactor)
+             * Matrix.CreateRotationY((double)rotation.Y * MathExtensions.DegreeToRadiansFactor)
+             * Matrix.CreateRotationX((double)rotation.X * MathExtensions.DegreeToRadiansFactor);
     }
 
     public Vector3 GetBoneOffset(Bone bone)
@@ -165,9 +166,9 @@ public class Armature
         var graphSeries = animation.BoneGraphs[bone.Id];
         // The curve rotation (X, then Y, then Z) and curve translation apply before the bone's own
         // rest rotation and offset, so curve values are in the bone's local frame.
-        var graphMat4 = Matrix.CreateRotationZ(graphSeries[GraphBoneSeriesKey.rZ].GetValueAt(t) * MathUtils.DegreeToRadian)
-                      * Matrix.CreateRotationY(graphSeries[GraphBoneSeriesKey.rY].GetValueAt(t) * MathUtils.DegreeToRadian)
-                      * Matrix.CreateRotationX(graphSeries[GraphBoneSeriesKey.rX].GetValueAt(t) * MathUtils.DegreeToRadian)
+        var graphMat4 = Matrix.CreateRotationZ(graphSeries[GraphBoneSeriesKey.rZ].GetValueAt(t) * MathExtensions.DegreeToRadiansFactor)
+                      * Matrix.CreateRotationY(graphSeries[GraphBoneSeriesKey.rY].GetValueAt(t) * MathExtensions.DegreeToRadiansFactor)
+                      * Matrix.CreateRotationX(graphSeries[GraphBoneSeriesKey.rX].GetValueAt(t) * MathExtensions.DegreeToRadiansFactor)
                       * Matrix.CreateTranslation(
                             graphSeries[GraphBoneSeriesKey.tX].GetValueAt(t),
                             graphSeries[GraphBoneSeriesKey.tY].GetValueAt(t),

@@ -20,7 +20,7 @@ public class ArmatureAnimation(Armature armature, int id, string name)
     public int MeshGraphCount => MeshGraphs.Count;
     public IEnumerable<int> MeshGraphKeys => MeshGraphs.Keys;
 
-    public ArmatureAnimation Copy(Armature armature, int? id)
+    public ArmatureAnimation Copy(Armature armature, int? id = null)
     {
         ArmatureAnimation animation;
 

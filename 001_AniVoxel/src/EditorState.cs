@@ -158,10 +158,10 @@ public partial class EditorState
     }
 
     // Whether to show editing tools for placing/erasing voxels
-    public bool VoxelAssignmentActive => ToolState is ToolState.VoxelAssignment or ToolState.VoxelSelection;
+    public bool VoxelAssignmentActive => ToolState is ToolState.AssignVoxels or ToolState.AssignVoxelsArea;
 
     // Whether to show the translation gizmo (when the mouse is hovering over it) or editing shapes for a selected bone
-    public bool GizmoActive => ToolState is ToolState.Move or ToolState.Transform;
+    public bool GizmoActive => ToolState is ToolState.GizmoMove or ToolState.GizmoRotate;
 
     /// <summary>
     /// Null when nothing is selected or the selected id no longer exists.

@@ -86,7 +86,7 @@ public class MirrorUtils
             _mirrorAxesPlaneVertexByteBuffer.SetVertexPositionColor(p.Position - right - up, color);
             _mirrorAxesPlaneVertexBuffer.BufferData(_mirrorAxesPlaneVertexByteBuffer.WrittenBuffer);
             _vertexColorShader.WorldViewProjection = _state.Camera.ViewProjection;
-            _graphicsDevice.DrawPrimitives(IxraLio.Platforms.PrimitiveType.Triangles, 0, 6);
+            _graphicsDevice.DrawPrimitives(IxraLio.Platforms.PrimitiveType.GL_TRIANGLES, 0, 6);
             _vertexColorShader.End();
             // The flag is reset after drawing, so a single ShowMirrorAxesPlane call shows the
             // plane once.

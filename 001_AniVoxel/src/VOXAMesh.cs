@@ -2,7 +2,6 @@ using System;
 using System.Numerics;
 using System.Collections.Generic;
 using IxraLio;
-using IxraLio.Graphics.VoxelMeshFormats;
 using IxraLio.Collections;
 
 namespace AniVoxel

@@ -70,19 +70,19 @@ namespace AniVoxel
 
             // Up and Down move the layer cutoff one step, clamped to 0 and the height of the
             // non-empty bounds, and mark the model dirty so it redraws.
-            if (input.Keyboard.GetState(Keys.Up) == ButtonState.Pressed)
+            if (input.Keyboard.GetState(Keys.Up) == ButtonState.JustPressed)
             {
                 _state.LayerCutoffHeight = Math.Min(_state.Model.NotEmptyBounds.Height, _state.LayerCutoffHeight + 1);
                 _state.ModelStateDirty = true;
             }
-            else if (input.Keyboard.GetState(Keys.Down) == ButtonState.Pressed)
+            else if (input.Keyboard.GetState(Keys.Down) == ButtonState.JustPressed)
             {
                 _state.LayerCutoffHeight = Math.Max(0, _state.LayerCutoffHeight - 1);
                 _state.ModelStateDirty = true;
             }
 
             // Reset
-            if (input.Mouse.LeftButton == ButtonState.None)
+            if (input.Mouse.LeftButton == ButtonState.NotPressed)
             {
                 // With no button down, any half-finished brush stroke or box drag is dropped
                 // without applying anything.
@@ -112,7 +112,7 @@ namespace AniVoxel
             if (_state.ToolState == ToolState.AssignVoxels)
             {
                 // Paint circle
-                if (input.Mouse.LeftButton == ButtonState.Pressed)
+                if (input.Mouse.LeftButton == ButtonState.JustPressed)
                 {
                     // A new press starts a fresh stroke; while held, hits keep accumulating in the
                     // set, so the brush paints along the mouse path.
@@ -120,7 +120,7 @@ namespace AniVoxel
                     _paintPosition = pos;
                     _updateSelectedVoxelsFromCircle();
                 }
-                else if (input.Mouse.LeftButton == ButtonState.Held && _paintPosition.HasValue)
+                else if (input.Mouse.LeftButton == ButtonState.Pressed && _paintPosition.HasValue)
                 {
                     _paintPosition = pos;
                     _updateSelectedVoxelsFromCircle();
@@ -174,12 +174,12 @@ namespace AniVoxel
                 _selectedVoxels.Clear();
 
                 // Start area select
-                if (input.Mouse.LeftButton == ButtonState.Pressed)
+                if (input.Mouse.LeftButton == ButtonState.JustPressed)
                 {
                     _startAreaSelect = pos;
                     _endAreaSelect = _startAreaSelect;
                 }
-                else if (input.Mouse.LeftButton == ButtonState.Held && _startAreaSelect.HasValue)
+                else if (input.Mouse.LeftButton == ButtonState.Pressed && _startAreaSelect.HasValue)
                 {
                     _endAreaSelect = pos;
                     _updateSelectedVoxelsFromArea();

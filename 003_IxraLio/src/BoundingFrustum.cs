@@ -201,6 +201,32 @@ public class BoundingFrustum: Bounding
     public float? Intersects(Ray ray) => null;
 
     /// <summary>
+    /// Front when all eight corners lie on the plane's positive side, Back when all lie on its
+    /// negative side, Intersects otherwise.
+    /// </summary>
+    public PlaneIntersectionType Intersects(Plane plane)
+    {
+        var front = 0;
+        var back = 0;
+        foreach (var corner in new[] { CornerNLT, CornerNLB, CornerNRT, CornerNRB, CornerFLT, CornerFLB, CornerFRT, CornerFRB })
+        {
+            var distance = Vector3.Dot(plane.Normal, corner) + plane.Distance;
+            if (distance > 0)
+            {
+                front++;
+            }
+            else if (distance < 0)
+            {
+                back++;
+            }
+        }
+
+        return front == 8 ? PlaneIntersectionType.Front
+            : back == 8 ? PlaneIntersectionType.Back
+            : PlaneIntersectionType.Intersects;
+    }
+
+    /// <summary>
     /// Returns a string representation of this BoundingFrustum.
     /// </summary>
     /// <returns>String representation of this BoundingFrustum.</returns>

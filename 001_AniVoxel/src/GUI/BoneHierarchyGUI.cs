@@ -79,18 +79,18 @@ public class BoneHierarchyGUI {
             _layoutHierarchySettings();
             _layoutBoneSettings();
             _layoutAnimationSettings();
-
-            ImGui.End();
         }
+
+        ImGui.End();
     }
 
     private void _layoutHeader(uint id, string title, int sizeX = -1) {
         ImGuiUtils.PushStyleColor(ImGuiCol.FrameBg, Theme.Blue.Base);
-        if (ImGui.BeginChild(id, new Vector2(sizeX, 24), ImGuiChildFlags.FrameStyle)) {
+        if (ImGui.BeginChildFrame(id, new Vector2(sizeX, 24))) {
             ImGui.TextUnformatted(title);
         }
 
-        ImGui.EndChild();
+        ImGui.EndChildFrame();
         ImGui.PopStyleColor();
     }
 
@@ -100,7 +100,7 @@ public class BoneHierarchyGUI {
         // Mesh hover is reset every frame and set again only by a hovered tree node.
         _state.HoveredMeshId = null;
 
-        var treeNodeFlags = ImGuiTreeNodeFlags.AllowOverlap | ImGuiTreeNodeFlags.Leaf | ImGuiTreeNodeFlags.FramePadding | ImGuiTreeNodeFlags.SpanFullWidth;
+        var treeNodeFlags = ImGuiTreeNodeFlags.AllowItemOverlap | ImGuiTreeNodeFlags.Leaf | ImGuiTreeNodeFlags.FramePadding | ImGuiTreeNodeFlags.SpanFullWidth;
         var ids = _state.Model.MeshIds;
         // Meshes are listed in ascending id order.
         Array.Sort(ids);
@@ -192,7 +192,7 @@ public class BoneHierarchyGUI {
             if (b.ParentId == bone.Id)
                 childBones.Add(b.Id);
 
-        var treeNodeFlags = ImGuiTreeNodeFlags.AllowOverlap | ImGuiTreeNodeFlags.DefaultOpen | ImGuiTreeNodeFlags.OpenOnArrow | ImGuiTreeNodeFlags.FramePadding | ImGuiTreeNodeFlags.SpanFullWidth;
+        var treeNodeFlags = ImGuiTreeNodeFlags.AllowItemOverlap | ImGuiTreeNodeFlags.DefaultOpen | ImGuiTreeNodeFlags.OpenOnArrow | ImGuiTreeNodeFlags.FramePadding | ImGuiTreeNodeFlags.SpanFullWidth;
         if (_state.SelectedBoneId == bone.Id || _state.HoveredBoneId == bone.Id) treeNodeFlags |= ImGuiTreeNodeFlags.Selected;
         if (childBones.IsEmpty())
             treeNodeFlags |= ImGuiTreeNodeFlags.Leaf;
@@ -578,7 +578,7 @@ public class BoneHierarchyGUI {
             ImGui.SameLine(windowX - 53);
             if (ImGuiUtils.Button(Icons.Copy.Text(), EditorGUI.ViewportButtonSize, animations.IsEmpty() || _state.ActiveAnimation == null, Theme.Green)) {
                 // The copy gets its own id and becomes the selected animation.
-                var newAnimation = animation.Copy(_state.Model.Armature);
+                var newAnimation = animation.Copy(_state.Model.Armature, null);
                 _state.SelectedAnimationId = newAnimation.Id;
                 _state.UndoRedo.RegisterAction(new CopyAnimationAction(animation.Id, newAnimation.Id));
             }

@@ -13,7 +13,7 @@ public class MeshedExportOptions : ExportOptions
 
     public ExportTextureType Textures;
 
-    public AxisType UpAxis = AxisType.PositiveY;
+    public AxisType UpAxis = AxisType.Y;
 
     public bool ZipFiles = true;
 

@@ -5,7 +5,6 @@ using IxraLio;
 using IxraLio.Collections;
 using IxraLio.Graphics;
 using IxraLio.Voxels;
-using AniVoxel.Graphics;
 
 namespace AniVoxel.IO;
 

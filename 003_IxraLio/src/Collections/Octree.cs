@@ -898,9 +898,9 @@ public class OctreeBranchNode<T> : OctreeNode<T>
             MinX = StartPositionX;
             MinY = StartPositionY;
             MinZ = StartPositionZ;
-            MaxX = StartPositionX + Size - 1;
-            MaxY = StartPositionY + Size - 1;
-            MaxZ = StartPositionZ + Size - 1;
+            MaxX = StartPositionX + Size;
+            MaxY = StartPositionY + Size;
+            MaxZ = StartPositionZ + Size;
             BoundsSet = true;
             return;
         }

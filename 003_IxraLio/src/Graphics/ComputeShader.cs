@@ -211,7 +211,7 @@ public class ComputeShader : GraphicsResource
 
     public void SetUniform4Fv(string name, Matrix value)
     {
-        GL.GLUniformMatrix4Fv(_getUniformLocation(name), 1, false, value.ToList().ToArray());
+        GL.GLUniformMatrix4Fv(_getUniformLocation(name), 1, false, value.ToArray());
     }
 
     /// <summary>
@@ -220,7 +220,7 @@ public class ComputeShader : GraphicsResource
     /// </summary>
     public void SetTextureSampler(string samplerName, Texture texture, int index = 0)
     {
-        GL.GLActiveTexture((TextureUnit)(TextureUnit.GL_TEXTURE0 + index));
+        GL.GLActiveTexture((TextureUnit)(TextureUnit.GL_TEXTURE0 + (uint)index));
         GL.GLBindTexture(TextureTarget.GL_TEXTURE_2D, texture.Handle);
         GL.GLUniform1I(_getUniformLocation(samplerName), index);
     }
@@ -233,7 +233,7 @@ public class ComputeShader : GraphicsResource
     {
         for (var i = 0; i < textures.Length; i++)
         {
-            GL.GLActiveTexture((TextureUnit)(TextureUnit.GL_TEXTURE0 + i + startUnitIndex));
+            GL.GLActiveTexture((TextureUnit)(TextureUnit.GL_TEXTURE0 + (uint)(i + startUnitIndex)));
             GL.GLBindTexture(TextureTarget.GL_TEXTURE_2D, textures[i].Handle);
             GL.GLUniform1I(_getUniformLocation(samplerNames[i]), startUnitIndex + i);
         }

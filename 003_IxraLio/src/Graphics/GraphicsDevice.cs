@@ -163,9 +163,12 @@ public class GraphicsDevice
         if (Debugger.IsAttached)
         {
             GL.GLEnable(EnableCap.GL_DEBUG_OUTPUT);
-            GL.GLDebugMessageCallback(_onDebugMessage, nint.Zero);
+            GL.GLDebugMessageCallback(_debugProc, nint.Zero);
         }
     }
+
+    // Held in a field so the delegate GL calls back into is not collected.
+    private static readonly DebugProc _debugProc = _onDebugMessage;
 
     private static void _onDebugMessage(DebugSource source, DebugType type, int id, DebugSeverity severity,
         int length,

@@ -22,6 +22,24 @@ public class VertexDeclaration
         VertexStride = total;
     }
 
+    /// <summary>
+    /// Elements keep the byte offsets they are given, and the stride ends after the furthest
+    /// element. ImGui's vertex (Vector2 at 0, Vector2 at 8, Color at 16) gives a stride of 20.
+    /// </summary>
+    public VertexDeclaration(params VertexElement[] elements)
+    {
+        Elements = new VertexElementType[elements.Length];
+        Offsets = new int[elements.Length];
+        Sizes = new int[elements.Length];
+        for (var i = 0; i < elements.Length; i++)
+        {
+            Elements[i] = (VertexElementType)elements[i].Format;
+            Offsets[i] = elements[i].Offset;
+            Sizes[i] = GetSizeForType(Elements[i]);
+            VertexStride = Math.Max(VertexStride, Offsets[i] + Sizes[i]);
+        }
+    }
+
     public readonly VertexElementType[] Elements;
     public readonly int[] Offsets;
     public readonly int[] Sizes;

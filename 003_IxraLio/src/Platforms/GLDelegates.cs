@@ -270,7 +270,9 @@ public delegate void glTexCoord2f(float s, float t);
 /// </summary>
 public delegate void glTexCoord2fColor3fVertex3fSUN(float s, float t, float r, float g, float b, float x, float y, float z);
 public delegate void glTexCoord2fColor3fVertex3fvSUN(float[] tc, float[] c, float[] v);
+public delegate void glTexCoord2fColor4fNormal3fVertex3fSUN(float s, float t, float r, float g, float b, float a, float nx, float ny, float nz, float x, float y, float z);
 public delegate void glTexCoord2fColor4fNormal3fVertex3fvSUN(float[] tc, float[] c, float[] n, float[] v);
+public delegate void glTexCoord2fColor4ubVertex3fSUN(float s, float t, byte r, byte g, byte b, byte a, float x, float y, float z);
 /// <summary>
 /// c points at four unsigned bytes of color, which is why it is untyped while tc and v are float
 /// arrays.
@@ -308,6 +310,7 @@ public delegate void glTexCoord4bvOES(byte[] coords);
 public delegate void glTexCoord4d(double s, double t, double r, double q);
 public delegate void glTexCoord4dv(double[] v);
 public delegate void glTexCoord4f(float s, float t, float r, float q);
+public delegate void glTexCoord4fColor4fNormal3fVertex4fSUN(float s, float t, float p, float q, float r, float g, float b, float a, float nx, float ny, float nz, float x, float y, float z, float w);
 public delegate void glTexCoord4fColor4fNormal3fVertex4fvSUN(float[] tc, float[] c, float[] n, float[] v);
 public delegate void glTexCoord4fVertex4fSUN(float s, float t, float p, float q, float x, float y, float z, float w);
 public delegate void glTexCoord4fVertex4fvSUN(float[] tc, float[] v);
@@ -372,14 +375,22 @@ public delegate void glTexGenxvOES(uint coord, uint pname, IntPtr _params);
 /// border must be 0 in core profiles.
 /// </summary>
 public delegate void glTexImage1D(uint target, int level, int internalformat, uint width, int border, uint format, uint type, IntPtr pixels);
+public delegate void glTexImage2D(uint target, int level, int internalformat, uint width, uint height, int border, uint format, uint type, nint pixels);
 /// <summary>
 /// When fixedsamplelocations is true, every texel uses the same sample positions. Textures used
 /// together in one framebuffer must agree on it.
 /// </summary>
 public delegate void glTexImage2DMultisample(uint target, uint samples, uint internalformat, uint width, uint height, bool fixedsamplelocations);
 public delegate void glTexImage2DMultisampleCoverageNV(uint target, uint coverageSamples, uint colorSamples, int internalFormat, uint width, uint height, bool fixedSampleLocations);
+public delegate void glTexImage3D(uint target, int level, int internalformat, uint width, uint height, uint depth, int border, uint format, uint type, nint pixels);
+public delegate void glTexImage3DEXT(uint target, int level, uint internalformat, uint width, uint height, uint depth, int border, uint format, uint type, nint pixels);
 public delegate void glTexImage3DMultisample(uint target, uint samples, uint internalformat, uint width, uint height, uint depth, bool fixedsamplelocations);
 public delegate void glTexImage3DMultisampleCoverageNV(uint target, uint coverageSamples, uint colorSamples, int internalFormat, uint width, uint height, uint depth, bool fixedSampleLocations);
+public delegate void glTexImage3DOES(uint target, int level, uint internalformat, uint width, uint height, uint depth, int border, uint format, uint type, nint pixels);
+public delegate void glTexImage4DSGIS(uint target, int level, uint internalformat, uint width, uint height, uint depth, uint size4d, int border, uint format, uint type, nint pixels);
+public delegate void glTexPageCommitmentARB(uint target, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, bool commit);
+public delegate void glTexPageCommitmentEXT(uint target, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, bool commit);
+public delegate void glTexPageCommitmentMemNV(uint target, int layer, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, uint memory, ulong offset, bool commit);
 public delegate void glTexParameterIiv(uint target, uint pname, int[] _params);
 public delegate void glTexParameterIivEXT(uint target, uint pname, int[] _params);
 public delegate void glTexParameterIivOES(uint target, uint pname, int[] _params);
@@ -422,6 +433,7 @@ public delegate void glTexStorageMem1DEXT(uint target, uint levels, uint interna
 public delegate void glTexStorageMem2DEXT(uint target, uint levels, uint internalFormat, uint width, uint height, uint memory, ulong offset);
 public delegate void glTexStorageMem2DMultisampleEXT(uint target, uint samples, uint internalFormat, uint width, uint height, bool fixedSampleLocations, uint memory, ulong offset);
 public delegate void glTexStorageMem3DEXT(uint target, uint levels, uint internalFormat, uint width, uint height, uint depth, uint memory, ulong offset);
+public delegate void glTexStorageMem3DMultisampleEXT(uint target, uint samples, uint internalFormat, uint width, uint height, uint depth, bool fixedSampleLocations, uint memory, ulong offset);
 /// <summary>
 /// flags selects options for the sparse allocation. layers gives the array layer count separately
 /// from depth.
@@ -429,7 +441,12 @@ public delegate void glTexStorageMem3DEXT(uint target, uint levels, uint interna
 public delegate void glTexStorageSparseAMD(uint target, uint internalFormat, uint width, uint height, uint depth, uint layers, uint flags);
 public delegate void glTexSubImage1D(uint target, int level, int xoffset, uint width, uint format, uint type, IntPtr pixels);
 public delegate void glTexSubImage1DEXT(uint target, int level, int xoffset, uint width, uint format, uint type, IntPtr pixels);
+public delegate void glTexSubImage2D(uint target, int level, int xoffset, int yoffset, uint width, uint height, uint format, uint type, nint pixels);
 public delegate void glTexSubImage2DEXT(uint target, int level, int xoffset, int yoffset, uint width, uint height, uint format, uint type, IntPtr pixels);
+public delegate void glTexSubImage3D(uint target, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, uint format, uint type, nint pixels);
+public delegate void glTexSubImage3DEXT(uint target, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, uint format, uint type, nint pixels);
+public delegate void glTexSubImage3DOES(uint target, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, uint format, uint type, nint pixels);
+public delegate void glTexSubImage4DSGIS(uint target, int level, int xoffset, int yoffset, int zoffset, int woffset, uint width, uint height, uint depth, uint size4d, uint format, uint type, nint pixels);
 public delegate void glTextureAttachMemoryNV(uint texture, uint memory, ulong offset);
 public delegate void glTextureBarrier();
 public delegate void glTextureBarrierNV();
@@ -444,12 +461,17 @@ public delegate void glTextureBufferRangeEXT(uint texture, uint target, uint int
 public delegate void glTextureColorMaskSGIS(bool red, bool green, bool blue, bool alpha);
 public delegate void glTextureFoveationParametersQCOM(uint texture, uint layer, uint focalPoint, float focalX, float focalY, float gainX, float gainY, float foveaArea);
 public delegate void glTextureImage1DEXT(uint texture, uint target, int level, int internalformat, uint width, int border, uint format, uint type, IntPtr pixels);
+public delegate void glTextureImage2DEXT(uint texture, uint target, int level, int internalformat, uint width, uint height, int border, uint format, uint type, nint pixels);
 public delegate void glTextureImage2DMultisampleCoverageNV(uint texture, uint target, uint coverageSamples, uint colorSamples, int internalFormat, uint width, uint height, bool fixedSampleLocations);
 public delegate void glTextureImage2DMultisampleNV(uint texture, uint target, uint samples, int internalFormat, uint width, uint height, bool fixedSampleLocations);
+public delegate void glTextureImage3DEXT(uint texture, uint target, int level, int internalformat, uint width, uint height, uint depth, int border, uint format, uint type, nint pixels);
+public delegate void glTextureImage3DMultisampleCoverageNV(uint texture, uint target, uint coverageSamples, uint colorSamples, int internalFormat, uint width, uint height, uint depth, bool fixedSampleLocations);
 public delegate void glTextureImage3DMultisampleNV(uint texture, uint target, uint samples, int internalFormat, uint width, uint height, uint depth, bool fixedSampleLocations);
 public delegate void glTextureLightEXT(uint pname);
 public delegate void glTextureMaterialEXT(uint face, uint mode);
 public delegate void glTextureNormalEXT(uint mode);
+public delegate void glTexturePageCommitmentEXT(uint texture, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, bool commit);
+public delegate void glTexturePageCommitmentMemNV(uint texture, int layer, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, uint memory, ulong offset, bool commit);
 public delegate void glTextureParameterIiv(uint texture, uint pname, int[] _params);
 public delegate void glTextureParameterIivEXT(uint texture, uint target, uint pname, int[] _params);
 public delegate void glTextureParameterIuiv(uint texture, uint pname, uint[] _params);
@@ -489,6 +511,7 @@ public delegate void glTextureStorageMem1DEXT(uint texture, uint levels, uint in
 public delegate void glTextureStorageMem2DEXT(uint texture, uint levels, uint internalFormat, uint width, uint height, uint memory, ulong offset);
 public delegate void glTextureStorageMem2DMultisampleEXT(uint texture, uint samples, uint internalFormat, uint width, uint height, bool fixedSampleLocations, uint memory, ulong offset);
 public delegate void glTextureStorageMem3DEXT(uint texture, uint levels, uint internalFormat, uint width, uint height, uint depth, uint memory, ulong offset);
+public delegate void glTextureStorageMem3DMultisampleEXT(uint texture, uint samples, uint internalFormat, uint width, uint height, uint depth, bool fixedSampleLocations, uint memory, ulong offset);
 /// <summary>
 /// This mirrors glTexStorageSparseAMD but acts on a named texture, so it also takes target to fix
 /// the texture's type.

@@ -1,5 +1,3 @@
-using IxraLio.Core;
-
 namespace IxraLio.Platforms;
 
 /// <summary>

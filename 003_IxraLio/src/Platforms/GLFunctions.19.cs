@@ -1,4 +1,3 @@
-using IxraLio.Core;
 using System;
 
 namespace IxraLio.Platforms

@@ -445,7 +445,7 @@ public abstract partial class GLFunctions
     /// A Boolean is passed straight through, and its conversion to the native boolean is left to
     /// the delegate's marshalling.
     /// </summary>
-    public void glCoverageMaskNV(Boolean mask)
+    public void glCoverageMaskNV(bool mask)
     {
         glCoverageMaskNV _glCoverageMaskNV = Get<glCoverageMaskNV>();
         if (_glCoverageMaskNV != null)
@@ -867,7 +867,7 @@ public abstract partial class GLFunctions
     /// count and ids work as a pair. With count 0 the filter applies by source, type and severity
     /// alone. Otherwise count must not exceed ids.Length.
     /// </summary>
-    public void glDebugMessageControl(UInt32 source, UInt32 type, UInt32 severity, UInt32 count, UInt32[] ids, Boolean enabled)
+    public void glDebugMessageControl(UInt32 source, UInt32 type, UInt32 severity, UInt32 count, UInt32[] ids, bool enabled)
     {
         glDebugMessageControl _glDebugMessageControl = Get<glDebugMessageControl>();
         if (_glDebugMessageControl != null)
@@ -876,7 +876,7 @@ public abstract partial class GLFunctions
         }
     }
 
-    public void glDebugMessageControlARB(UInt32 source, UInt32 type, UInt32 severity, UInt32 count, UInt32[] ids, Boolean enabled)
+    public void glDebugMessageControlARB(UInt32 source, UInt32 type, UInt32 severity, UInt32 count, UInt32[] ids, bool enabled)
     {
         glDebugMessageControlARB _glDebugMessageControlARB = Get<glDebugMessageControlARB>();
         if (_glDebugMessageControlARB != null)
@@ -885,7 +885,7 @@ public abstract partial class GLFunctions
         }
     }
 
-    public void glDebugMessageControlKHR(UInt32 source, UInt32 type, UInt32 severity, UInt32 count, UInt32[] ids, Boolean enabled)
+    public void glDebugMessageControlKHR(UInt32 source, UInt32 type, UInt32 severity, UInt32 count, UInt32[] ids, bool enabled)
     {
         glDebugMessageControlKHR _glDebugMessageControlKHR = Get<glDebugMessageControlKHR>();
         if (_glDebugMessageControlKHR != null)
@@ -898,7 +898,7 @@ public abstract partial class GLFunctions
     /// The AMD variant filters by category instead of source and type, so its argument list is one
     /// shorter than glDebugMessageControl.
     /// </summary>
-    public void glDebugMessageEnableAMD(UInt32 category, UInt32 severity, UInt32 count, UInt32[] ids, Boolean enabled)
+    public void glDebugMessageEnableAMD(UInt32 category, UInt32 severity, UInt32 count, UInt32[] ids, bool enabled)
     {
         glDebugMessageEnableAMD _glDebugMessageEnableAMD = Get<glDebugMessageEnableAMD>();
         if (_glDebugMessageEnableAMD != null)

@@ -958,6 +958,17 @@ public abstract partial class GLFunctions
         }
     }
 
+    public int glGetAttribLocation(uint program, System.Text.StringBuilder name)
+    {
+        glGetAttribLocation v = Get<glGetAttribLocation>();
+        if (v is not null)
+        {
+            return v(program, name);
+        }
+
+        throw new NotImplementedException();
+    }
+
     /// <summary>
     /// data is an untyped pointer to GL boolean storage, one byte per value. A bool[] cannot be
     /// passed here directly because .NET bool marshals as four bytes by default.

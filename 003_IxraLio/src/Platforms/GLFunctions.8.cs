@@ -1,5 +1,4 @@
 using System;
-using IxraLio.Internal;
 using System.Text;
 
 namespace IxraLio.Platforms

@@ -1,4 +1,3 @@
-using IxraLio.Platforms.GL;
 using System.Runtime.InteropServices;
 
 namespace IxraLio.Platforms;

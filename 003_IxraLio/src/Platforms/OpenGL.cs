@@ -104,6 +104,8 @@ namespace IxraLio.Platforms
     public delegate void glClearStencil(int s);
     public delegate void glClearTexImage(uint texture, int level, uint format, uint type, IntPtr data);
     public delegate void glClearTexImageEXT(uint texture, int level, uint format, uint type, IntPtr data);
+    public delegate void glClearTexSubImage(uint texture, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, uint format, uint type, nint data);
+    public delegate void glClearTexSubImageEXT(uint texture, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, uint format, uint type, nint data);
     public delegate void glClientActiveTexture(uint texture);
     public delegate void glClientActiveTextureARB(uint texture);
     public delegate void glClientActiveVertexStreamATI(uint stream);
@@ -162,6 +164,7 @@ namespace IxraLio.Platforms
     public delegate void glColor4d(double red, double green, double blue, double alpha);
     public delegate void glColor4dv(double[] v);
     public delegate void glColor4f(float red, float green, float blue, float alpha);
+    public delegate void glColor4fNormal3fVertex3fSUN(float r, float g, float b, float a, float nx, float ny, float nz, float x, float y, float z);
     public delegate void glColor4fNormal3fVertex3fvSUN(float[] c, float[] n, float[] v);
     public delegate void glColor4fv(float[] v);
     public delegate void glColor4hNV(ushort red, ushort green, ushort blue, ushort alpha);
@@ -185,6 +188,8 @@ namespace IxraLio.Platforms
     public delegate void glColor4xvOES(IntPtr components);
     public delegate void glColorFormatNV(int size, uint type, uint stride);
     public delegate void glColorFragmentOp1ATI(uint op, uint dst, uint dstMask, uint dstMod, uint arg1, uint arg1Rep, uint arg1Mod);
+    public delegate void glColorFragmentOp2ATI(uint op, uint dst, uint dstMask, uint dstMod, uint arg1, uint arg1Rep, uint arg1Mod, uint arg2, uint arg2Rep, uint arg2Mod);
+    public delegate void glColorFragmentOp3ATI(uint op, uint dst, uint dstMask, uint dstMod, uint arg1, uint arg1Rep, uint arg1Mod, uint arg2, uint arg2Rep, uint arg2Mod, uint arg3, uint arg3Rep, uint arg3Mod);
     /// <summary>
     /// bool parameters go through the default delegate marshalling for bool.
     /// </summary>
@@ -220,6 +225,7 @@ namespace IxraLio.Platforms
     public delegate void glColorTableParameterivSGI(uint target, uint pname, int[] _params);
     public delegate void glColorTableSGI(uint target, uint internalformat, uint width, uint format, uint type, IntPtr table);
     public delegate void glCombinerInputNV(uint stage, uint portion, uint variable, uint input, uint mapping, uint componentUsage);
+    public delegate void glCombinerOutputNV(uint stage, uint portion, uint abOutput, uint cdOutput, uint sumOutput, uint scale, uint bias, bool abDotProduct, bool cdDotProduct, bool muxSum);
     public delegate void glCombinerParameterfNV(uint pname, float param);
     public delegate void glCombinerParameterfvNV(uint pname, float[] _params);
     public delegate void glCombinerParameteriNV(uint pname, int param);
@@ -240,7 +246,10 @@ namespace IxraLio.Platforms
     public delegate void glCompileShaderIncludeARB(uint shader, uint count, String[] path, int[] length);
     public delegate void glCompressedMultiTexImage1DEXT(uint texunit, uint target, int level, uint internalformat, uint width, int border, uint imageSize, IntPtr bits);
     public delegate void glCompressedMultiTexImage2DEXT(uint texunit, uint target, int level, uint internalformat, uint width, uint height, int border, uint imageSize, IntPtr bits);
+    public delegate void glCompressedMultiTexImage3DEXT(uint texunit, uint target, int level, uint internalformat, uint width, uint height, uint depth, int border, uint imageSize, IntPtr bits);
     public delegate void glCompressedMultiTexSubImage1DEXT(uint texunit, uint target, int level, int xoffset, uint width, uint format, uint imageSize, IntPtr bits);
+    public delegate void glCompressedMultiTexSubImage2DEXT(uint texunit, uint target, int level, int xoffset, int yoffset, uint width, uint height, uint format, uint imageSize, IntPtr bits);
+    public delegate void glCompressedMultiTexSubImage3DEXT(uint texunit, uint target, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, uint format, uint imageSize, IntPtr bits);
     public delegate void glCompressedTexImage1D(uint target, int level, uint internalformat, uint width, int border, uint imageSize, IntPtr data);
     public delegate void glCompressedTexImage1DARB(uint target, int level, uint internalformat, uint width, int border, uint imageSize, IntPtr data);
     /// <summary>
@@ -256,11 +265,18 @@ namespace IxraLio.Platforms
     public delegate void glCompressedTexSubImage1DARB(uint target, int level, int xoffset, uint width, uint format, uint imageSize, IntPtr data);
     public delegate void glCompressedTexSubImage2D(uint target, int level, int xoffset, int yoffset, uint width, uint height, uint format, uint imageSize, IntPtr data);
     public delegate void glCompressedTexSubImage2DARB(uint target, int level, int xoffset, int yoffset, uint width, uint height, uint format, uint imageSize, IntPtr data);
+    public delegate void glCompressedTexSubImage3D(uint target, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, uint format, uint imageSize, IntPtr data);
+    public delegate void glCompressedTexSubImage3DARB(uint target, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, uint format, uint imageSize, IntPtr data);
+    public delegate void glCompressedTexSubImage3DOES(uint target, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, uint format, uint imageSize, IntPtr data);
     public delegate void glCompressedTextureImage1DEXT(uint texture, uint target, int level, uint internalformat, uint width, int border, uint imageSize, IntPtr bits);
     public delegate void glCompressedTextureImage2DEXT(uint texture, uint target, int level, uint internalformat, uint width, uint height, int border, uint imageSize, IntPtr bits);
+    public delegate void glCompressedTextureImage3DEXT(uint texture, uint target, int level, uint internalformat, uint width, uint height, uint depth, int border, uint imageSize, IntPtr bits);
     public delegate void glCompressedTextureSubImage1D(uint texture, int level, int xoffset, uint width, uint format, uint imageSize, IntPtr data);
     public delegate void glCompressedTextureSubImage1DEXT(uint texture, uint target, int level, int xoffset, uint width, uint format, uint imageSize, IntPtr bits);
     public delegate void glCompressedTextureSubImage2D(uint texture, int level, int xoffset, int yoffset, uint width, uint height, uint format, uint imageSize, IntPtr data);
+    public delegate void glCompressedTextureSubImage2DEXT(uint texture, uint target, int level, int xoffset, int yoffset, uint width, uint height, uint format, uint imageSize, IntPtr bits);
+    public delegate void glCompressedTextureSubImage3D(uint texture, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, uint format, uint imageSize, IntPtr data);
+    public delegate void glCompressedTextureSubImage3DEXT(uint texture, uint target, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth, uint format, uint imageSize, IntPtr bits);
     public delegate void glConservativeRasterParameterfNV(uint pname, float value);
     public delegate void glConservativeRasterParameteriNV(uint pname, int param);
     public delegate void glConvolutionFilter1D(uint target, uint internalformat, uint width, uint format, uint type, IntPtr image);
@@ -291,8 +307,15 @@ namespace IxraLio.Platforms
     public delegate void glCopyConvolutionFilter1DEXT(uint target, uint internalformat, int x, int y, uint width);
     public delegate void glCopyConvolutionFilter2D(uint target, uint internalformat, int x, int y, uint width, uint height);
     public delegate void glCopyConvolutionFilter2DEXT(uint target, uint internalformat, int x, int y, uint width, uint height);
+    public delegate void glCopyImageSubData(UInt32 srcName, UInt32 srcTarget, Int32 srcLevel, Int32 srcX, Int32 srcY, Int32 srcZ, UInt32 dstName, UInt32 dstTarget, Int32 dstLevel, Int32 dstX, Int32 dstY, Int32 dstZ, UInt32 srcWidth, UInt32 srcHeight, UInt32 srcDepth);
+    public delegate void glCopyImageSubDataEXT(UInt32 srcName, UInt32 srcTarget, Int32 srcLevel, Int32 srcX, Int32 srcY, Int32 srcZ, UInt32 dstName, UInt32 dstTarget, Int32 dstLevel, Int32 dstX, Int32 dstY, Int32 dstZ, UInt32 srcWidth, UInt32 srcHeight, UInt32 srcDepth);
+    public delegate void glCopyImageSubDataNV(UInt32 srcName, UInt32 srcTarget, Int32 srcLevel, Int32 srcX, Int32 srcY, Int32 srcZ, UInt32 dstName, UInt32 dstTarget, Int32 dstLevel, Int32 dstX, Int32 dstY, Int32 dstZ, UInt32 width, UInt32 height, UInt32 depth);
+    public delegate void glCopyImageSubDataOES(UInt32 srcName, UInt32 srcTarget, Int32 srcLevel, Int32 srcX, Int32 srcY, Int32 srcZ, UInt32 dstName, UInt32 dstTarget, Int32 dstLevel, Int32 dstX, Int32 dstY, Int32 dstZ, UInt32 srcWidth, UInt32 srcHeight, UInt32 srcDepth);
     public delegate void glCopyMultiTexImage1DEXT(uint texunit, uint target, int level, uint internalformat, int x, int y, uint width, int border);
+    public delegate void glCopyMultiTexImage2DEXT(UInt32 texunit, UInt32 target, Int32 level, UInt32 internalformat, Int32 x, Int32 y, UInt32 width, UInt32 height, Int32 border);
     public delegate void glCopyMultiTexSubImage1DEXT(uint texunit, uint target, int level, int xoffset, int x, int y, uint width);
+    public delegate void glCopyMultiTexSubImage2DEXT(UInt32 texunit, UInt32 target, Int32 level, Int32 xoffset, Int32 yoffset, Int32 x, Int32 y, UInt32 width, UInt32 height);
+    public delegate void glCopyMultiTexSubImage3DEXT(UInt32 texunit, UInt32 target, Int32 level, Int32 xoffset, Int32 yoffset, Int32 zoffset, Int32 x, Int32 y, UInt32 width, UInt32 height);
     public delegate void glCopyNamedBufferSubData(uint readBuffer, uint writeBuffer, IntPtr readOffset, IntPtr writeOffset, IntPtr size);
     public delegate void glCopyPathNV(uint resultPath, uint srcPath);
     /// <summary>
@@ -312,11 +335,18 @@ namespace IxraLio.Platforms
     public delegate void glCopyTexSubImage1DEXT(uint target, int level, int xoffset, int x, int y, uint width);
     public delegate void glCopyTexSubImage2D(uint target, int level, int xoffset, int yoffset, int x, int y, uint width, uint height);
     public delegate void glCopyTexSubImage2DEXT(uint target, int level, int xoffset, int yoffset, int x, int y, uint width, uint height);
+    public delegate void glCopyTexSubImage3D(UInt32 target, Int32 level, Int32 xoffset, Int32 yoffset, Int32 zoffset, Int32 x, Int32 y, UInt32 width, UInt32 height);
+    public delegate void glCopyTexSubImage3DEXT(UInt32 target, Int32 level, Int32 xoffset, Int32 yoffset, Int32 zoffset, Int32 x, Int32 y, UInt32 width, UInt32 height);
+    public delegate void glCopyTexSubImage3DOES(UInt32 target, Int32 level, Int32 xoffset, Int32 yoffset, Int32 zoffset, Int32 x, Int32 y, UInt32 width, UInt32 height);
     public delegate void glCopyTextureImage1DEXT(uint texture, uint target, int level, uint internalformat, int x, int y, uint width, int border);
+    public delegate void glCopyTextureImage2DEXT(UInt32 texture, UInt32 target, Int32 level, UInt32 internalformat, Int32 x, Int32 y, UInt32 width, UInt32 height, Int32 border);
     public delegate void glCopyTextureLevelsAPPLE(uint destinationTexture, uint sourceTexture, int sourceBaseLevel, uint sourceLevelCount);
     public delegate void glCopyTextureSubImage1D(uint texture, int level, int xoffset, int x, int y, uint width);
     public delegate void glCopyTextureSubImage1DEXT(uint texture, uint target, int level, int xoffset, int x, int y, uint width);
     public delegate void glCopyTextureSubImage2D(uint texture, int level, int xoffset, int yoffset, int x, int y, uint width, uint height);
+    public delegate void glCopyTextureSubImage2DEXT(UInt32 texture, UInt32 target, Int32 level, Int32 xoffset, Int32 yoffset, Int32 x, Int32 y, UInt32 width, UInt32 height);
+    public delegate void glCopyTextureSubImage3D(UInt32 texture, Int32 level, Int32 xoffset, Int32 yoffset, Int32 zoffset, Int32 x, Int32 y, UInt32 width, UInt32 height);
+    public delegate void glCopyTextureSubImage3DEXT(UInt32 texture, UInt32 target, Int32 level, Int32 xoffset, Int32 yoffset, Int32 zoffset, Int32 x, Int32 y, UInt32 width, UInt32 height);
     public delegate void glCoverFillPathInstancedNV(uint numPaths, uint pathNameType, IntPtr paths, uint pathBase, uint coverMode, uint transformType, float[] transformValues);
     public delegate void glCoverFillPathNV(uint path, uint coverMode);
     public delegate void glCoverStrokePathInstancedNV(uint numPaths, uint pathNameType, IntPtr paths, uint pathBase, uint coverMode, uint transformType, float[] transformValues);
@@ -393,6 +423,8 @@ namespace IxraLio.Platforms
     public delegate void glDebugMessageInsertARB(uint source, uint type, uint id, uint severity, uint length, StringBuilder buf);
     public delegate void glDebugMessageInsertKHR(uint source, uint type, uint id, uint severity, uint length, StringBuilder buf);
     public delegate void glDeformSGIX(uint mask);
+    public delegate void glDeformationMap3dSGIX(UInt32 target, Double u1, Double u2, Int32 ustride, Int32 uorder, Double v1, Double v2, Int32 vstride, Int32 vorder, Double w1, Double w2, Int32 wstride, Int32 worder, Double[] points);
+    public delegate void glDeformationMap3fSGIX(UInt32 target, Single u1, Single u2, Int32 ustride, Int32 uorder, Single v1, Single v2, Int32 vstride, Int32 vorder, Single w1, Single w2, Int32 wstride, Int32 worder, Single[] points);
     public delegate void glDeleteAsyncMarkersSGIX(uint marker, uint range);
     /// <summary>
     /// Zero and names that are not buffers are ignored. Any deleted buffer that is still bound

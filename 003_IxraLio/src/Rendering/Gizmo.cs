@@ -8,7 +8,7 @@ using IxraLio.IO;
 using IxraLio.Platforms;
 using IxraLio.Utilities;
 // ReSharper disable InconsistentNaming
-using Color = IxraLio.Graphics.Color;
+using Color = IxraLio.Color;
 
 namespace IxraLio.Rendering
 {

@@ -4,7 +4,6 @@ namespace IxraLio.Rendering
   using Platforms;
   using Graphics.Shaders;
   using IO;
-  using Numerics;
   using System;
   using System.Collections.Generic;
   using System.Linq;

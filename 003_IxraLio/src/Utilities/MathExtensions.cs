@@ -68,7 +68,7 @@ public static class MathExtensions
     /// Returns n itself when n is already a power of two, e.g. 16 gives 16 and 17 gives 32. Inputs
     /// above 2^30 overflow to a negative value.
     /// </summary>
-    public static int NextPowerOfTwo(int n)
+    public static int NextPowerOfTwo(this int n)
     {
         if (n < 1)
         {
@@ -91,7 +91,7 @@ public static class MathExtensions
     ///     Converts a vector from the right-handed Y-up coordinate system to the given handedness and up axis.
     /// </summary>
     public static Vector3 ToCoordinateSystem(
-        Vector3 v,
+        this Vector3 v,
         HandednessType handedness,
         AxisType upAxis)
     {

@@ -4,7 +4,7 @@ namespace IxraLio.Utilities;
 
 public static class PathUtils
 {
-    public static string AddSuffixToFileName(string filePath, string suffix)
+    public static string AddSuffixToFileName(this string filePath, string suffix)
     {
         var ext = Path.GetExtension(filePath);
         // Only the last extension is kept after the suffix, e.g. "a.tar.gz" with "_x" gives

@@ -28,7 +28,7 @@ namespace AniVoxel.IO.Alembic
             CompoundProperty transformCompoundProperty = new CompoundProperty(new PropertyHeader(".xform", new Metadata(document.IndexedMetadata.IndexOf(XFormMetadata))) { IsHomogenous = true, IsScalarLike = false });
 
             // A single sample of true makes this transform inherit from its parent.
-            ScalarProperty childBoundsProperty = new ScalarProperty(new PropertyHeader(".inherits", PropertyType.Scalar, new Metadata(), new DataTypeWithExtent(DataType.Bool, 1), 1))
+            ScalarProperty childBoundsProperty = new ScalarProperty(new PropertyHeader(".inherits", PropertyType.Scalar, new Metadata(), new DataTypeWithExtent(DataType.Boolean, 1), 1))
             {
                 NextSampleIndex = 1,
             };

@@ -1,6 +1,7 @@
 using IxraLio;
 using IxraLio.IO;
 using IxraLio.IO.Fbx;
+using IxraLio.Utilities;
 
 using Newtonsoft.Json;
 
@@ -20,7 +21,7 @@ namespace AniVoxel.IO.FBX {
         public override int TotalSteps => 2;
         protected override void Import(string filePath, ImportOptions options)
         {
-            if (options == null) options = new FbxImportOptions();
+            var opt = options as FbxImportOptions ?? new FbxImportOptions();
 
             // The whole file is read into memory before parsing, so a missing or unreadable path
             // throws here rather than reporting through InvokeError.
@@ -83,7 +84,7 @@ namespace AniVoxel.IO.FBX {
                 // connection at all is skipped, and only one root is taken.
                 if (childIdParentIdMap.TryGetValue(id, out var parentId) && limbNodes.ContainsKey(parentId) == false)
                 {
-                    Bone rootBone = armature.AddDefaultRoot();
+                    Bone rootBone = armature.AddDefaultRoot(1f, Vector3.Zero);
                     fbxIdToBoneIndex[id] = rootBone.Id;
                     _populateBone(limbNode, rootBone, nodeIdChildIdsMap, limbNodeAttributes);
                     break;
@@ -112,9 +113,14 @@ namespace AniVoxel.IO.FBX {
                 }
             }
 
+            if (opt.ImportAnimations)
+                _importAnimations(document, armature, fbxIdToBoneIndex, objectObjectConnections, objectPropertyConnections);
+
             VOXAModel model = new VOXAModel(armature);
-            // The model carries only the armature; one empty mesh with id 0 is added alongside it.
-            model.AddMesh(new VOXAMesh(0, ""));
+            // As for glTF: replacing the current armature gives a model with no mesh (merged into
+            // the current model), otherwise one empty mesh with id 0 is added alongside it.
+            if (!opt.ReplaceCurrentArmature)
+                model.AddMesh(new VOXAMesh(0, ""));
 
             InvokeImportResult(model);
             
@@ -124,6 +130,157 @@ namespace AniVoxel.IO.FBX {
         }
 
         private long _getObjectId(FbxNode limbNode) { return (long)limbNode.Properties[0]; }
+
+        private const double FbxTicksPerSecond = 46186158000d;
+
+        /// <summary>
+        /// Each AnimationStack becomes one animation. The Lcl Translation and Lcl Rotation curves of
+        /// the bones in its layers are stored, like the glTF channels, relative to the bone's rest
+        /// pose: the curve rotation applied before the rest rotation gives the keyed rotation, and
+        /// the curve translation moves the bone from its rest offset to the keyed one.
+        /// </summary>
+        private void _importAnimations(FbxDocument document, Armature armature, Dictionary<long, int> fbxIdToBoneIndex,
+            FbxNode[] objectObjectConnections, FbxNode[] objectPropertyConnections)
+        {
+            int fps = _getFrameRate(document);
+            Dictionary<long, FbxNode> objects = document.Objects.Children
+                .Where(n => n.Properties.Count > 0 && n.Properties[0] is long)
+                .ToDictionary(_getObjectId, n => n);
+
+            foreach (FbxNode stack in objects.Values.Where(n => n.Name == "AnimationStack"))
+            {
+                string name = (stack.Properties.Count > 1 ? stack.Properties[1] as ClassNameTuple : null)?.Name;
+                ArmatureAnimation animation = armature.AddAnimation(string.IsNullOrEmpty(name) ? "Animation" : name);
+                animation.Fps = fps;
+
+                // Stack <- layers <- curve nodes, all joined by OO connections (child, parent).
+                HashSet<long> layerIds = objectObjectConnections.Where(c => (long)c.Properties[2] == _getObjectId(stack))
+                    .Select(c => (long)c.Properties[1]).ToHashSet();
+                HashSet<long> curveNodeIds = objectObjectConnections.Where(c => layerIds.Contains((long)c.Properties[2]))
+                    .Select(c => (long)c.Properties[1]).ToHashSet();
+
+                // A curve node drives one property of a model (OP: curve node, model, property).
+                foreach (FbxNode target in objectPropertyConnections.Where(c => c.Properties.Count > 3
+                             && curveNodeIds.Contains((long)c.Properties[1]) && fbxIdToBoneIndex.ContainsKey((long)c.Properties[2])))
+                {
+                    string property = (string)target.Properties[3];
+                    bool isTranslation = property == "Lcl Translation";
+                    if (!isTranslation && property != "Lcl Rotation")
+                        continue;
+
+                    Bone bone = armature.Bones[fbxIdToBoneIndex[(long)target.Properties[2]]];
+                    // The bone offset was stored one unit below the file's translation.
+                    Vector3 rest = isTranslation ? bone.Offset + new Vector3(0, 1, 0) : bone.Rotation;
+                    Matrix restRotation = armature.GetRotationMat4(bone.Rotation);
+
+                    // The axis curves (OP: curve, curve node, "d|X"); an axis without one keeps its rest value.
+                    var axisCurves = new (long[] Times, float[] Values)?[3];
+                    foreach (FbxNode c in objectPropertyConnections.Where(c => c.Properties.Count > 3 && (long)c.Properties[2] == (long)target.Properties[1]))
+                    {
+                        int axis = Array.IndexOf(new[] { "d|X", "d|Y", "d|Z" }, c.Properties[3] as string);
+                        if (axis < 0 || !objects.TryGetValue((long)c.Properties[1], out FbxNode curve))
+                            continue;
+
+                        long[] times = curve.FindNode<FbxNode>("KeyTime")?.Properties[0] as long[];
+                        float[] values = curve.FindNode<FbxNode>("KeyValueFloat")?.Properties[0] switch
+                        {
+                            float[] f => f,
+                            double[] d => d.Select(v => (float)v).ToArray(),
+                            _ => null
+                        };
+                        if (times != null && values != null && times.Length > 0 && times.Length == values.Length)
+                            axisCurves[axis] = (times, values);
+                    }
+
+                    long[] keyTimes = axisCurves.Where(c => c != null).SelectMany(c => c.Value.Times).Distinct().Order().ToArray();
+                    if (keyTimes.Length == 0)
+                        continue;
+
+                    BoneGraphSeriesCollection graphs = animation.GetBoneGraphs(bone.Id);
+                    var points = new List<(float Frame, Vector3 Value)>();
+                    foreach (long time in keyTimes)
+                    {
+                        var keyed = new Vector3(
+                            axisCurves[0] is { } x ? _evaluateCurve(x.Times, x.Values, time) : rest.X,
+                            axisCurves[1] is { } y ? _evaluateCurve(y.Times, y.Values, time) : rest.Y,
+                            axisCurves[2] is { } z ? _evaluateCurve(z.Times, z.Values, time) : rest.Z);
+
+                        // The curve translation is applied before the rest rotation, so the change
+                        // of offset is turned back by it; the curve rotation is keyed * rest^-1.
+                        Vector3 value = isTranslation
+                            ? Vector3.Transform(keyed - rest, Matrix.Invert(restRotation))
+                            : _eulerDegreesFromRotation(armature.GetRotationMat4(keyed) * Matrix.Invert(restRotation));
+                        float frame = (float)(1 + time / FbxTicksPerSecond * fps);
+                        points.Add((frame, value));
+                        animation.FrameLength = Math.Max(animation.FrameLength, (int)Math.Round(frame));
+                    }
+
+                    GraphBoneSeriesKey[] keys = isTranslation
+                        ? [GraphBoneSeriesKey.tX, GraphBoneSeriesKey.tY, GraphBoneSeriesKey.tZ]
+                        : [GraphBoneSeriesKey.rX, GraphBoneSeriesKey.rY, GraphBoneSeriesKey.rZ];
+                    for (int axis = 0; axis < 3; axis++)
+                    {
+                        float[] axisValues = points.Select(p => axis == 0 ? p.Value.X : axis == 1 ? p.Value.Y : p.Value.Z).ToArray();
+                        // An axis that stays at rest adds no curve, as the glTF cleanup leaves none.
+                        if (axisValues.All(v => v.NearlyEquals(0, 1e-3f)))
+                            continue;
+                        for (int i = 0; i < points.Count; i++)
+                            graphs[keys[axis]].Add(new Vector2(points[i].Frame, axisValues[i]));
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Linear between keys, held at the first and last key outside them.
+        /// </summary>
+        private static float _evaluateCurve(long[] times, float[] values, long time)
+        {
+            int next = Array.FindIndex(times, t => t >= time);
+            if (next == 0) return values[0];
+            if (next < 0) return values[^1];
+            double s = (double)(time - times[next - 1]) / (times[next] - times[next - 1]);
+            return (float)(values[next - 1] + (values[next] - values[next - 1]) * s);
+        }
+
+        /// <summary>
+        /// Angles in degrees of a rotation built as Armature.GetRotationMat4 builds it
+        /// (RotationZ * RotationY * RotationX), the form the rX/rY/rZ curves are applied in.
+        /// </summary>
+        private static Vector3 _eulerDegreesFromRotation(Matrix m)
+        {
+            double y = Math.Asin(Math.Clamp(m.M31, -1f, 1f));
+            double x, z;
+            if (Math.Abs(m.M31) < 0.99999f)
+            {
+                x = Math.Atan2(-m.M32, m.M33);
+                z = Math.Atan2(-m.M21, m.M11);
+            }
+            else
+            {
+                // Gimbal lock: only the sum of X and Z is defined, so X is taken as 0.
+                x = 0;
+                z = Math.Atan2(m.M12, m.M22);
+            }
+
+            return new Vector3((float)MathExtensions.ToDegrees(x), (float)MathExtensions.ToDegrees(y), (float)MathExtensions.ToDegrees(z));
+        }
+
+        /// <summary>
+        /// The frame rate of the file's GlobalSettings TimeMode (FBX time modes), 24 when unset.
+        /// </summary>
+        private static int _getFrameRate(FbxDocument document)
+        {
+            List<FbxNode> settings = document.GlobalSettings.FindNode<FbxNode>("Properties70")?.Children;
+            object _value(string name) => settings?.FirstOrDefault(p => p.Properties.Count > 4 && p.Properties[0] as string == name)?.Properties[4];
+
+            return Convert.ToInt32(_value("TimeMode") ?? 0) switch
+            {
+                1 => 120, 2 => 100, 3 => 60, 4 => 50, 5 => 48, 6 or 7 or 8 or 9 => 30, 10 => 25, 12 => 1000, 15 => 96, 16 => 72, 17 => 60,
+                14 => (int)Math.Round(Convert.ToDouble(_value("CustomFrameRate") ?? 24.0)),
+                _ => 24
+            };
+        }
 
         /// <summary>
         /// Values not found in Properties70 leave the bone's defaults untouched.

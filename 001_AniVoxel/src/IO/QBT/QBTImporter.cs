@@ -67,7 +67,7 @@ namespace AniVoxel.IO.QBT
             var colorMap = new Color[colorMapSize];
             for (int i = 0; i < colorMapSize; i++)
             {
-                colorMap[i] = Color.FromIntegerRGBA(stream.ReadUint32());
+                colorMap[i] = Color.FromIntegerABGR(stream.ReadUint32());
             }
             return colorMap;
         }

@@ -2,7 +2,6 @@ using IxraLio;
 using IxraLio.Collections;
 using IxraLio.IO;
 using IxraLio.Utilities;
-using AniVoxel.Graphics;
 
 namespace AniVoxel.IO.VOX;
 

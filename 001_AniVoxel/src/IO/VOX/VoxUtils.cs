@@ -30,16 +30,15 @@ public static class VoxUtils
         if (length <= 0)
             return string.Empty;
         // Rejects a length that exceeds the remaining bytes before allocating.
-        if (length > stream.Length - stream.Position)
+        if (length > stream.ByteLength - stream.Position)
             throw new EndOfStreamException();
             
         return Encoding.UTF8.GetString(stream.ReadBytes(length));
     }
     public static void WriteString(this BraraTro stream, string value)
     {
-        // The prefix is the character count, which matches the byte count only for single-byte
-        // characters.
-        stream.WriteInt32(value.Length);
+        // The prefix is the UTF-8 byte count, which is what ReadString reads back.
+        stream.WriteInt32(Encoding.UTF8.GetByteCount(value));
         stream.WriteChars(value, 0);
     }
 
@@ -48,7 +47,7 @@ public static class VoxUtils
         int length = stream.ReadInt32();
         // Each entry needs at least 8 bytes (two length prefixes), so a count larger than the
         // remaining bytes / 8 cannot be valid.
-        if (length > (stream.Length - stream.Position) / 8)
+        if (length > (stream.ByteLength - stream.Position) / 8)
             throw new EndOfStreamException();
         Dictionary<string, string> dict = new();
 

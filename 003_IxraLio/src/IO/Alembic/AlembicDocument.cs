@@ -684,8 +684,12 @@ namespace IxraLio.IO.Alembic
 
                 if (metadata.Data != null)
                 {
+                    // Object headers give inline metadata a four-byte length, which is what the
+                    // reader expects.
+                    string metadataText = _buildMetadataText(metadata.Data);
                     stream.WriteUint8(255);
-                    _writeMetadataWithLength(stream, metadata.Data);
+                    stream.WriteUint32((uint)metadataText.Length);
+                    stream.WriteChars(metadataText);
                 }
                 else
                 {

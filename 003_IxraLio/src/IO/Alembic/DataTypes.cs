@@ -256,6 +256,12 @@ public class ScalarProperty : Property
 
     public bool IsConstant => Header.FirstChangedIndex == 0;
     public uint NumSamples => Header.NextSampleIndex;
+
+    public uint NextSampleIndex
+    {
+        get => Header.NextSampleIndex;
+        set => Header.NextSampleIndex = value;
+    }
 }
 
 /// <summary>

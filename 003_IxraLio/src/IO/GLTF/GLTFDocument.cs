@@ -109,14 +109,15 @@ public class GLTFDocument : GLTFProperty
 
         for (int i = 0; i < binaries.Length; i++)
         {
-            stream.WriteUint32((uint)Buffers[i].ByteLength);
+            // The chunk length includes the zero padding up to the next multiple of four.
+            var padLength = (4 - Buffers[i].ByteLength % 4) % 4;
+
+            stream.WriteUint32((uint)(Buffers[i].ByteLength + padLength));
             stream.WriteUint32(0x004E4942);
 
             var binary = Convert.FromBase64String(binaries[i].Split("base64,", 2)[1]);
 
             stream.WriteBytes(binary);
-
-            var padLength = Buffers[i].ByteLength % 4;
 
             for (var j = 0; j < padLength; j++) stream.WriteUint8(0);
         }
@@ -179,7 +180,14 @@ public class GLTFDocument : GLTFProperty
                 }
             }
 
-            document?.Buffers.AddRange(buffers);
+            // The JSON already lists the buffers, without a uri; each BIN chunk fills the next one.
+            for (var i = 0; document != null && i < buffers.Count; i++)
+            {
+                if (i < document.Buffers.Count)
+                    document.Buffers[i].Uri = buffers[i].Uri;
+                else
+                    document.Buffers.Add(buffers[i]);
+            }
             document?._updateDocumentLinks();
             return document;
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using IxraLio.OpenGL;
 
 namespace IxraLio.Platforms.Desktop
 {

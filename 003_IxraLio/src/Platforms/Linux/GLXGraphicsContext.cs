@@ -20,8 +20,8 @@ public class GLXGraphicsContext : DesktopGraphicsContext<GLXGraphicsContext.GLXF
     /// Null means no context exists. IsCurrent, MakeCurrent and DisposeContext all rely on this.
     /// </summary>
     private nint? _context;
-    private glxSwapIntervalEXT _glxSwapIntervalExt;
-    private glxSwapIntervalMESA _glxSwapIntervalMesa;
+    private glXSwapIntervalEXT _glxSwapIntervalExt;
+    private glXSwapIntervalMESA _glxSwapIntervalMesa;
     private glXSwapIntervalSGI _glxSwapIntervalSgi;
     private LinuxWindow.LinuxWindowHandle _handle;
 
@@ -136,10 +136,10 @@ public class GLXGraphicsContext : DesktopGraphicsContext<GLXGraphicsContext.GLXF
             _glxSwapIntervalSgi = Get<glXSwapIntervalSGI>();
 
         if (extensions.Contains("GLX_MESA_swap_control"))
-            _glxSwapIntervalMesa = Get<glxSwapIntervalMESA>();
+            _glxSwapIntervalMesa = Get<glXSwapIntervalMESA>();
 
         if (extensions.Contains("GLX_EXT_swap_control"))
-            _glxSwapIntervalExt = Get<glxSwapIntervalEXT>();
+            _glxSwapIntervalExt = Get<glXSwapIntervalEXT>();
     }
 
     private unsafe string[] _getExtensions()
@@ -377,9 +377,9 @@ public class GLXGraphicsContext : DesktopGraphicsContext<GLXGraphicsContext.GLXF
     /// </summary>
     private delegate bool glXSwapIntervalSGI(int interval);
 
-    private delegate void glxSwapIntervalEXT(nint display, nint drawable, int interval);
+    private delegate void glXSwapIntervalEXT(nint display, nint drawable, int interval);
 
-    private delegate bool glxSwapIntervalMESA(int interval);
+    private delegate bool glXSwapIntervalMESA(int interval);
 
     private struct VisualConfig
     {

@@ -34,7 +34,7 @@ public class LinuxPlatform : Platform
 
     public override SoundDevice CreateSoundDevice()
     {
-        return new OpenALSoundDevice();
+        return new Mock.MockSoundDevice();
     }
 
     public override GraphicsContext CreateGraphicsContext()

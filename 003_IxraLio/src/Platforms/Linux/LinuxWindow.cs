@@ -119,7 +119,7 @@ public class LinuxWindow : Window
             throw new Exception("Failed to open default display");
         }
         this.LinuxHandle.Screen = X11.XDefaultScreen(this.LinuxHandle.Display);
-        Log.Info($"X display name: {X11.XDisplayString(this.LinuxHandle.Display)}, screen number: {this.LinuxHandle.Screen}");
+        Log.Info($"X display name: {System.Runtime.InteropServices.Marshal.PtrToStringAnsi(X11.XDisplayString(this.LinuxHandle.Display))}, screen number: {this.LinuxHandle.Screen}");
         // Atoms are interned once per connection and compared by value in HandleEvents. Passing
         // false makes Xlib create any atom that does not exist yet.
         this._atomXDndAwareAtom = X11.XInternAtom(this.LinuxHandle.Display, "XdndAware", false);
@@ -205,7 +205,7 @@ public class LinuxWindow : Window
 
     public override string Text
     {
-        get => X11.XFetchName(this.LinuxHandle.Display, this.LinuxHandle.WindowHandle);
+        get => X11.FetchName(this.LinuxHandle.Display, this.LinuxHandle.WindowHandle);
         set => X11.XStoreName(this.LinuxHandle.Display, this.LinuxHandle.WindowHandle, value);
     }
 

@@ -52,8 +52,8 @@ namespace IxraLio.Platforms.Linux
         [FieldOffset(0)] public nint xkeymap;
         /// <summary>
         /// The union's full size depends on its largest member, so this must still cover the native
-        /// event size.
+        /// event size: Xlib's XEvent is 24 longs.
         /// </summary>
-        [FieldOffset(0)] public nint pad;
+        [FieldOffset(0)] public unsafe fixed long pad[24];
     }
 }

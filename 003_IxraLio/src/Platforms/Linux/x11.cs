@@ -119,11 +119,12 @@ internal class X11
     public static extern IntPtr XCloseDisplay(IntPtr display);
 
     /// <summary>
-    /// Marshalling the return as string makes the runtime copy the text. Xlib owns this buffer.
+    /// Returned as a pointer: Xlib owns this buffer, and a string return would make the runtime
+    /// free it.
     /// </summary>
     [DllImport(X11.X11Lib)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern string XDisplayString(IntPtr display);
+    public static extern IntPtr XDisplayString(IntPtr display);
 
     [DllImport(X11.X11Lib)]
     [SuppressUnmanagedCodeSecurity]
@@ -150,11 +151,11 @@ internal class X11
     public static extern IntPtr XOpenDisplay(IntPtr displayName);
 
     /// <summary>
-    /// XFetchName allocates the name in Xlib, and the returned pointer is not exposed here.
+    /// XFetchName allocates the name in Xlib; FetchName copies it and frees the buffer.
     /// </summary>
     [DllImport(X11.X11Lib)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern string XFetchName(IntPtr display, IntPtr window);
+    public static extern int XFetchName(IntPtr display, IntPtr window, out IntPtr windowName);
 
     [DllImport(X11.X11Lib)]
     [SuppressUnmanagedCodeSecurity]
@@ -183,7 +184,7 @@ internal class X11
     [DllImport(X11.X11Lib)]
     [SuppressUnmanagedCodeSecurity]
     public static extern IntPtr XCreateWindow(IntPtr display, IntPtr parent, int x, int y, int width, int height,
-        int borderWidth, int depth, int clazz, IntPtr visual, int valueMask, ref XSetWindowAttributes attributes);
+        int borderWidth, int depth, int clazz, IntPtr visual, nint valueMask, ref XSetWindowAttributes attributes);
 
     [DllImport(X11.X11Lib)]
     [SuppressUnmanagedCodeSecurity]
@@ -329,6 +330,19 @@ internal class X11
     public static string GetAtomName(IntPtr display, IntPtr atom)
     {
         IntPtr ptr = X11.XGetAtomName(display, atom);
+        string result = Marshal.PtrToStringAnsi(ptr);
+        XFree(ptr);
+        return result;
+    }
+
+    /// <summary>
+    /// Copies the window name into managed memory and frees the Xlib buffer. A window without a
+    /// name gives an empty string.
+    /// </summary>
+    public static string FetchName(IntPtr display, IntPtr window)
+    {
+        if (XFetchName(display, window, out IntPtr ptr) == 0 || ptr == IntPtr.Zero)
+            return "";
         string result = Marshal.PtrToStringAnsi(ptr);
         XFree(ptr);
         return result;

@@ -156,7 +156,7 @@ public class WGLGraphicsContext : DesktopGraphicsContext<WGLGraphicsContext.WGLF
         {
             Size = (ushort)pfdSize,
             Version = 1,
-            PixelType = PixelFormatDescriptor.PixelType.RGBA,
+            PixelType = PixelFormatDescriptor.PixelTypes.RGBA,
             ColorBits = (byte)parameters.RgbaSize,
             RedBits = (byte)parameters.Red,
             RedShift = 0,

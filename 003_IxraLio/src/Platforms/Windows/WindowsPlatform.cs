@@ -44,7 +44,7 @@ public class WindowsPlatform : Platform
 
     public override InputContext CreateInputContext(Window window) => new WindowsInputContext(window as WindowsWindow);
 
-    public override SoundDevice CreateSoundDevice() => new OpenALSoundDevice();
+    public override SoundDevice CreateSoundDevice() => new Mock.MockSoundDevice();
 
     public override StorageContext CreateStorageContext() => new WindowsStorageContext();
 

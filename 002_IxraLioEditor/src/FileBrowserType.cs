@@ -1,0 +1,7 @@
+namespace IxraLio.Editor;
+
+public enum FileBrowserType
+{
+    OpenFile,
+    SaveFile
+}

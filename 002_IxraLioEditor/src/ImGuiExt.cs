@@ -1,0 +1,34 @@
+using System.Numerics;
+using System.Runtime.InteropServices;
+using IxraLio.Editor.ImGuiDatatypes;
+
+namespace IxraLio.Editor;
+
+/// <summary>
+/// Functions of imgui_internal.h that ImGui.NET does not wrap, called in the native cimgui library
+/// that ImGui.NET ships. C bools are one byte.
+/// </summary>
+public static class ImGuiExt
+{
+    private const string CImGui = "cimgui";
+
+    [DllImport(CImGui, CallingConvention = CallingConvention.Cdecl)]
+    public static extern void igPushItemFlag(ImGuiItemFlags option, [MarshalAs(UnmanagedType.U1)] bool enabled);
+
+    [DllImport(CImGui, CallingConvention = CallingConvention.Cdecl)]
+    public static extern void igPopItemFlag();
+
+    [DllImport(CImGui, CallingConvention = CallingConvention.Cdecl)]
+    private static extern void igClearActiveID();
+
+    /// <summary>
+    /// Sets a dock node's size and the size its parent split gives it from the next frame on.
+    /// </summary>
+    [DllImport(CImGui, CallingConvention = CallingConvention.Cdecl)]
+    public static extern void igDockBuilderSetNodeSize(uint nodeId, Vector2 size);
+
+    /// <summary>
+    /// Ends the active widget's edit, dropping what was typed into it.
+    /// </summary>
+    public static void ClearActiveID() => igClearActiveID();
+}

@@ -1,0 +1,11 @@
+namespace IxraLio;
+
+/// <summary>
+/// How one volume contains another.
+/// </summary>
+public enum ContainmentType
+{
+    Disjoint,
+    Contains,
+    Intersects
+}

@@ -1,0 +1,10 @@
+namespace IxraLio;
+
+/// <summary>
+/// Byte order.
+/// </summary>
+public enum Endian
+{
+    Little,
+    Big
+}

@@ -1,0 +1,11 @@
+namespace IxraLio.Graphics;
+
+/// <summary>
+/// A coordinate axis.
+/// </summary>
+public enum AxisType
+{
+    X,
+    Y,
+    Z
+}

@@ -1,0 +1,10 @@
+namespace IxraLio.Graphics;
+
+/// <summary>
+/// Handedness of a coordinate system.
+/// </summary>
+public enum HandednessType
+{
+    Left,
+    Right
+}
