@@ -242,11 +242,9 @@ public class FileBrowserGUI
                 var childId = ImGui.GetID("##acgf_editor_file_browser_options_frame");
                 var childSize = new Vector2(SidePanelWidth, heightFromCursor);
 
-                if (ImGui.BeginChild(childId, childSize, ImGuiChildFlags.Border))
-                {
+                if (ImGui.BeginChild(childId, childSize, true))
                     _sidePanel.Draw();
-                    ImGui.EndChild();
-                }
+                ImGui.EndChild();
             }
 
             // Draw input at the bottom

@@ -1,6 +1,7 @@
 using System.Numerics;
 using System.Runtime.InteropServices;
 using IxraLio.Editor.ImGuiDatatypes;
+using ImGuiNET;
 
 namespace IxraLio.Editor;
 
@@ -20,6 +21,29 @@ public static class ImGuiExt
 
     [DllImport(CImGui, CallingConvention = CallingConvention.Cdecl)]
     private static extern void igClearActiveID();
+
+    [DllImport(CImGui, CallingConvention = CallingConvention.Cdecl)]
+    public static extern uint igDockBuilderAddNode(uint nodeId, ImGuiDockNodeFlags flags);
+
+    [DllImport(CImGui, CallingConvention = CallingConvention.Cdecl)]
+    public static extern void igDockBuilderRemoveNode(uint nodeId);
+
+    /// <summary>
+    /// The ImGuiDockNode of the id, or zero when there is none.
+    /// </summary>
+    [DllImport(CImGui, CallingConvention = CallingConvention.Cdecl)]
+    public static extern IntPtr igDockBuilderGetNode(uint nodeId);
+
+    [DllImport(CImGui, CallingConvention = CallingConvention.Cdecl)]
+    public static extern uint igDockBuilderSplitNode(uint nodeId, ImGuiDir splitDir, float sizeRatioForNodeAtDir,
+        out uint outIdAtDir, out uint outIdAtOppositeDir);
+
+    [DllImport(CImGui, CallingConvention = CallingConvention.Cdecl)]
+    public static extern void igDockBuilderDockWindow([MarshalAs(UnmanagedType.LPUTF8Str)] string windowName,
+        uint nodeId);
+
+    [DllImport(CImGui, CallingConvention = CallingConvention.Cdecl)]
+    public static extern void igDockBuilderFinish(uint nodeId);
 
     /// <summary>
     /// Sets a dock node's size and the size its parent split gives it from the next frame on.

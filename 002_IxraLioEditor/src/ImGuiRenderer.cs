@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using IxraLio.Graphics;
 using IxraLio.Input;
 using IxraLio.IO;
-using IxraLio.Mathematics;
+using IxraLio.Content;
 using IxraLio.Platforms;
 using ImGuiNET;
 
@@ -46,6 +46,7 @@ namespace IxraLio.Editor
         private int _vertexBufferSize;
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        [return: MarshalAs(UnmanagedType.LPUTF8Str)]
         private delegate string GetClipboardTextDelegate(IntPtr clipboardUserData);
 
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
@@ -54,6 +55,103 @@ namespace IxraLio.Editor
             [MarshalAs(UnmanagedType.LPUTF8Str)]
             string text
         );
+
+        /// <summary>
+        /// The icon font is merged into ImGui's default font over the Private Use Area, where all of
+        /// its glyphs lie. The atlas reads the ranges whenever it builds, so they stay pinned.
+        /// </summary>
+        private const string IconFontPath = "fonts/MaterialIcons-Regular.ttf";
+        private static readonly ushort[] IconGlyphRanges = GC.AllocateArray<ushort>(3, true);
+
+        /// <summary>
+        /// Creates the ImGui context, with docking, the fonts and their atlas texture, and the
+        /// clipboard of the window.
+        /// </summary>
+        public ImGuiRenderer(Window window, GraphicsDevice graphicsDevice, InputContext input, ContentManager content)
+        {
+            _window = window;
+            _graphicsDevice = graphicsDevice;
+            _input = input;
+            _shader = new ImGuiShader(graphicsDevice);
+            _loadedTextures = new Dictionary<int, Texture2D>();
+
+            ImGui.CreateContext();
+            var io = ImGui.GetIO();
+            io.ConfigFlags |= ImGuiConfigFlags.DockingEnable;
+            io.BackendFlags |= ImGuiBackendFlags.RendererHasVtxOffset | ImGuiBackendFlags.HasMouseCursors;
+
+            _getClipboardDelegate = _getClipboardText;
+            _setClipboardDelegate = _setClipboardText;
+            io.GetClipboardTextFn = Marshal.GetFunctionPointerForDelegate(_getClipboardDelegate);
+            io.SetClipboardTextFn = Marshal.GetFunctionPointerForDelegate(_setClipboardDelegate);
+
+            _createFontTexture(content);
+        }
+
+        private unsafe void _createFontTexture(ContentManager content)
+        {
+            var io = ImGui.GetIO();
+            io.Fonts.AddFontDefault();
+
+            // The atlas owns the font data and frees it with ImGui's allocator.
+            var fontData = content.Load(content.BasePath + IconFontPath);
+            var fontDataPtr = ImGui.MemAlloc((uint) fontData.Length);
+            Marshal.Copy(fontData, 0, fontDataPtr, fontData.Length);
+            var config = new ImFontConfigPtr(ImGuiNative.ImFontConfig_ImFontConfig());
+            config.MergeMode = true;
+            config.PixelSnapH = true;
+            config.GlyphMinAdvanceX = 13;
+            IconGlyphRanges[0] = 0xE000;
+            IconGlyphRanges[1] = 0xF8FF;
+            io.Fonts.AddFontFromMemoryTTF(fontDataPtr, fontData.Length, 13, config,
+                Marshal.UnsafeAddrOfPinnedArrayElement(IconGlyphRanges, 0));
+            config.Destroy();
+
+            io.Fonts.GetTexDataAsRGBA32(out IntPtr pixels, out var width, out var height, out var bytesPerPixel);
+
+            // The keyframe editor's collapse and expand glyphs U+E01B and U+E028 are drawn as the
+            // icon font's chevron_right and expand_more.
+            io.Fonts.Fonts[0].AddRemapChar(0xE01B, 0xE5CC, true);
+            io.Fonts.Fonts[0].AddRemapChar(0xE028, 0xE5CF, true);
+
+            var texture = new Texture2D(_graphicsDevice);
+            texture.Create(InternalFormat.GL_RGBA, false, pixels, width * height * bytesPerPixel, width, height);
+            _fontTextureId = RegisterTexture(texture);
+            io.Fonts.SetTexID(_fontTextureId.Value);
+            io.Fonts.ClearTexData();
+        }
+
+        /// <summary>
+        /// Starts an ImGui frame: passes on the frame time, the input and the mouse cursor ImGui
+        /// asked for. The layout follows, then AfterLayout.
+        /// </summary>
+        public void BeforeLayout(Time time)
+        {
+            // ImGui needs a positive frame time, which the first frame may not have.
+            ImGui.GetIO().DeltaTime = time.FrameTime > 0 ? (float) time.FrameTime : 1f / 60;
+            _updateIO();
+
+            var cursor = ImGui.GetMouseCursor();
+            if (cursor != _lastMouseCursor)
+            {
+                _lastMouseCursor = cursor;
+                _window.SetSystemCursor(cursor switch
+                {
+                    ImGuiMouseCursor.None => SystemCursor.None,
+                    ImGuiMouseCursor.TextInput => SystemCursor.IBeam,
+                    ImGuiMouseCursor.ResizeAll => SystemCursor.SizeAll,
+                    ImGuiMouseCursor.ResizeNS => SystemCursor.SizeNS,
+                    ImGuiMouseCursor.ResizeEW => SystemCursor.SizeWE,
+                    ImGuiMouseCursor.ResizeNESW => SystemCursor.SizeNESW,
+                    ImGuiMouseCursor.ResizeNWSE => SystemCursor.SizeNWSE,
+                    ImGuiMouseCursor.Hand => SystemCursor.Hand,
+                    ImGuiMouseCursor.NotAllowed => SystemCursor.No,
+                    _ => SystemCursor.Arrow
+                });
+            }
+
+            ImGui.NewFrame();
+        }
 
         private string _getClipboardText(IntPtr clipboardUserData)
         {
@@ -108,7 +206,7 @@ namespace IxraLio.Editor
                 // Repeat.
                 io.AddKeyEvent(
                     ImGuiKeyMap.Map[key],
-                    state == ButtonState.Pressed || state == ButtonState.Repeat
+                    state == ButtonState.Pressed || state == ButtonState.JustPressed
                 );
             }
 
@@ -123,28 +221,28 @@ namespace IxraLio.Editor
 
             var pressed =
                 _input.Mouse.LeftButton == ButtonState.Pressed ||
-                _input.Mouse.LeftButton == ButtonState.Repeat;
+                _input.Mouse.LeftButton == ButtonState.JustPressed;
             io.AddMouseButtonEvent((int) ImGuiMouseButton.Left, pressed);
 
             pressed =
                 _input.Mouse.RightButton == ButtonState.Pressed ||
-                _input.Mouse.RightButton == ButtonState.Repeat;
+                _input.Mouse.RightButton == ButtonState.JustPressed;
             io.AddMouseButtonEvent((int) ImGuiMouseButton.Right, pressed);
 
             pressed =
                 _input.Mouse.MiddleButton == ButtonState.Pressed ||
-                _input.Mouse.MiddleButton == ButtonState.Repeat;
+                _input.Mouse.MiddleButton == ButtonState.JustPressed;
             io.AddMouseButtonEvent((int) ImGuiMouseButton.Middle, pressed);
 
             pressed =
                 _input.Mouse.X1Button == ButtonState.Pressed ||
-                _input.Mouse.X1Button == ButtonState.Repeat;
+                _input.Mouse.X1Button == ButtonState.JustPressed;
             // ImGui numbers the extra buttons 3 and 4, following Left, Right and Middle as 0 to 2.
             io.AddMouseButtonEvent(3, pressed);
 
             pressed =
                 _input.Mouse.X2Button == ButtonState.Pressed ||
-                _input.Mouse.X2Button == ButtonState.Repeat;
+                _input.Mouse.X2Button == ButtonState.JustPressed;
             io.AddMouseButtonEvent(4, pressed);
 
 
@@ -173,7 +271,8 @@ namespace IxraLio.Editor
             var lastBlendState = _graphicsDevice.BlendState;
 
             _graphicsDevice.BlendState = BlendState.Default;
-            _graphicsDevice.GL.GLEnable(EnableCap.ScissorTest);
+            _graphicsDevice.GL.GLDisable(EnableCap.GL_DEPTH_TEST);
+            _graphicsDevice.GL.GLEnable(EnableCap.GL_SCISSOR_TEST);
 
             drawData.ScaleClipRects(ImGui.GetIO().DisplayFramebufferScale);
 
@@ -189,7 +288,7 @@ namespace IxraLio.Editor
 
             _graphicsDevice.Viewport = lastViewport;
             _graphicsDevice.ScissorBox = lastScissor;
-            _graphicsDevice.GL.GLDisable(EnableCap.ScissorTest);
+            _graphicsDevice.GL.GLDisable(EnableCap.GL_SCISSOR_TEST);
             _graphicsDevice.BlendState = lastBlendState;
         }
 
@@ -228,7 +327,7 @@ namespace IxraLio.Editor
                 _indexBuffer = new IndexBuffer(
                     _graphicsDevice,
                     _indexBufferSize,
-                    IndexBufferStrideType.Short,
+                    IndexBufferStrideType.UnsignedShort,
                     false
                 );
                 _indexData = new BraraTro(_indexBufferSize * sizeof(ushort));
@@ -241,7 +340,7 @@ namespace IxraLio.Editor
 
             for (var i = 0; i < drawData.CmdListsCount; i++)
             {
-                var cmdList = drawData.CmdLists[i];
+                var cmdList = drawData.CmdListsRange[i];
 
                 var vertLength = cmdList.VtxBuffer.Size * VertexDeclaration.VertexStride;
 
@@ -297,7 +396,7 @@ namespace IxraLio.Editor
 
             for (var i = 0; i < drawData.CmdListsCount; i++)
             {
-                var cmdList = drawData.CmdLists[i];
+                var cmdList = drawData.CmdListsRange[i];
 
                 for (var j = 0; j < cmdList.CmdBuffer.Size; j++)
                 {
@@ -319,16 +418,16 @@ namespace IxraLio.Editor
                     // scissor origin is at the bottom left. With a height of 720 and a rect of
                     // (10, 20, 110, 220), this gives x 10, y 500, width 100, height 200.
                     _graphicsDevice.ScissorBox = new Rectanglei(
-                        drawCmd.ClipRect.X,
-                        _graphicsDevice.DrawingBufferHeight - drawCmd.ClipRect.W,
-                        drawCmd.ClipRect.Z - drawCmd.ClipRect.X,
-                        drawCmd.ClipRect.W - drawCmd.ClipRect.Y
+                        (int) drawCmd.ClipRect.X,
+                        (int) (_graphicsDevice.DrawingBufferHeight - drawCmd.ClipRect.W),
+                        (int) (drawCmd.ClipRect.Z - drawCmd.ClipRect.X),
+                        (int) (drawCmd.ClipRect.W - drawCmd.ClipRect.Y)
                     );
 
                     _graphicsDevice.GL.GLDrawElementsBaseVertex(
-                        PrimitiveType.Triangles,
+                        PrimitiveType.GL_TRIANGLES,
                         (int) drawCmd.ElemCount,
-                        DrawElementsType.UnsignedShort,
+                        DrawElementsType.GL_UNSIGNED_SHORT,
                         (int) (indexOffset + drawCmd.IdxOffset) * sizeof(ushort),
                         (int) (vertexOffset + drawCmd.VtxOffset)
                     );

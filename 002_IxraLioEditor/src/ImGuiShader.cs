@@ -1,5 +1,4 @@
 using IxraLio.Graphics;
-using IxraLio.Mathematics;
 
 namespace IxraLio.Editor
 {

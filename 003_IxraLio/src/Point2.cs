@@ -18,6 +18,8 @@ public struct Point2 : IEquatable<Point2>
         Y = y;
     }
 
+    public static Point2 operator -(Point2 a, Point2 b) => new(a.X - b.X, a.Y - b.Y);
+
     public static bool operator ==(Point2 a, Point2 b) => a.Equals(b);
     public static bool operator !=(Point2 a, Point2 b) => !a.Equals(b);
 

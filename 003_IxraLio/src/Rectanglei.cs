@@ -31,6 +31,8 @@ public struct Rectanglei
 
     public Sizei Size => new(Width, Height);
 
+    public Point2 Position => new(X, Y);
+
     public bool Contains(Point2 p) => p.X >= X && p.X < Right && p.Y >= Y && p.Y < Bottom;
 
     public static Rectanglei Move(Rectanglei r, int dx, int dy) => new(r.X + dx, r.Y + dy, r.Width, r.Height);

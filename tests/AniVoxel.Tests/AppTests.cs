@@ -57,7 +57,7 @@ public class AppTests
     }
 
     [Fact]
-    public void GetFrameVoxels_RotatedBoneMovesVoxelAndHiddenFrameDropsMesh()
+    public void GetFrameVoxels_BoneRotationVisibilityAndSmear()
     {
         var armature = new Armature();
         armature.AddDefaultRoot(1f, Vector3.Zero);
@@ -75,6 +75,15 @@ public class AppTests
         Assert.Null(model.GetFrameVoxels(animation, 2).GetValue(new Point3(0, 2, 0)));
         Assert.Equal(7, model.GetFrameVoxels(animation, 1).GetValue(new Point3(0, 2, 0))?.Id);
         Assert.Equal(0ul, model.GetFrameVoxels(animation, 3).Count);
+
+        // TestSmearFrame's jump into frame 3 leaves a trail of filler voxels back toward frame 2.
+        var smear = _state();
+        _ = new TestSmearFrame(smear);
+        var smearAnimation = smear.Model.Armature.Animations[0];
+        var restCount = smear.Model.GetFrameVoxels(smearAnimation, 1).Count;
+        Assert.True(smear.Model.GetFrameVoxels(smearAnimation, 3).Count > restCount);
+        smearAnimation.GetMeshGraphs(0).SetSmearFrameStrength(3, 0);
+        Assert.Equal(restCount, smear.Model.GetFrameVoxels(smearAnimation, 3).Count);
     }
 
     [Fact]

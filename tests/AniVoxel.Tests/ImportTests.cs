@@ -191,19 +191,23 @@ public class ImportTests
         }
         """;
 
-        var model = _import(new GLTFImporter(), ".gltf", Encoding.UTF8.GetBytes(json), new GLTFImportOptions());
+        var glb = _bytes(GLTFDocument.Load(new BraraTro(Encoding.UTF8.GetBytes(json)))!.WriteBinary);
+        foreach (var (extension, data) in new[] { (".gltf", Encoding.UTF8.GetBytes(json)), (".glb", glb) })
+        {
+            var model = _import(new GLTFImporter(), extension, data, new GLTFImportOptions());
 
-        var bones = model.Armature.Bones;
-        Assert.Equal(("hip", 2f, (int?)null), (bones[1].Name, bones[1].Length, bones[1].ParentId));
-        Assert.Equal(("spine", (int?)1, Vector3.Zero), (bones[2].Name, bones[2].ParentId, bones[2].Offset));
-        var animation = Assert.Single(model.Armature.Animations);
-        Assert.Equal("bend", animation.Name);
-        // Keys at 0 s and 1/24 s land on frames 1 and 2 at 24 fps; the still axes are cleaned away.
-        var rZ = animation.BoneGraphs[2][GraphBoneSeriesKey.rZ];
-        Assert.Equal(new[] { (1f, 0f), (2f, 90f) }, rZ.ToArray().Select(p => (MathF.Round(p.X, 3), MathF.Round(p.Y, 3))));
-        Assert.Equal(0, animation.BoneGraphs[2][GraphBoneSeriesKey.rX].PointCount);
-        // Replacing the current armature hands over bones only, no mesh.
-        Assert.Empty(model.Meshes);
+            var bones = model.Armature.Bones;
+            Assert.Equal(("hip", 2f, (int?)null), (bones[1].Name, bones[1].Length, bones[1].ParentId));
+            Assert.Equal(("spine", (int?)1, Vector3.Zero), (bones[2].Name, bones[2].ParentId, bones[2].Offset));
+            var animation = Assert.Single(model.Armature.Animations);
+            Assert.Equal("bend", animation.Name);
+            // Keys at 0 s and 1/24 s land on frames 1 and 2 at 24 fps; the still axes are cleaned away.
+            var rZ = animation.BoneGraphs[2][GraphBoneSeriesKey.rZ];
+            Assert.Equal(new[] { (1f, 0f), (2f, 90f) }, rZ.ToArray().Select(p => (MathF.Round(p.X, 3), MathF.Round(p.Y, 3))));
+            Assert.Equal(0, animation.BoneGraphs[2][GraphBoneSeriesKey.rX].PointCount);
+            // Replacing the current armature hands over bones only, no mesh.
+            Assert.Empty(model.Meshes);
+        }
     }
 
     [Fact]

@@ -13,6 +13,7 @@ using ImGuiNET;
 using Newtonsoft.Json;
 
 using Color = IxraLio.Color;
+using Vector2 = System.Numerics.Vector2;
 
 namespace AniVoxel.GUI;
 

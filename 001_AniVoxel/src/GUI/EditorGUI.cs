@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Threading;
 using IxraLio;
 using IxraLio.Content;
@@ -803,7 +804,7 @@ public class EditorGUI
 
         ImGuiUtils.CenterNextWindowPos();
         ImGui.SetNextWindowSize(new Vector2(400, 0));
-        if (ImGui.BeginPopupModal(ProgressPopupId, ImGuiWindowFlags.NoMove | ImGuiWindowFlags.NoResize | ImGuiWindowFlags.NoSavedSettings))
+        if (_beginPopupModal(ProgressPopupId, ImGuiWindowFlags.NoMove | ImGuiWindowFlags.NoResize | ImGuiWindowFlags.NoSavedSettings))
         {
             ImGui.TextUnformatted(_taskTitle);
             var fraction = _taskTotalSteps > 0 ? (float)_taskStep / _taskTotalSteps : 0;
@@ -820,7 +821,7 @@ public class EditorGUI
             ImGui.OpenPopup(ErrorPopupId);
 
         ImGuiUtils.CenterNextWindowPos();
-        if (ImGui.BeginPopupModal(ErrorPopupId, ImGuiWindowFlags.AlwaysAutoResize | ImGuiWindowFlags.NoSavedSettings))
+        if (_beginPopupModal(ErrorPopupId, ImGuiWindowFlags.AlwaysAutoResize | ImGuiWindowFlags.NoSavedSettings))
         {
             ImGui.TextUnformatted(_errorMessage ?? "");
             if (ImGuiUtils.Button("Ok", new Vector2(120, 0), false, Theme.Green))
@@ -842,7 +843,7 @@ public class EditorGUI
         }
 
         ImGuiUtils.CenterNextWindowPos();
-        if (ImGui.BeginPopupModal(UnsavedPopupId, ImGuiWindowFlags.AlwaysAutoResize | ImGuiWindowFlags.NoSavedSettings))
+        if (_beginPopupModal(UnsavedPopupId, ImGuiWindowFlags.AlwaysAutoResize | ImGuiWindowFlags.NoSavedSettings))
         {
             ImGui.TextUnformatted("The project has unsaved changes.\nClose and lose them?");
             if (ImGuiUtils.Button("Close without saving", new Vector2(160, 0), false, Theme.Red))
@@ -859,6 +860,17 @@ public class EditorGUI
         }
     }
 
+    /// <summary>
+    /// A modal with no close button: ImGui.NET 1.89.1 only wraps the form that takes flags with an
+    /// open flag, which adds one.
+    /// </summary>
+    private static unsafe bool _beginPopupModal(string id, ImGuiWindowFlags flags)
+    {
+        var bytes = Encoding.UTF8.GetBytes(id + "\0");
+        fixed (byte* name = bytes)
+            return ImGuiNative.igBeginPopupModal(name, null, flags) != 0;
+    }
+
     private void _layoutAboutPopup()
     {
         if (_openAboutPopup)
@@ -868,7 +880,7 @@ public class EditorGUI
         }
 
         ImGuiUtils.CenterNextWindowPos();
-        if (ImGui.BeginPopupModal(AboutPopupId, ImGuiWindowFlags.AlwaysAutoResize | ImGuiWindowFlags.NoSavedSettings))
+        if (_beginPopupModal(AboutPopupId, ImGuiWindowFlags.AlwaysAutoResize | ImGuiWindowFlags.NoSavedSettings))
         {
             if (_textureIds.TryGetValue("AboutLogo", out var logoId))
                 ImGui.Image((IntPtr)logoId, new Vector2(256, 64));

@@ -1,7 +1,6 @@
 using System.Numerics;
 using IxraLio;
 using IxraLio.Editor.ImGuiDatatypes;
-using IxraLio.Imaging;
 using IxraLio.Utilities;
 using ImGuiNET;
 using Color = IxraLio.Color;
