@@ -33,6 +33,9 @@ public static class ChangelogGUI
     }
 
     private const string PopupId = "Changelog##anivoxel_changelog_popup";
+    private const string DefaultChangelogUrl = "https://updates.example/anivoxel/version.json";
+    // When set, this environment variable replaces the address the version list is loaded from.
+    private const string ChangelogUrlVariable = "ANIVOXEL_CHANGELOG_URL";
     private static readonly List<ChangelogVersion> Versions;
 
     public static bool Visible;
@@ -50,7 +53,8 @@ public static class ChangelogGUI
         try
         {
             using var client = new System.Net.Http.HttpClient();
-            var response = await client.GetAsync("https://updates.example/anivoxel/version.json");
+            var url = Environment.GetEnvironmentVariable(ChangelogUrlVariable) ?? DefaultChangelogUrl;
+            var response = await client.GetAsync(url);
             var content = await response.Content.ReadAsStringAsync();
 
             // A failed HTTP status is not checked here, so an error body goes on to

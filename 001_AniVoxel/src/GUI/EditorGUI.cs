@@ -651,6 +651,7 @@ public class EditorGUI
 
         _fileBrowser = new FileBrowserGUI(_state.DriveRootPaths, _state.DriveRootNames, type, extensions, (ok, path) =>
         {
+            _fileBrowser = null;
             if (!ok)
                 return;
 

@@ -70,6 +70,11 @@ namespace AniVoxel.GUI
         private bool _isDragging;
 
         /// <summary>
+        /// The value typed into the edit-point popup; it is applied when Enter is pressed.
+        /// </summary>
+        private float _editPointValue;
+
+        /// <summary>
         /// While a bone id is picked, hovering over other chips does not start a new pick, delete a
         /// point or show a tooltip.
         /// </summary>
@@ -79,6 +84,20 @@ namespace AniVoxel.GUI
         private float? _pickedStartValue;
 
         /// <summary>
+        /// ImGui 1.89 tables hold at most 64 columns; three of them are the bone columns, so longer
+        /// animations show their first 61 frames.
+        /// </summary>
+        private const int MaxFrameColumns = 61;
+
+        /// <summary>
+        /// Value units per pixel of horizontal mouse movement while a keyframe is dragged;
+        /// GraphSeries.Move rounds the result to a whole number.
+        /// </summary>
+        private const float DragValuePerPixel = 0.25f;
+
+        private const string EditPointPopupId = "##anivoxel_keyframe_editor_edit_point_popup";
+
+        /// <summary>
         /// Constructor for <c>KeyframeEditorGUI</c>
         /// </summary>
         /// <param name="state">The current editor state</param>
@@ -86,6 +105,120 @@ namespace AniVoxel.GUI
         {
             _state = state;
             _valueTooltip = new ImOOPTooltip();
+        }
+
+        /// <summary>
+        /// Lays out the keyframe table of the active animation, one row per bone in hierarchy
+        /// order, then the edit-point popup and the keyframe drag.
+        /// </summary>
+        public void Render()
+        {
+            var animation = _state.ActiveAnimation;
+            if (animation == null)
+            {
+                ImGui.TextUnformatted("No animation selected");
+                return;
+            }
+
+            var frameLength = Math.Min(animation.FrameLength, MaxFrameColumns);
+            if (ImGui.BeginTable("##anivoxel_keyframe_editor_table", 3 + frameLength,
+                    ImGuiTableFlags.ScrollX | ImGuiTableFlags.ScrollY | ImGuiTableFlags.SizingFixedFit |
+                    ImGuiTableFlags.RowBg))
+            {
+                // The bone columns and the frame numbers stay in view while scrolling.
+                ImGui.TableSetupScrollFreeze(3, 1);
+                ImGui.TableNextRow(ImGuiTableRowFlags.Headers);
+                for (var frame = 1; frame <= frameLength; frame++)
+                {
+                    ImGui.TableSetColumnIndex(2 + frame);
+                    if (frame == _state.CurrentFrame)
+                        ImGui.TableSetBgColor(ImGuiTableBgTarget.CellBg,
+                            TimelineEditorGUI.FrameHighlightColor.ToIntegerABGR());
+                    ImGui.TextUnformatted(frame.ToString(CultureInfo.InvariantCulture));
+                }
+
+                _layoutHierarchyBoneRows(_state.Model.Armature.RootBone, frameLength, 0);
+                ImGui.EndTable();
+            }
+
+            var popupJustOpened = false;
+            if (_editPointPopupShouldOpen)
+            {
+                ImGui.OpenPopup(EditPointPopupId);
+                _editPointPopupShouldOpen = false;
+                _editPointPopupOpened = true;
+                _editPointValue = _pickedStartValue!.Value;
+                popupJustOpened = true;
+            }
+
+            if (ImGui.BeginPopup(EditPointPopupId))
+            {
+                if (popupJustOpened) ImGui.SetKeyboardFocusHere();
+                ImGui.SetNextItemWidth(100);
+                if (ImGui.InputFloat("Value##anivoxel_keyframe_editor_edit_point_value", ref _editPointValue, 0, 0,
+                        "%.3f", ImGuiInputTextFlags.EnterReturnsTrue))
+                {
+                    _movePickedPoint(_editPointValue);
+                    _registerPickedPointMove();
+                    ImGui.CloseCurrentPopup();
+                }
+
+                ImGui.EndPopup();
+            }
+            else if (_editPointPopupOpened)
+            {
+                // The popup was closed by Enter or by a click outside it.
+                _editPointPopupOpened = false;
+                _resetPickedData();
+            }
+
+            if (_isDragging)
+            {
+                if (ImGui.IsMouseDown(ImGuiMouseButton.Left))
+                {
+                    _movePickedPoint(_pickedStartValue!.Value +
+                                     ImGui.GetMouseDragDelta(ImGuiMouseButton.Left).X * DragValuePerPixel);
+                }
+                else
+                {
+                    _registerPickedPointMove();
+                    _isDragging = false;
+                    _resetPickedData();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Moves the picked keyframe to a new value at its frame.
+        /// </summary>
+        /// <param name="value">The new value; GraphSeries.Move rounds it to a whole number</param>
+        private void _movePickedPoint(float value)
+        {
+            var graphSeries = _state.ActiveAnimation!.GetBoneGraphs(_pickedBoneId!.Value)[_pickedGraphSeriesKey!.Value];
+            var frame = graphSeries.GetPoint(_pickedPointIndex!.Value).X;
+            _pickedPointIndex = graphSeries.Move(_pickedPointIndex.Value, new IxraLio.Vector2(frame, value));
+            _state.ModelStateDirty = true;
+        }
+
+        /// <summary>
+        /// Registers the change of the picked keyframe from its start value as one undoable move.
+        /// The frame stays, so the point keeps its index through undo and redo.
+        /// </summary>
+        private void _registerPickedPointMove()
+        {
+            var graphSeries = _state.ActiveAnimation!.GetBoneGraphs(_pickedBoneId!.Value)[_pickedGraphSeriesKey!.Value];
+            var point = graphSeries.GetPoint(_pickedPointIndex!.Value);
+            if (point.Y == _pickedStartValue) return;
+
+            _state.UndoRedo.RegisterAction(new MoveGraphSeriesPointAction(
+                _state.SelectedAnimationId!.Value,
+                _pickedBoneId.Value,
+                _pickedGraphSeriesKey.Value,
+                _pickedPointIndex.Value,
+                new IxraLio.Vector2(point.X, _pickedStartValue!.Value),
+                _pickedPointIndex.Value,
+                point
+            ));
         }
 
         /// <summary>

@@ -199,7 +199,7 @@ namespace AniVoxel.IO.GLTF
                     return null;
                 }
 
-                GLTFImage image = new GLTFImage(document);
+                GLTFImage image = new GLTFImage(document) { Name = name + Path.GetFileNameWithoutExtension(suffix) };
                 document.Images.Add(image);
                 if (textureBaseName == null)
                 {

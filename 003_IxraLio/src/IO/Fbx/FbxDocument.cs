@@ -311,6 +311,16 @@ namespace IxraLio.IO.Fbx {
             return version < LongOffsetsVersion ? stream.ReadUint32() : stream.ReadUint64();
         }
 
+        // Array properties with encoding 1 hold their elements zlib-compressed in the next comp bytes.
+        private static BraraTro _arrayData(BraraTro stream, uint encoding, uint comp) {
+            if(encoding != 1)
+                return stream;
+            using var inflated = new MemoryStream();
+            using(var zlib = new System.IO.Compression.ZLibStream(new MemoryStream(stream.ReadBytes((int)comp)), System.IO.Compression.CompressionMode.Decompress))
+                zlib.CopyTo(inflated);
+            return new BraraTro(inflated.ToArray());
+        }
+
         private static object? _readPropertyBinary(BraraTro stream) {
             char type = (char) stream.ReadUint8();
             switch(type) {
@@ -336,50 +346,55 @@ namespace IxraLio.IO.Fbx {
                     uint arrayLength = stream.ReadUint32();
                     uint encoding = stream.ReadUint32();
                     uint comp = stream.ReadUint32();
+                    BraraTro data = _arrayData(stream, encoding, comp);
 
                     bool[] arr = new bool[arrayLength];
                     for(int i = 0; i < arr.Length; i++)
-                        arr[i] = stream.ReadUint8() != 0;
+                        arr[i] = data.ReadUint8() != 0;
                     return arr;
                 }
                 case 'i': {
                     uint arrayLength = stream.ReadUint32();
                     uint encoding = stream.ReadUint32();
                     uint comp = stream.ReadUint32();
+                    BraraTro data = _arrayData(stream, encoding, comp);
 
                     int[] arr = new int[arrayLength];
                     for(int i = 0; i < arr.Length; i++)
-                        arr[i] = stream.ReadInt32();
+                        arr[i] = data.ReadInt32();
                     return arr;
                 }
                 case 'l': {
                     uint arrayLength = stream.ReadUint32();
                     uint encoding = stream.ReadUint32();
                     uint comp = stream.ReadUint32();
+                    BraraTro data = _arrayData(stream, encoding, comp);
 
                     long[] arr = new long[arrayLength];
                     for(int i = 0; i < arr.Length; i++)
-                        arr[i] = stream.ReadInt64();
+                        arr[i] = data.ReadInt64();
                     return arr;
                 }
                 case 'f': {
                     uint arrayLength = stream.ReadUint32();
                     uint encoding = stream.ReadUint32();
                     uint comp = stream.ReadUint32();
+                    BraraTro data = _arrayData(stream, encoding, comp);
 
                     float[] arr = new float[arrayLength];
                     for(int i = 0; i < arr.Length; i++)
-                        arr[i] = stream.ReadFloat32();
+                        arr[i] = data.ReadFloat32();
                     return arr;
                 }
                 case 'd': {
                     uint arrayLength = stream.ReadUint32();
                     uint encoding = stream.ReadUint32();
                     uint comp = stream.ReadUint32();
+                    BraraTro data = _arrayData(stream, encoding, comp);
 
                     double[] arr = new double[arrayLength];
                     for(int i = 0; i < arr.Length; i++)
-                        arr[i] = stream.ReadFloat64();
+                        arr[i] = data.ReadFloat64();
                     return arr;
                 }
             }
