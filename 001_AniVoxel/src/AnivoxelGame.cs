@@ -60,7 +60,9 @@ internal class AnivoxelGame : Game
         _state.DriveRootPaths = Storage.DriveRootPaths;
         _state.DriveRootNames = Storage.DriveRootNames;
         _state.OpenUrl = OpenUrl;
-        _state.CloseWindow = () => Window.Dispose();
+        // The loop ends the frame and then disposes the window; disposing it mid-frame would leave
+        // the buffer swap on a closed display.
+        _state.CloseWindow = Exit;
         _state.Input = Input;
         _state.Camera = new EditorCamera(_viewportWindow)
         {

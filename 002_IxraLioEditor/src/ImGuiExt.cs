@@ -1,4 +1,3 @@
-using System.Numerics;
 using System.Runtime.InteropServices;
 using IxraLio.Editor.ImGuiDatatypes;
 using ImGuiNET;
@@ -49,7 +48,7 @@ public static class ImGuiExt
     /// Sets a dock node's size and the size its parent split gives it from the next frame on.
     /// </summary>
     [DllImport(CImGui, CallingConvention = CallingConvention.Cdecl)]
-    public static extern void igDockBuilderSetNodeSize(uint nodeId, Vector2 size);
+    public static extern void igDockBuilderSetNodeSize(uint nodeId, System.Numerics.Vector2 size);
 
     /// <summary>
     /// Ends the active widget's edit, dropping what was typed into it.

@@ -101,6 +101,8 @@ namespace IxraLio.Editor
             config.MergeMode = true;
             config.PixelSnapH = true;
             config.GlyphMinAdvanceX = 13;
+            // Moves the icons down onto the text's baseline.
+            config.GlyphOffset = new System.Numerics.Vector2(0, 2);
             IconGlyphRanges[0] = 0xE000;
             IconGlyphRanges[1] = 0xF8FF;
             io.Fonts.AddFontFromMemoryTTF(fontDataPtr, fontData.Length, 13, config,

@@ -1,4 +1,3 @@
-using System.Numerics;
 using ImGuiNET;
 
 namespace IxraLio.Editor;
@@ -9,8 +8,8 @@ public static class ImGuiUtils
     /// A button in the theme colour, optionally disabled and with a tooltip. The button stays the
     /// last item, so item queries that follow apply to it.
     /// </summary>
-    public static bool Button(string label, Vector2? size = null, bool disabled = false, ThemeColor color = null,
-        string tooltipText = null)
+    public static bool Button(string label, System.Numerics.Vector2? size = null, bool disabled = false,
+        ThemeColor color = null, string tooltipText = null)
     {
         if (disabled)
             ImGui.BeginDisabled();
@@ -21,7 +20,7 @@ public static class ImGuiUtils
             PushStyleColor(ImGuiCol.ButtonActive, color.Pressed);
         }
 
-        var pressed = ImGui.Button(label, size ?? Vector2.Zero);
+        var pressed = ImGui.Button(label, size ?? System.Numerics.Vector2.Zero);
 
         if (color != null)
             ImGui.PopStyleColor(3);
@@ -66,7 +65,7 @@ public static class ImGuiUtils
     /// </summary>
     public static void CenterNextWindowPos()
     {
-        ImGui.SetNextWindowPos(ImGui.GetMainViewport().GetCenter(), ImGuiCond.Always, new Vector2(0.5f, 0.5f));
+        ImGui.SetNextWindowPos(ImGui.GetMainViewport().GetCenter(), ImGuiCond.Always, new System.Numerics.Vector2(0.5f, 0.5f));
     }
 
     /// <summary>
@@ -78,7 +77,8 @@ public static class ImGuiUtils
         if (ImGui.GetWindowDockID() != dockNodeId)
             return;
         var size = ImGui.GetWindowSize();
-        var minSize = new Vector2(Math.Max(size.X, minWidth), minHeight == -1 ? size.Y : Math.Max(size.Y, minHeight));
+        var minSize = new System.Numerics.Vector2(Math.Max(size.X, minWidth),
+            minHeight == -1 ? size.Y : Math.Max(size.Y, minHeight));
         if (minSize != size)
             ImGuiExt.igDockBuilderSetNodeSize(dockNodeId, minSize);
     }

@@ -186,6 +186,8 @@ public class EditorTests
                 new ImGuiFrameGame((renderer, time) =>
                 {
                     renderer.BeforeLayout(time);
+                    // A window with a size set is shown on its first frame.
+                    ImGui.SetNextWindowSize(new System.Numerics.Vector2(200, 100));
                     ImGui.Begin("Editor test");
                     ImGui.TextUnformatted($"{Icons.Folder.Text()} assets");
                     ImGui.End();

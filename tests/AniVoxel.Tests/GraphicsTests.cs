@@ -1,3 +1,4 @@
+using System.Runtime.InteropServices;
 using IxraLio;
 using IxraLio.Content;
 using IxraLio.Graphics;
@@ -18,8 +19,42 @@ namespace AniVoxel.Tests;
 /// parallel ones, so no two windows, contexts or Log writers are used from two threads at once.
 /// </summary>
 [CollectionDefinition("Display", DisableParallelization = true)]
-public class DisplayCollection
+public class DisplayCollection : ICollectionFixture<DisplayConnection>
 {
+}
+
+/// <summary>
+/// Holds one X connection open while the collection runs. Xvfb resets itself whenever its last
+/// client disconnects and refuses connections meanwhile, so games run back to back would now and
+/// then fail to open the display.
+/// </summary>
+public sealed class DisplayConnection : IDisposable
+{
+    private readonly nint _display;
+
+    public DisplayConnection()
+    {
+        // A reset left by an earlier test may still be under way.
+        for (var attempt = 0; attempt < 50; attempt++)
+        {
+            _display = XOpenDisplay(0);
+            if (_display != 0)
+                break;
+            Thread.Sleep(100);
+        }
+    }
+
+    public void Dispose()
+    {
+        if (_display != 0)
+            XCloseDisplay(_display);
+    }
+
+    [DllImport("libX11.so.6")]
+    private static extern nint XOpenDisplay(nint displayName);
+
+    [DllImport("libX11.so.6")]
+    private static extern int XCloseDisplay(nint display);
 }
 
 /// <summary>

@@ -92,8 +92,6 @@ public class EditorGUI
     private bool _dockLayoutBuilt;
     private bool _openUnsavedPopup;
     private bool _openAboutPopup;
-    private bool _closeRequested;
-    private bool _viewportHovered;
 
     public event Action? OnExit;
 
@@ -127,15 +125,7 @@ public class EditorGUI
         _renderer.BeforeLayout(time);
         _layout();
         _renderer.AfterLayout();
-        _graphicsDevice.GL.GLDepthMask(true);
-
-        // Closed only after the frame is drawn, so no GL call follows the window's end.
-        if (_closeRequested)
-        {
-            _closeRequested = false;
-            _state.CloseWindow?.Invoke();
-        }
-    }
+        _graphicsDevice.GL.GLDepthMask(true);    }
 
     /// <summary>
     /// Opens the first dropped file as the import for its extension does.
@@ -349,8 +339,10 @@ public class EditorGUI
 
             if (_state.InfoMessages.Count > 0)
             {
+                // Right-aligned, or after the hints where they leave no room.
                 var message = _state.InfoMessages[^1];
-                ImGui.SameLine(Math.Max(ImGui.GetCursorPosX() + 20, ImGui.GetWindowWidth() - ImGui.CalcTextSize(message).X - 8));
+                ImGui.SameLine();
+                ImGui.SetCursorPosX(Math.Max(ImGui.GetCursorPosX() + 20, ImGui.GetWindowWidth() - ImGui.CalcTextSize(message).X - 8));
                 ImGui.TextUnformatted(message);
                 if (ImGui.IsItemHovered())
                     ImGui.SetTooltip(string.Join("\n", _state.InfoMessages.TakeLast(20)));
@@ -416,8 +408,7 @@ public class EditorGUI
             Math.Max(1, (int)size.Y));
 
         var mouse = ImGui.GetMousePos();
-        _viewportHovered = mouse.X >= pos.X && mouse.Y >= pos.Y && mouse.X < pos.X + size.X && mouse.Y < pos.Y + size.Y;
-        if (_viewportHovered)
+        if (mouse.X >= pos.X && mouse.Y >= pos.Y && mouse.X < pos.X + size.X && mouse.Y < pos.Y + size.Y)
             _state.InputHints = _getViewportInputHints();
     }
 
@@ -850,7 +841,7 @@ public class EditorGUI
             if (ImGuiUtils.Button("Close without saving", new Vector2(160, 0), false, Theme.Red))
             {
                 ImGui.CloseCurrentPopup();
-                _closeRequested = true;
+                _state.CloseWindow?.Invoke();
             }
 
             ImGui.SameLine();

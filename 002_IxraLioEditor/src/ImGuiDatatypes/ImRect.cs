@@ -1,4 +1,3 @@
-using System.Numerics;
 using System.Runtime.InteropServices;
 
 namespace IxraLio.Editor.ImGuiDatatypes;
@@ -10,10 +9,10 @@ namespace IxraLio.Editor.ImGuiDatatypes;
 [StructLayout(LayoutKind.Sequential)]
 public struct ImRect
 {
-    public Vector2 Min;
-    public Vector2 Max;
+    public System.Numerics.Vector2 Min;
+    public System.Numerics.Vector2 Max;
 
-    public ImRect(Vector2 min, Vector2 max)
+    public ImRect(System.Numerics.Vector2 min, System.Numerics.Vector2 max)
     {
         Min = min;
         Max = max;
