@@ -312,7 +312,14 @@ public class FileBrowserGUI
                 var cancelName = "Cancel";
                 color = Theme.Red;
 
-                if (ImGuiUtils.Button(cancelName, null, false, color)) _close(false);
+                if (ImGuiUtils.Button(cancelName, null, false, color))
+                {
+                    ImGui.CloseCurrentPopup();
+                    _close(false);
+                }
+
+                // Set by the overwrite prompt's Ok: the dialog itself is closed once the prompt has ended.
+                var closeAfterOverwrite = false;
 
                 // PopUp "File does not exist"
                 {
@@ -365,7 +372,7 @@ public class FileBrowserGUI
                             // the file.
                             _overwriteAccepted = true;
                             ImGui.CloseCurrentPopup();
-                            _close(true);
+                            closeAfterOverwrite = true;
                         }
 
                         ImGui.SameLine();
@@ -379,6 +386,9 @@ public class FileBrowserGUI
                         ImGui.EndPopup();
                     }
                 }
+
+                if (closeAfterOverwrite)
+                    _close(true);
 
                 ImGui.EndPopup();
             }

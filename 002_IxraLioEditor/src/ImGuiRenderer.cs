@@ -75,7 +75,7 @@ namespace IxraLio.Editor
             _shader = new ImGuiShader(graphicsDevice);
             _loadedTextures = new Dictionary<int, Texture2D>();
 
-            ImGui.CreateContext();
+            ImGui.SetCurrentContext(ImGui.CreateContext());
             var io = ImGui.GetIO();
             io.ConfigFlags |= ImGuiConfigFlags.DockingEnable;
             io.BackendFlags |= ImGuiBackendFlags.RendererHasVtxOffset | ImGuiBackendFlags.HasMouseCursors;

@@ -10,6 +10,7 @@ namespace AniVoxel.Tests;
 /// Starts the program's own AnivoxelGame under the display (xvfb-run) and drives jobs through its
 /// EditorGUI, one step per frame, from the render-task queue the game drains on its GL thread.
 /// </summary>
+[Collection("Display")]
 public class GuiTests
 {
     public sealed class X64FactAttribute : FactAttribute
@@ -80,10 +81,10 @@ public class GuiTests
             };
 
             var step = 0;
-            var frames = 0;
+            var clock = System.Diagnostics.Stopwatch.StartNew();
             void Tick(RenderTaskData _)
             {
-                if (++frames > 3000)
+                if (clock.Elapsed > TimeSpan.FromMinutes(2))
                     throw new TimeoutException($"step {step} did not finish");
                 if (steps[step]())
                     step++;
@@ -109,9 +110,12 @@ public class GuiTests
         while (!Directory.Exists(Path.Combine(root.FullName, "001_AniVoxel", "assets")))
             root = root.Parent!;
         var assets = Path.Combine(root.FullName, "001_AniVoxel", "assets");
-        Directory.CreateDirectory(Path.Combine(dir, "assets"));
-        foreach (var file in Directory.GetFiles(assets))
-            File.Copy(file, Path.Combine(dir, "assets", Path.GetFileName(file)));
+        foreach (var file in Directory.GetFiles(assets, "*", SearchOption.AllDirectories))
+        {
+            var target = Path.Combine(dir, "assets", Path.GetRelativePath(assets, file));
+            Directory.CreateDirectory(Path.GetDirectoryName(target)!);
+            File.Copy(file, target);
+        }
     }
 
     /// <summary>

@@ -7,6 +7,7 @@ using Xunit;
 
 namespace AniVoxel.Tests;
 
+[Collection("Display")]
 public class PlatformTests
 {
     /// <summary>

@@ -125,7 +125,8 @@ public class EditorGUI
         _renderer.BeforeLayout(time);
         _layout();
         _renderer.AfterLayout();
-        _graphicsDevice.GL.GLDepthMask(true);    }
+        _graphicsDevice.GL.GLDepthMask(true);
+    }
 
     /// <summary>
     /// Opens the first dropped file as the import for its extension does.
