@@ -120,6 +120,38 @@ public class CollectionsAndIOTests
     }
 
     [Fact]
+    public void Fbx_BinaryArrayPropertiesMayBeZlibCompressed()
+    {
+        // One top-level node "A" holding a double array with encoding 1 (zlib), as exporters write larger arrays.
+        var values = new BraraTro();
+        foreach (double v in new[] { 1.5, -2, 30 })
+            values.WriteFloat64(v);
+        var compressed = new MemoryStream();
+        using (var zlib = new System.IO.Compression.ZLibStream(compressed, System.IO.Compression.CompressionLevel.Optimal, true))
+            zlib.Write(values.WrittenBuffer.ToArray());
+
+        var file = new BraraTro();
+        file.WriteBytes(System.Text.Encoding.ASCII.GetBytes("Kaydara FBX Binary  \0\x1A\0"));
+        file.WriteUint32(7400);
+        int propertyLength = 13 + (int)compressed.Length;
+        file.WriteUint32((uint)(27 + 13 + 1 + propertyLength)); // end offset of the node
+        file.WriteUint32(1);
+        file.WriteUint32((uint)propertyLength);
+        file.WriteUint8(1);
+        file.WriteUint8((byte)'A');
+        file.WriteUint8((byte)'d');
+        file.WriteUint32(3);
+        file.WriteUint32(1);
+        file.WriteUint32((uint)compressed.Length);
+        file.WriteBytes(compressed.ToArray());
+        file.WriteBytes(new byte[13]);
+
+        var document = IxraLio.IO.Fbx.FbxDocument.Load(new BraraTro(file.WrittenBuffer.ToArray()));
+
+        Assert.Equal(new[] { 1.5, -2, 30 }, (double[])Assert.Single(document!.Children).Properties[0]);
+    }
+
+    [Fact]
     public void Alembic_WrittenAndLoadedBack()
     {
         var mesh = new ObjectGroup();

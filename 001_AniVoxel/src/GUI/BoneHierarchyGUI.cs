@@ -578,7 +578,7 @@ public class BoneHierarchyGUI {
             ImGui.SameLine(windowX - 53);
             if (ImGuiUtils.Button(Icons.Copy.Text(), EditorGUI.ViewportButtonSize, animations.IsEmpty() || _state.ActiveAnimation == null, Theme.Green)) {
                 // The copy gets its own id and becomes the selected animation.
-                var newAnimation = animation.Copy(_state.Model.Armature, null);
+                var newAnimation = animation.Copy(_state.Model.Armature);
                 _state.SelectedAnimationId = newAnimation.Id;
                 _state.UndoRedo.RegisterAction(new CopyAnimationAction(animation.Id, newAnimation.Id));
             }
