@@ -10,6 +10,7 @@ using IxraLio.Content;
 using IxraLio.Editor;
 using IxraLio.Graphics;
 using IxraLio.Input;
+using AniVoxel.Examples;
 using AniVoxel.IO;
 using AniVoxel.IO.Alembic;
 using AniVoxel.IO.FBX;
@@ -308,6 +309,15 @@ public class EditorGUI
             if (ImGui.InputInt2("Camera Crop", ref crop[0]))
                 _state.CameraCrop = new Sizei(Math.Max(0, crop[0]), Math.Max(0, crop[1]));
 
+            ImGui.EndMenu();
+        }
+
+        if (ImGui.BeginMenu("Examples"))
+        {
+            if (ImGui.MenuItem("Tentacle"))
+                _openExample(() => new Tentacle(_state));
+            if (ImGui.MenuItem("Test Smear Frame"))
+                _openExample(() => new TestSmearFrame(_state));
             ImGui.EndMenu();
         }
 
@@ -741,6 +751,18 @@ public class EditorGUI
         });
         _watchTask(importer, $"Importing {Path.GetFileName(path)}", onSuccess);
         _taskThread = importer.ImportAsync(path, options);
+    }
+
+    /// <summary>
+    /// An example builds its model straight into the state; the swap then resets selection and undo,
+    /// and the example counts as a new, unsaved project.
+    /// </summary>
+    private void _openExample(Action build)
+    {
+        build();
+        _state.ModelSwap = _state.Model;
+        _state.LastSaveFilePath = null;
+        _state.IsSaveDirty = true;
     }
 
     private void _save(string path)
