@@ -237,7 +237,8 @@ public class CollectionsAndIOTests
         primitive.AddAttribute(GLTFMeshAttribute.Position, accessor);
         mesh.Primitives.Add(primitive);
         document.Meshes.Add(mesh);
-        var node = new GLTFNode(document) { Mesh = mesh, Translation = new Vector3(1, 2, 3) };
+        // A name that takes more UTF-8 bytes than chars sizes the binary JSON chunk by bytes.
+        var node = new GLTFNode(document) { Name = "Tänzer", Mesh = mesh, Translation = new Vector3(1, 2, 3) };
         document.Nodes.Add(node);
         var scene = new GLTFScene(document);
         scene.AddNode(node);
@@ -263,7 +264,7 @@ public class CollectionsAndIOTests
             Assert.NotNull(loaded);
             Assert.Equal("test", loaded.Generator);
             var loadedNode = Assert.Single(loaded.Scene.Nodes);
-            Assert.Equal(new Vector3(1, 2, 3), loadedNode.Translation);
+            Assert.Equal(("Tänzer", new Vector3(1, 2, 3)), (loadedNode.Name, loadedNode.Translation));
             var (attribute, loadedAccessor) = Assert.Single(Assert.Single(loadedNode.Mesh.Primitives).Attributes);
             Assert.Equal(GLTFMeshAttribute.Position, attribute);
             Assert.Equal(GLTFAccessorType.Vec3, loadedAccessor.Type);

@@ -222,7 +222,7 @@ public class ImportTests
         document.Objects.Children.AddRange([
             node("Model", [1001L, new ClassNameTuple("Model", "Hip"), "LimbNode"],
                 node("Properties70", [], lcl("Lcl Translation", 0, 1, 0))),
-            node("Model", [1002L, new ClassNameTuple("Model", "Spine"), "LimbNode"],
+            node("Model", [1002L, new ClassNameTuple("Model", "Spïne"), "LimbNode"], // a name of more UTF-8 bytes than chars
                 node("Properties70", [], lcl("Lcl Translation", 0, 2, 0), lcl("Lcl Rotation", 0, 0, 30))),
             node("NodeAttribute", [2001L, new ClassNameTuple("NodeAttribute", "Hip"), "LimbNode"]),
             node("NodeAttribute", [2002L, new ClassNameTuple("NodeAttribute", "Spine"), "LimbNode"]),
@@ -245,7 +245,7 @@ public class ImportTests
 
         var bones = model.Armature.Bones;
         Assert.Equal(("root", Vector3.Zero), (bones[1].Name, bones[1].Offset));
-        Assert.Equal(("Spine", (int?)1, new Vector3(0, 1, 0), new Vector3(0, 0, 30)),
+        Assert.Equal(("Spïne", (int?)1, new Vector3(0, 1, 0), new Vector3(0, 0, 30)),
             (bones[2].Name, bones[2].ParentId, bones[2].Offset, bones[2].Rotation));
         var animation = Assert.Single(model.Armature.Animations);
         Assert.Equal(("Take 001", 24, 25), (animation.Name, animation.Fps, animation.FrameLength));

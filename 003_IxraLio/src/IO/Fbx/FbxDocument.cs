@@ -171,7 +171,7 @@ namespace IxraLio.IO.Fbx {
             if(property is long l) { stream.WriteUint8((byte) 'L'); stream.WriteInt64(l); return; }
             if(property is float f) { stream.WriteUint8((byte) 'F'); stream.WriteFloat32(f); return; }
             if(property is double d) { stream.WriteUint8((byte) 'D'); stream.WriteFloat64(d); return; }
-            if(property is string s) { stream.WriteUint8((byte) 'S'); stream.WriteUint32((uint) s.Length); stream.WriteChars(s); return; }
+            if(property is string s) { stream.WriteUint8((byte) 'S'); stream.WriteUint32((uint) Encoding.UTF8.GetByteCount(s)); stream.WriteChars(s); return; }
             if(property is byte[] bytes) { stream.WriteUint8((byte) 'R'); stream.WriteUint32((uint) bytes.Length); stream.WriteBytes(bytes); return; }
             if(property is bool[] bools) {
                 stream.WriteUint8((byte) 'b');
@@ -220,7 +220,7 @@ namespace IxraLio.IO.Fbx {
             }
             if(property is ClassNameTuple tu) {
                 string str = $"{tu.Name}\x00\x01{tu.Class}";
-                stream.WriteUint8((byte) 'S'); stream.WriteUint32((uint) str.Length); stream.WriteChars(str); return;
+                stream.WriteUint8((byte) 'S'); stream.WriteUint32((uint) Encoding.UTF8.GetByteCount(str)); stream.WriteChars(str); return;
             }
 
             Console.WriteLine($"unknown property type {property.GetType()}");

@@ -100,10 +100,11 @@ public class GLTFDocument : GLTFProperty
 
         var json = ToString();
 
-        while (json.Length % 4 != 0)
+        // The chunk is sized and padded in UTF-8 bytes, which non-ASCII names make more than chars.
+        while (Encoding.UTF8.GetByteCount(json) % 4 != 0)
             json += " ";
 
-        stream.WriteUint32((uint)json.Length);
+        stream.WriteUint32((uint)Encoding.UTF8.GetByteCount(json));
         stream.WriteUint32(0x4E4F534A);
         stream.WriteChars(json);
 
