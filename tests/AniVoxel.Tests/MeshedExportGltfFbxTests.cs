@@ -32,13 +32,16 @@ public class MeshedExportGltfFbxTests
 
     private static void _assertPng(byte[] data) => Assert.Equal([0x89, (byte)'P', (byte)'N', (byte)'G'], data.Take(4));
 
+    private static Dictionary<string, byte[]> _export(Exporter exporter, string fileName, MeshedExportOptions options) =>
+        Export(exporter, Model, fileName, options);
+
     /// <summary>Exports into a new folder and returns every file written (zip entries when zipped).</summary>
-    private static Dictionary<string, byte[]> _export(Exporter exporter, string fileName, MeshedExportOptions options)
+    internal static Dictionary<string, byte[]> Export(Exporter exporter, VOXAModel model, string fileName, MeshedExportOptions options)
     {
         var dir = Directory.CreateTempSubdirectory("anivoxel-meshed-").FullName;
         string? error = null;
         exporter.OnError += message => error = message;
-        exporter.ExportAsync(Model, Path.Combine(dir, fileName), options).Join();
+        exporter.ExportAsync(model, Path.Combine(dir, fileName), options).Join();
         Assert.Null(error);
         if (!options.ZipFiles)
             return Directory.GetFiles(dir).ToDictionary(f => Path.GetFileName(f), File.ReadAllBytes);

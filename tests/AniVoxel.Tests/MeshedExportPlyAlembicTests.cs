@@ -1,5 +1,4 @@
 using System.Globalization;
-using System.IO.Compression;
 using System.Text;
 using AniVoxel.Examples;
 using AniVoxel.IO;
@@ -22,27 +21,6 @@ public class MeshedExportPlyAlembicTests
 {
     private static readonly VOXAModel Model = new Tentacle(new EditorState(new Time())).Model;
     private static ArmatureAnimation Dance => Model.Armature.Animations[0];
-
-    /// <summary>Exports into a new folder and returns every file written (zip entries when zipped).</summary>
-    private static Dictionary<string, byte[]> _export(Exporter exporter, string fileName, MeshedExportOptions options)
-    {
-        var dir = Directory.CreateTempSubdirectory("anivoxel-meshed-").FullName;
-        string? error = null;
-        exporter.OnError += message => error = message;
-        exporter.ExportAsync(Model, Path.Combine(dir, fileName), options).Join();
-        Assert.Null(error);
-
-        if (!options.ZipFiles)
-            return Directory.GetFiles(dir).ToDictionary(f => Path.GetFileName(f), File.ReadAllBytes);
-
-        using var zip = ZipFile.OpenRead(Path.Combine(dir, fileName + ".zip"));
-        return zip.Entries.ToDictionary(e => e.Name, e =>
-        {
-            using var s = new MemoryStream();
-            e.Open().CopyTo(s);
-            return s.ToArray();
-        });
-    }
 
     /// <summary>
     /// The exported files and frames each mode should give: (base name, animation, frames). A single
@@ -75,7 +53,7 @@ public class MeshedExportPlyAlembicTests
             Mode = mode, Ascii = ascii, UVNaming = naming, TextureOutput = textureOutput, ZipFiles = zip,
             SelectedAnimationId = Dance.Id, Frame = 3, Textures = ExportTextureType.Diffuse | ExportTextureType.Roughness
         };
-        var files = _export(new PLYExporter(), "tentacle.ply", options);
+        var files = MeshedExportGltfFbxTests.Export(new PLYExporter(), Model, "tentacle.ply", options);
 
         var expectedFiles = new List<string>();
         foreach (var (name, animation, frames) in _expected(mode, "tentacle", true))
@@ -148,7 +126,7 @@ public class MeshedExportPlyAlembicTests
             TextureOutputFixed = true, TextureOutput = ExportTextureOutput.PerAnimation,
             Textures = ExportTextureType.Diffuse | ExportTextureType.Emission
         };
-        var files = _export(new AlembicExporter(), "tentacle.abc", options);
+        var files = MeshedExportGltfFbxTests.Export(new AlembicExporter(), Model, "tentacle.abc", options);
 
         var expectedFiles = new List<string>();
         foreach (var (name, animation, frames) in _expected(mode, "tentacle", false))
