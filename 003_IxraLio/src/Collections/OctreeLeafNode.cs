@@ -104,35 +104,36 @@ public class OctreeLeafNode<T> : OctreeNode<T>
         // The bounds are rebuilt from the remaining cells, since the removed one may have set an edge.
         MinX = MinY = MinZ = MaxX = MaxY = MaxZ = -1;
         BoundsSet = false;
-        for (var i = 0; i < 64; i++)
+        foreach (var (cellX, cellY, cellZ) in _takenCells())
         {
-            if (!IsGridTaken(i))
-            {
-                continue;
-            }
-
-            _includeInBounds(StartPositionX + OctreeNodeConstants.LeafIndexXMap[i],
-                StartPositionY + OctreeNodeConstants.LeafIndexYMap[i],
-                StartPositionZ + OctreeNodeConstants.LeafIndexZMap[i]);
+            _includeInBounds(cellX, cellY, cellZ);
         }
 
         return true;
+    }
+
+    /// <summary>
+    /// The world positions of the taken cells, in slot order.
+    /// </summary>
+    private IEnumerable<(int X, int Y, int Z)> _takenCells()
+    {
+        for (var i = 0; i < 64; i++)
+        {
+            if (IsGridTaken(i))
+            {
+                yield return (StartPositionX + OctreeNodeConstants.LeafIndexXMap[i],
+                    StartPositionY + OctreeNodeConstants.LeafIndexYMap[i],
+                    StartPositionZ + OctreeNodeConstants.LeafIndexZMap[i]);
+            }
+        }
     }
 
     public override Point3? Pick(Ray ray, Func<int, int, int, bool> filter = null)
     {
         Point3? nearest = null;
         var nearestDistance = float.PositiveInfinity;
-        for (var i = 0; i < 64; i++)
+        foreach (var (x, y, z) in _takenCells())
         {
-            if (!IsGridTaken(i))
-            {
-                continue;
-            }
-
-            var x = StartPositionX + OctreeNodeConstants.LeafIndexXMap[i];
-            var y = StartPositionY + OctreeNodeConstants.LeafIndexYMap[i];
-            var z = StartPositionZ + OctreeNodeConstants.LeafIndexZMap[i];
             if (filter != null && !filter(x, y, z))
             {
                 continue;
@@ -151,16 +152,8 @@ public class OctreeLeafNode<T> : OctreeNode<T>
 
     public override void PickAllWithRay(Ray ray, List<Point3> result)
     {
-        for (var i = 0; i < 64; i++)
+        foreach (var (x, y, z) in _takenCells())
         {
-            if (!IsGridTaken(i))
-            {
-                continue;
-            }
-
-            var x = StartPositionX + OctreeNodeConstants.LeafIndexXMap[i];
-            var y = StartPositionY + OctreeNodeConstants.LeafIndexYMap[i];
-            var z = StartPositionZ + OctreeNodeConstants.LeafIndexZMap[i];
             if (ray.IntersectsBoundingAABBi(x, y, z, x + 1, y + 1, z + 1) != null)
             {
                 result.Add(new Point3(x, y, z));
@@ -174,16 +167,8 @@ public class OctreeLeafNode<T> : OctreeNode<T>
     /// </summary>
     public override void PickAllWithLineSegment(LineSegment segment, List<Point3> result)
     {
-        for (var i = 0; i < 64; i++)
+        foreach (var (x, y, z) in _takenCells())
         {
-            if (!IsGridTaken(i))
-            {
-                continue;
-            }
-
-            var x = StartPositionX + OctreeNodeConstants.LeafIndexXMap[i];
-            var y = StartPositionY + OctreeNodeConstants.LeafIndexYMap[i];
-            var z = StartPositionZ + OctreeNodeConstants.LeafIndexZMap[i];
             var p = segment.ClosestPoint(new Vector3(x + 0.5f, y + 0.5f, z + 0.5f));
             if (p.X >= x && p.Y >= y && p.Z >= z && p.X < x + 1 && p.Y < y + 1 && p.Z < z + 1)
             {
