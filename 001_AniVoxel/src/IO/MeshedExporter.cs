@@ -181,6 +181,28 @@ public abstract class MeshedExporter<T> : Exporter where T : MeshedExportOptions
         InvokeSuccess();
     }
 
+    /// <summary>
+    /// The textures of one frame's file: the animation's packed set when there is one, else a set made
+    /// for this frame and, when <paramref name="save"/> is set, saved beside the frame's file.
+    /// <paramref name="texturePath"/> is the path the textures are named after.
+    /// </summary>
+    protected GeneratedTextures _getFrameTextures(T options, GeneratedTextures textures,
+        (Quad[] Quads, Material[] Materials, TextureGenerator.QuadPlacement[] Placements, Sizei Size) frame,
+        string animationPath, string framePath, bool save, Action<string, MemoryStream> saveFileCallback,
+        out string texturePath)
+    {
+        texturePath = animationPath;
+        if (textures != null)
+            return textures;
+
+        var frameTextures = new GeneratedTextures(FlipTextureY, UseORMTexture, options.Textures, frame.Size,
+            frame.Materials.Zip(frame.Placements).ToList());
+        texturePath = framePath;
+        if (save)
+            frameTextures.Save(framePath, saveFileCallback);
+        return frameTextures;
+    }
+
     protected abstract void ExportModel(
         string filePath,
         T options,

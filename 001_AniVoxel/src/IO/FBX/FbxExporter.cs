@@ -39,20 +39,9 @@ namespace AniVoxel.IO.FBX
             {
                 var frame = generatedFrames[i];
                 string framePath = filePerFrame ? _getFrameFileName(filePath, animation, i + 1) : filePath;
-                string texturePath = animationPath;
-                GeneratedTextures frameTextures = textures;
-
                 // Textures per frame are made here, one set for each frame's file.
-                if (frameTextures == null)
-                {
-                    frameTextures = new GeneratedTextures(FlipTextureY, UseORMTexture, options.Textures, frame.Size,
-                        frame.Materials.Zip(frame.Placements).ToList());
-                    texturePath = framePath;
-                    if (!options.EmbedTextures)
-                    {
-                        frameTextures.Save(framePath, saveFileCallback);
-                    }
-                }
+                GeneratedTextures frameTextures = _getFrameTextures(options, textures, frame, animationPath, framePath,
+                    !options.EmbedTextures, saveFileCallback, out string texturePath);
 
                 FbxDocument document = _createDocument(options, Path.GetFileNameWithoutExtension(framePath), frame.Quads,
                     frame.Placements, frameTextures, texturePath);

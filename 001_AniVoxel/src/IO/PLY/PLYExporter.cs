@@ -33,16 +33,8 @@ namespace AniVoxel.IO.PLY
             {
                 var frame = generatedFrames[i];
                 string framePath = singleFile ? filePath : _getFrameFileName(filePath, animation, i + 1);
-                string texturePath = animationPath;
-                GeneratedTextures frameTextures = textures;
-
-                if (frameTextures == null)
-                {
-                    frameTextures = new GeneratedTextures(FlipTextureY, UseORMTexture, options.Textures, frame.Size,
-                        frame.Materials.Zip(frame.Placements).ToList());
-                    frameTextures.Save(framePath, saveFileCallback);
-                    texturePath = framePath;
-                }
+                GeneratedTextures frameTextures = _getFrameTextures(options, textures, frame, animationPath, framePath,
+                    true, saveFileCallback, out string texturePath);
 
                 string diffuseName = frameTextures.Diffuse != null
                     ? Path.GetFileNameWithoutExtension(texturePath) + GeneratedTextures.DiffuseSuffix
