@@ -41,8 +41,11 @@ public class MeshedExportGltfFbxTests
         var dir = Directory.CreateTempSubdirectory("anivoxel-meshed-").FullName;
         string? error = null;
         exporter.OnError += message => error = message;
+        // The export meshes a copy: the project keeps its inner voxels.
+        var voxelCount = model.GetRawVoxels().Count;
         exporter.ExportAsync(model, Path.Combine(dir, fileName), options).Join();
         Assert.Null(error);
+        Assert.Equal(voxelCount, model.GetRawVoxels().Count);
         if (!options.ZipFiles)
             return Directory.GetFiles(dir).ToDictionary(f => Path.GetFileName(f), File.ReadAllBytes);
 
@@ -71,7 +74,7 @@ public class MeshedExportGltfFbxTests
         };
         return frames.Select(x =>
         {
-            var voxels = Model.GetFrameVoxels(x.Item3, x.Item4);
+            var voxels = (Octree<Voxel>)Model.GetFrameVoxels(x.Item3, x.Item4).Clone();
             var quads = GreedyMeshing.GenerateMesh(voxels, VoxelHull.ReduceVoxelGridToHulls(voxels)).Count;
             return (x.Item1, output == ExportTextureOutput.PerFrame ? x.Item1 : x.Item2, quads, voxels);
         }).ToList();

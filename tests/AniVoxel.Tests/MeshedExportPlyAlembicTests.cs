@@ -5,6 +5,8 @@ using AniVoxel.IO;
 using AniVoxel.IO.Alembic;
 using AniVoxel.IO.PLY;
 using IxraLio;
+using IxraLio.Collections;
+using IxraLio.Graphics;
 using IxraLio.IO;
 using IxraLio.IO.Alembic;
 using IxraLio.Voxels;
@@ -36,21 +38,21 @@ public class MeshedExportPlyAlembicTests
 
     private static int _quads(ArmatureAnimation? animation, int frame)
     {
-        var voxels = Model.GetFrameVoxels(animation, frame);
+        var voxels = (Octree<Voxel>)Model.GetFrameVoxels(animation, frame).Clone();
         return GreedyMeshing.GenerateMesh(voxels, VoxelHull.ReduceVoxelGridToHulls(voxels)).Count;
     }
 
     [Theory]
-    [InlineData(ExportMode.Model, true, UVNaming.UV, ExportTextureOutput.PerAnimation, false, "u")]
-    [InlineData(ExportMode.SingleFrame, false, UVNaming.ST, ExportTextureOutput.PerFrame, true, "s")]
-    [InlineData(ExportMode.SingleAnimation, true, UVNaming.TextureUV, ExportTextureOutput.PerFrame, false, "texture_u")]
-    [InlineData(ExportMode.AllAnimations, false, UVNaming.UV, ExportTextureOutput.PerAnimation, true, "u")]
+    [InlineData(ExportMode.Model, true, UVNaming.UV, ExportTextureOutput.PerAnimation, false, "u", HandednessType.Left)]
+    [InlineData(ExportMode.SingleFrame, false, UVNaming.ST, ExportTextureOutput.PerFrame, true, "s", HandednessType.Right)]
+    [InlineData(ExportMode.SingleAnimation, true, UVNaming.TextureUV, ExportTextureOutput.PerFrame, false, "texture_u", HandednessType.Right)]
+    [InlineData(ExportMode.AllAnimations, false, UVNaming.UV, ExportTextureOutput.PerAnimation, true, "u", HandednessType.Left)]
     public void Ply_EachModeWritesAFilePerFrameWithItsQuadsAndTextures(ExportMode mode, bool ascii, UVNaming naming,
-        ExportTextureOutput textureOutput, bool zip, string u)
+        ExportTextureOutput textureOutput, bool zip, string u, HandednessType handedness)
     {
         var options = new MeshedPLYExportOptions
         {
-            Mode = mode, Ascii = ascii, UVNaming = naming, TextureOutput = textureOutput, ZipFiles = zip,
+            Mode = mode, Ascii = ascii, UVNaming = naming, TextureOutput = textureOutput, ZipFiles = zip, Handedness = handedness,
             SelectedAnimationId = Dance.Id, Frame = 3, Textures = ExportTextureType.Diffuse | ExportTextureType.Roughness
         };
         var files = MeshedExportGltfFbxTests.Export(new PLYExporter(), Model, "tentacle.ply", options);
@@ -113,16 +115,16 @@ public class MeshedExportPlyAlembicTests
     }
 
     [Theory]
-    [InlineData(ExportMode.Model, false)]
-    [InlineData(ExportMode.SingleFrame, false)]
-    [InlineData(ExportMode.SingleAnimation, false)]
-    [InlineData(ExportMode.AllAnimations, true)]
-    public void Alembic_EachModeWritesOneSamplePerFrameWithItsQuads(ExportMode mode, bool zip)
+    [InlineData(ExportMode.Model, false, HandednessType.Left)]
+    [InlineData(ExportMode.SingleFrame, false, HandednessType.Right)]
+    [InlineData(ExportMode.SingleAnimation, false, HandednessType.Left)]
+    [InlineData(ExportMode.AllAnimations, true, HandednessType.Right)]
+    public void Alembic_EachModeWritesOneSamplePerFrameWithItsQuads(ExportMode mode, bool zip, HandednessType handedness)
     {
         // As the Alembic side panel sets it up: textures packed per animation.
         var options = new MeshedAlembicExportOptions
         {
-            Mode = mode, ZipFiles = zip, SelectedAnimationId = Dance.Id, Frame = 3,
+            Mode = mode, ZipFiles = zip, SelectedAnimationId = Dance.Id, Frame = 3, Handedness = handedness,
             TextureOutputFixed = true, TextureOutput = ExportTextureOutput.PerAnimation,
             Textures = ExportTextureType.Diffuse | ExportTextureType.Emission
         };
@@ -146,6 +148,12 @@ public class MeshedExportPlyAlembicTests
                 Assert.Equal(Enumerable.Repeat(4, quads), (int[])samples[".faceCounts"][i]);
                 Assert.Equal(quads * 4 * 3, ((float[])samples["P"][i]).Length);
                 Assert.Equal(quads * 4 * 2, ((float[])samples["uv"][i]).Length);
+
+                // Every quad is clockwise around its normal, Alembic's front face.
+                var (p, n) = ((float[])samples["P"][i], (float[])samples["N"][i]);
+                Vector3 at(float[] values, int v) => new(values[v * 3], values[v * 3 + 1], values[v * 3 + 2]);
+                for (var q = 0; q < quads; q++)
+                    Assert.True(Vector3.Dot(Vector3.Cross(at(p, q * 4 + 1) - at(p, q * 4), at(p, q * 4 + 2) - at(p, q * 4 + 1)), at(n, q * 4)) < 0);
             }
         }
 

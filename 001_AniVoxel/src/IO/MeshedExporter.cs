@@ -84,7 +84,8 @@ public abstract class MeshedExporter<T> : Exporter where T : MeshedExportOptions
             foreach (var frame in frameIndices) {
                 InvokeProgress(currentStep, $"Generating frame {currentStep}/{totalFrames}...");
 
-                var octree = model.GetFrameVoxels(animation, frame);
+                // The hull removes inner voxels from its input, so it works on a copy of the frame.
+                var octree = (Octree<Voxel>) model.GetFrameVoxels(animation, frame).Clone();
                 var hull = VoxelHull.ReduceVoxelGridToHulls(octree);
                 var quads = (options.Meshing == MeshingType.Greedy)
                     ? GreedyMeshing.GenerateMesh(octree, hull)

@@ -82,11 +82,15 @@ namespace AniVoxel.IO.Alembic
                     Vector2[] quadUVs = frame.Placements[q].GenerateUVs(textureSize.Width, textureSize.Height);
                     Color color = frame.Materials[q].Color;
                     counts[q] = 4;
+                    // Alembic's front faces are clockwise; a quad wound the other way around its
+                    // normal is listed in reverse.
+                    bool counterClockwise = Vector3.Dot(Vector3.Cross(quad.P2 - quad.P1, quad.P3 - quad.P2), quad.Normal) > 0;
 
                     for (int i = 0; i < 4; i++)
                     {
+                        int corner = counterClockwise ? 3 - i : i;
                         int vertex = q * 4 + i;
-                        Vector3 position = quad[i];
+                        Vector3 position = quad[corner];
                         min = new Vector3(Math.Min(min.X, position.X), Math.Min(min.Y, position.Y), Math.Min(min.Z, position.Z));
                         max = new Vector3(Math.Max(max.X, position.X), Math.Max(max.Y, position.Y), Math.Max(max.Z, position.Z));
 
@@ -97,8 +101,8 @@ namespace AniVoxel.IO.Alembic
                         n[vertex * 3] = quad.Normal.X;
                         n[vertex * 3 + 1] = quad.Normal.Y;
                         n[vertex * 3 + 2] = quad.Normal.Z;
-                        uv[vertex * 2] = quadUVs[i].X;
-                        uv[vertex * 2 + 1] = quadUVs[i].Y;
+                        uv[vertex * 2] = quadUVs[corner].X;
+                        uv[vertex * 2 + 1] = quadUVs[corner].Y;
                         col[vertex * 4] = color.R / 255f;
                         col[vertex * 4 + 1] = color.G / 255f;
                         col[vertex * 4 + 2] = color.B / 255f;

@@ -97,23 +97,27 @@ namespace AniVoxel.IO.PLY
                 }
             }
 
-            // The quads run clockwise seen from outside; PLY readers take counter-clockwise faces as
-            // front faces, so the corners are listed in reverse.
+            // PLY readers take counter-clockwise faces as front faces; a quad wound the other way
+            // around its normal is listed in reverse.
             for (int q = 0; q < quads.Length; q++)
             {
+                Quad quad = quads[q];
                 int first = q * 4;
+                bool counterClockwise = Vector3.Dot(Vector3.Cross(quad.P2 - quad.P1, quad.P3 - quad.P2), quad.Normal) > 0;
+                int[] face = counterClockwise
+                    ? new[] { first, first + 1, first + 2, first + 3 }
+                    : new[] { first + 3, first + 2, first + 1, first };
                 if (options.Ascii)
                 {
-                    ascii.Append("4 ").Append(first + 3).Append(' ').Append(first + 2).Append(' ')
-                        .Append(first + 1).Append(' ').Append(first).Append('\n');
+                    ascii.Append("4 ").AppendJoin(' ', face).Append('\n');
                 }
                 else
                 {
                     binary.Write((byte)4);
-                    binary.Write(first + 3);
-                    binary.Write(first + 2);
-                    binary.Write(first + 1);
-                    binary.Write(first);
+                    foreach (int index in face)
+                    {
+                        binary.Write(index);
+                    }
                 }
             }
 
