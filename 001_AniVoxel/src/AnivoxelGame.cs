@@ -379,7 +379,7 @@ internal class AnivoxelGame : Game
                         }
                     }
                 }
-                if (Input.Mouse.LeftButton == ButtonState.Pressed && _state.HoveredBoneId != null)
+                if (Input.Mouse.LeftButton == ButtonState.JustPressed && _state.HoveredBoneId != null)
                 {
                     _state.SelectedBoneId = _state.HoveredBoneId;
                 }
