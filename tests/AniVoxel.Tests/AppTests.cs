@@ -175,4 +175,38 @@ public class AppTests
         state.UndoRedo.Redo();
         Assert.Null(armature.GetAnimation(source.Id));
     }
+
+    /// <summary>
+    /// Every EditorState reads and writes AniVoxel.ini in the process's working folder, so this runs
+    /// in the Display collection, after the parallel tests that make EditorStates.
+    /// </summary>
+    [Collection("Display")]
+    public class Settings
+    {
+        [Fact]
+        public void ViewSettings_AreKeptInTheIniAndABadColourKeepsTheDefault()
+        {
+            var previousDirectory = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Directory.CreateTempSubdirectory("anivoxel_settings_").FullName);
+            try
+            {
+                var state = new EditorState(new Time());
+                var defaultColor = state.BackgroundColor;
+                state.BackgroundColor = new Color(0x12, 0xAB, 0xEF, 0x80);
+                state.ShowGrid = !state.ShowGrid;
+
+                // A translucent colour is read back opaque.
+                var reloaded = new EditorState(new Time());
+                Assert.Equal((new Color(0x12, 0xAB, 0xEF, 0xFF), state.ShowGrid), (reloaded.BackgroundColor, reloaded.ShowGrid));
+
+                File.WriteAllText("AniVoxel.ini", File.ReadAllText("AniVoxel.ini").Replace("#12ABEF80", "blue"));
+                var badColour = new EditorState(new Time());
+                Assert.Equal((defaultColor, state.ShowGrid), (badColour.BackgroundColor, badColour.ShowGrid));
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(previousDirectory);
+            }
+        }
+    }
 }

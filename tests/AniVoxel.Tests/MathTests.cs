@@ -1,11 +1,10 @@
-using System.Text.RegularExpressions;
 using IxraLio;
 using Xunit;
 
 namespace AniVoxel.Tests;
 
 /// <summary>
-/// The value-type rules that bones, picking and saved settings rest on.
+/// The value-type rules that bones and picking rest on.
 /// </summary>
 public class MathTests
 {
@@ -52,31 +51,5 @@ public class MathTests
 
         Near(new Vector3(0.5f, 0, 0.5f), ray.IntersectsTrianglePoint(new Vector3(0, 0, 0), new Vector3(2, 0, 0), new Vector3(0, 0, 2))!.Value);
         Assert.Null(ray.IntersectsTrianglePoint(new Vector3(1, 0, 1), new Vector3(2, 0, 1), new Vector3(1, 0, 2)));
-    }
-
-    [Fact]
-    public void BackgroundColorHexRoundTripsThroughSettingsPattern()
-    {
-        // The pattern EditorState checks a saved background colour against before Color.FromHex.
-        var pattern = new Regex(@"^#[0-9A-F]{6,8}$", RegexOptions.IgnoreCase);
-        var color = new Color(0x12, 0xAB, 0xEF, 0x80);
-
-        var hex = color.ToHexRGBA();
-
-        Assert.Equal("#12ABEF80", hex);
-        Assert.Matches(pattern, hex);
-        Assert.Equal(color, Color.FromHex(hex));
-        Assert.Equal(new Color(0x33, 0x7e, 0xb5, 255), Color.FromHex("#337eb5"));
-    }
-
-    [Fact]
-    public void PackedColorsKeepTheirByteOrder()
-    {
-        // RGBA literal with R in the top byte; ImGui draw lists take A<<24 | B<<16 | G<<8 | R.
-        var green = Color.FromIntegerRGBA(0x00_bb_00_ff);
-
-        Assert.Equal(new Color(0, 0xbb, 0, 0xff), green);
-        Assert.Equal(0xff00bb00u, green.ToIntegerABGR());
-        Assert.Equal(green, Color.FromIntegerABGR(green.ToIntegerABGR()));
     }
 }

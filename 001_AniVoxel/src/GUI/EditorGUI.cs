@@ -10,7 +10,6 @@ using IxraLio.Content;
 using IxraLio.Editor;
 using IxraLio.Graphics;
 using IxraLio.Input;
-using AniVoxel.Examples;
 using AniVoxel.IO;
 using AniVoxel.IO.Alembic;
 using AniVoxel.IO.FBX;
@@ -312,15 +311,6 @@ public class EditorGUI
             ImGui.EndMenu();
         }
 
-        if (ImGui.BeginMenu("Examples"))
-        {
-            if (ImGui.MenuItem("Tentacle"))
-                _openExample(() => new Tentacle(_state));
-            if (ImGui.MenuItem("Test Smear Frame"))
-                _openExample(() => new TestSmearFrame(_state));
-            ImGui.EndMenu();
-        }
-
         if (ImGui.BeginMenu("Help"))
         {
             if (ImGui.MenuItem("Changelog"))
@@ -452,7 +442,7 @@ public class EditorGUI
             {
                 if (ImGui.BeginTabItem("Keyframes"))
                 {
-                    // Issue 10: KeyframeEditorGUI.Render draws the keyframe chip grid into this tab.
+                    // KeyframeEditorGUI.Render draws the keyframe chip grid into this tab.
                     _keyframeEditorGUI.Render();
                     if (ImGui.IsWindowHovered(ImGuiHoveredFlags.ChildWindows))
                         hints = StatusBarInputHints.Type.KeyframeEditorHover;
@@ -461,7 +451,7 @@ public class EditorGUI
 
                 if (ImGui.BeginTabItem("Curves"))
                 {
-                    // Issue 10: TimelineEditorGUI.Render draws the curve editor into this tab.
+                    // TimelineEditorGUI.Render draws the curve editor into this tab.
                     _timelineEditorGUI.Render();
                     if (ImGui.IsWindowHovered(ImGuiHoveredFlags.ChildWindows))
                         hints = StatusBarInputHints.Type.TimelineEditorHover;
@@ -751,18 +741,6 @@ public class EditorGUI
         });
         _watchTask(importer, $"Importing {Path.GetFileName(path)}", onSuccess);
         _taskThread = importer.ImportAsync(path, options);
-    }
-
-    /// <summary>
-    /// An example builds its model straight into the state; the swap then resets selection and undo,
-    /// and the example counts as a new, unsaved project.
-    /// </summary>
-    private void _openExample(Action build)
-    {
-        build();
-        _state.ModelSwap = _state.Model;
-        _state.LastSaveFilePath = null;
-        _state.IsSaveDirty = true;
     }
 
     private void _save(string path)
