@@ -204,6 +204,13 @@ public abstract class MeshedExporter<T> : Exporter where T : MeshedExportOptions
         return frameTextures;
     }
 
+    /// <summary>
+    /// Whether the quad's corners run counter-clockwise around its normal; a mirroring axis change
+    /// flips the winding, so each format's writer checks it against its own front face.
+    /// </summary>
+    protected static bool _isCounterClockwise(Quad quad) =>
+        Vector3.Dot(Vector3.Cross(quad.P2 - quad.P1, quad.P3 - quad.P2), quad.Normal) > 0;
+
     protected abstract void ExportModel(
         string filePath,
         T options,

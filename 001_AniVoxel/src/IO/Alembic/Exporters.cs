@@ -84,7 +84,7 @@ namespace AniVoxel.IO.Alembic
                     counts[q] = 4;
                     // Alembic's front faces are clockwise; a quad wound the other way around its
                     // normal is listed in reverse.
-                    bool counterClockwise = Vector3.Dot(Vector3.Cross(quad.P2 - quad.P1, quad.P3 - quad.P2), quad.Normal) > 0;
+                    bool counterClockwise = _isCounterClockwise(quad);
 
                     for (int i = 0; i < 4; i++)
                     {

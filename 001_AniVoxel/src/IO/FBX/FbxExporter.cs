@@ -168,7 +168,7 @@ namespace AniVoxel.IO.FBX
                 Vector2[] quadUVs = placements[q].GenerateUVs(textureSize.Width, textureSize.Height);
                 // Polygons are counter-clockwise around their normal; a quad wound the other way (a
                 // mirroring axis change flips it) is listed in reverse.
-                bool counterClockwise = Vector3.Dot(Vector3.Cross(quad.P2 - quad.P1, quad.P3 - quad.P2), quad.Normal) > 0;
+                bool counterClockwise = _isCounterClockwise(quad);
 
                 for (int i = 0; i < 4; i++)
                 {

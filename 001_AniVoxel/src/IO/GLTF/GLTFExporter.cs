@@ -152,7 +152,7 @@ namespace AniVoxel.IO.GLTF
                 // glTF front faces are counter-clockwise; a quad wound the other way around its
                 // normal (a mirroring axis change flips it) is split in reverse.
                 uint first = (uint)q * 4;
-                bool counterClockwise = Vector3.Dot(Vector3.Cross(quad.P2 - quad.P1, quad.P3 - quad.P2), quad.Normal) > 0;
+                bool counterClockwise = _isCounterClockwise(quad);
                 uint[] order = counterClockwise ? new uint[] { 0, 1, 2, 0, 2, 3 } : new uint[] { 0, 2, 1, 0, 3, 2 };
                 for (int i = 0; i < 6; i++)
                 {

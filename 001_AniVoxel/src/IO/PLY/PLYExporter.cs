@@ -103,7 +103,7 @@ namespace AniVoxel.IO.PLY
             {
                 Quad quad = quads[q];
                 int first = q * 4;
-                bool counterClockwise = Vector3.Dot(Vector3.Cross(quad.P2 - quad.P1, quad.P3 - quad.P2), quad.Normal) > 0;
+                bool counterClockwise = _isCounterClockwise(quad);
                 int[] face = counterClockwise
                     ? new[] { first, first + 1, first + 2, first + 3 }
                     : new[] { first + 3, first + 2, first + 1, first };
