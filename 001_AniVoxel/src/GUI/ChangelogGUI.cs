@@ -65,7 +65,10 @@ public static class ChangelogGUI
 
                 if (jsonoutput != null)
                 {
-                    Versions.AddRange(jsonoutput);
+                    lock (Versions)
+                    {
+                        Versions.AddRange(jsonoutput);
+                    }
                 }
             }
         }
@@ -94,7 +97,13 @@ public static class ChangelogGUI
             ImGuiWindowFlags.NoMove | ImGuiWindowFlags.NoResize)
         )
         {
-            foreach (var version in Versions)
+            ChangelogVersion[] snapshot;
+            lock (Versions)
+            {
+                snapshot = Versions.ToArray();
+            }
+
+            foreach (var version in snapshot)
             {
                 ImGui.TextUnformatted(version.Version + " (Released: " + version.Released + ")");
 
