@@ -101,7 +101,7 @@ namespace AniVoxel
 
                             // First grow along axis 1 until a cell is empty, already used, a
                             // different material, or hidden.
-                            var lastAxis1Itr = axis1Iteration;
+                            var lastAxis1Itr = axis1Max - 1;
                             for (var axis1Itr2 = axis1Iteration + 1; axis1Itr2 < axis1Max; axis1Itr2++)
                             {
                                 var linearIndex2 = axis1Itr2 * axis2Max + axis2Iteration;
@@ -119,7 +119,7 @@ namespace AniVoxel
                                 }
                             }
 
-                            var lastAxis2Itr = axis2Iteration;
+                            var lastAxis2Itr = axis2Max - 1;
                             // Then grow along axis 2 one full row at a time; the whole row must
                             // qualify or the rectangle stops before it.
                             for (var axis2Itr2 = axis2Iteration + 1; axis2Itr2 < axis2Max; axis2Itr2++)

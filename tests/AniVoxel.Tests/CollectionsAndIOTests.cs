@@ -101,6 +101,17 @@ public class CollectionsAndIOTests
     }
 
     [Fact]
+    public void GreedyMeshing_MergesEachSideOfASlabIntoOneQuad()
+    {
+        var voxels = new Octree<Voxel>(8);
+        for (var x = 0; x < 3; x++)
+        for (var y = 0; y < 2; y++)
+            voxels.Add(new Point3(x, y, 0), new Voxel(x * 2 + y, 0, 1));
+
+        Assert.Equal(6, GreedyMeshing.GenerateMesh(voxels, VoxelHull.ReduceVoxelGridToHulls(voxels)).Count);
+    }
+
+    [Fact]
     public void BraraTro_ByteOrder()
     {
         var little = new BraraTro(16, Endian.Little);
