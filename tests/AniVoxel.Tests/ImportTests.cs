@@ -169,12 +169,14 @@ public class ImportTests
     {
         var buffer = new byte[40];
         Buffer.BlockCopy(new[] { 0f, 1f / 24, 0, 0, 0, 1, 0, 0, MathF.Sqrt(0.5f), MathF.Sqrt(0.5f) }, 0, buffer, 0, 40);
+        // The Armature node above the joints is no joint, so the importer passes over its channel.
         var json = $$"""
         {
           "asset": { "version": "2.0" },
           "nodes": [
             { "name": "hip", "translation": [0, 0, 0], "children": [1] },
-            { "name": "spine", "translation": [0, 2, 0] }
+            { "name": "spine", "translation": [0, 2, 0] },
+            { "name": "Armature", "children": [0] }
           ],
           "skins": [ { "joints": [0, 1] } ],
           "buffers": [ { "uri": "{{GLTFBuffer.UriPrefix + Convert.ToBase64String(buffer)}}", "byteLength": 40 } ],
@@ -186,7 +188,10 @@ public class ImportTests
           "animations": [ {
             "name": "bend",
             "samplers": [ { "input": 0, "output": 1, "interpolation": "LINEAR" } ],
-            "channels": [ { "sampler": 0, "target": { "node": 1, "path": "rotation" } } ]
+            "channels": [
+              { "sampler": 0, "target": { "node": 1, "path": "rotation" } },
+              { "sampler": 0, "target": { "node": 2, "path": "rotation" } }
+            ]
           } ]
         }
         """;

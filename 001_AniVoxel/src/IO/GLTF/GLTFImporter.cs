@@ -69,7 +69,7 @@ namespace AniVoxel.IO.GLTF
             {
                 rootBone.Length = root.Children[0].Translation.Value.Length;
             }
-            else if (root.Children.Length > 0)
+            else if (root.Children.Length > 1)
             {
                 {
                     float length = root.Children[0].Translation.Value.Length;
@@ -110,7 +110,7 @@ namespace AniVoxel.IO.GLTF
                 {
                     bone.Length = joint.Children[0].Translation.Value.Length;
                 }
-                else if (joint.Children.Length > 0)
+                else if (joint.Children.Length > 1)
                 {
                     {
                         float length = joint.Children[0].Translation.Value.Length;
@@ -168,7 +168,11 @@ namespace AniVoxel.IO.GLTF
                         continue;
                     }
                     int docIndex = document.Nodes.IndexOf(channel.Target.Node);
-                    var bone = armature.Bones[jointIndexBoneIdMap[docIndex]];
+                    if (!jointIndexBoneIdMap.TryGetValue(docIndex, out int boneId))
+                    {
+                        continue;
+                    }
+                    var bone = armature.Bones[boneId];
                     var graphCollection = animation.GetBoneGraphs(bone.Id);
                     var input = channel.Sampler.Input;
                     var output = channel.Sampler.Output;
@@ -176,7 +180,7 @@ namespace AniVoxel.IO.GLTF
                     byte[] sourceOutput = output.BufferView.Data;
                     float[] inputData = new float[input.Count];
                     System.Buffer.BlockCopy(sourceInput, 0, inputData, 0, sourceInput.Length);
-                    animation.FrameLength = Math.Max(animation.FrameLength, output.Count);
+                    animation.FrameLength = Math.Max(animation.FrameLength, (int)Math.Ceiling(1f + inputData.DefaultIfEmpty(0f).Max() * animation.Fps));
                     switch (channel.Target.Path)
                     {
                         case GLTFAnimationChannelTargetPath.Translation:
