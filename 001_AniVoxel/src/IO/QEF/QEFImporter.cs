@@ -2,6 +2,7 @@ using IxraLio;
 using IxraLio.IO;
 using IxraLio.Utilities;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 
@@ -34,7 +35,7 @@ namespace AniVoxel.IO.QEF
             Color[] colors = new Color[colorMapCount];
             for (int i = 5; i < 5 + colorMapCount; i++)
             {
-                double[] valuePart = lines[i].Split(" ", StringSplitOptions.None).Select(double.Parse).ToArray();
+                double[] valuePart = lines[i].Split(" ", StringSplitOptions.None).Select(e => double.Parse(e, CultureInfo.InvariantCulture)).ToArray();
                 int r = (int)Math.Floor(valuePart[0] * 255);
                 int g = (int)Math.Floor(valuePart[1] * 255);
                 int b = (int)Math.Floor(valuePart[2] * 255);
