@@ -150,10 +150,15 @@ public class VOXAModel
             if (mesh.Visibility == ModelEditorVisibility.AlwaysHidden)
                 continue;
 
-            // Walks the positions of every mesh, not just the current one, once for each mesh that
-            // has a smear.
-            foreach (var (voxelId, pos) in positions)
+            // Walks the positions of this mesh's voxels only.
+            var smearIterator = mesh.Voxels.Iterator;
+
+            while (smearIterator.MoveNext())
             {
+                int voxelId = smearIterator.Current.Value.Id;
+                if (!positions.TryGetValue(voxelId, out Point3 pos))
+                    continue;
+
                 Voxel voxel = octree.GetValue(pos);
 
                 if (prevPositions.TryGetValue(voxelId, out Point3 prevPos))
@@ -240,7 +245,7 @@ public class VOXAModel
             {
                 if (voxels.GetValue(posX, posY, posZ) == null)
                 {
-                    int materialId = s >= sqrLength * 0.5f ? materialIdTo : materialIdFrom;
+                    int materialId = s >= sqrLength * 0.5f ? materialIdFrom : materialIdTo;
                     // Filler voxels have id -1 and bone -1, so they belong to no source voxel.
                     voxels.Add(posX, posY, posZ, new Voxel(-1, materialId, -1));
                 }
@@ -319,15 +324,15 @@ public class VOXAModel
 
             foreach (VOXAMesh mesh in model._meshes)
             {
-                // Every incoming mesh id must already exist here, or the indexer throws. Bone ids
-                // are then copied from voxels at matching positions.
-                VOXAMesh foreignMesh = _idMeshMap[mesh.Id];
+                // Where the incoming mesh id already exists here, bone ids are copied from voxels
+                // at matching positions.
+                _idMeshMap.TryGetValue(mesh.Id, out VOXAMesh? foreignMesh);
 
                 AddMesh(mesh);
 
                 var iterator = mesh.Voxels.Iterator;
 
-                while (iterator.MoveNext())
+                while (foreignMesh != null && iterator.MoveNext())
                 {
                     var entry = iterator.Current;
 

@@ -84,6 +84,22 @@ public class AppTests
         Assert.True(smear.Model.GetFrameVoxels(smearAnimation, 3).Count > restCount);
         smearAnimation.GetMeshGraphs(0).SetSmearFrameStrength(3, 0);
         Assert.Equal(restCount, smear.Model.GetFrameVoxels(smearAnimation, 3).Count);
+
+        // Linked voxels that a bone pulls apart are joined by filler, each end's half in its own colour.
+        var pulledArmature = new Armature();
+        pulledArmature.AddDefaultRoot(1f, Vector3.Zero);
+        pulledArmature.AddBone(1, "two");
+        var pulled = new VOXAModel(pulledArmature);
+        var pulledMesh = new VOXAMesh(0, "mesh");
+        pulledMesh.Voxels.Add(new Point3(0, 0, 0), new Voxel(0, 0, 1));
+        pulledMesh.Voxels.Add(new Point3(0, 1, 0), new Voxel(1, 1, 2));
+        pulled.AddMesh(pulledMesh);
+        pulled.UpdateVoxelRelations();
+        var pull = pulledArmature.AddAnimation("pull");
+        pull.GetBoneGraphs(2)[GraphBoneSeriesKey.tY].Add(new Vector2(1, 3));
+        var pulledFrame = pulled.GetFrameVoxels(pull, 1);
+        Assert.Equal((0, 0, 1, 1), (pulledFrame.GetValue(new Point3(0, 0, 0))?.Id, pulledFrame.GetValue(new Point3(0, 1, 0))?.MaterialId,
+            pulledFrame.GetValue(new Point3(0, 3, 0))?.MaterialId, pulledFrame.GetValue(new Point3(0, 4, 0))?.Id));
     }
 
     [Fact]
