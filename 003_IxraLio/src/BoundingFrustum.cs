@@ -242,9 +242,11 @@ public class BoundingFrustum: Bounding
     /// Two frustums are equal when their source matrices are equal; every plane and corner is
     /// derived from that matrix.
     /// </summary>
-    public static bool operator ==(BoundingFrustum a, BoundingFrustum b) => a.ViewProjection == b.ViewProjection;
+    public static bool operator ==(BoundingFrustum a, BoundingFrustum b) =>
+        ReferenceEquals(a, b) || (a is not null && b is not null && a.ViewProjection == b.ViewProjection);
 
-    public static bool operator !=(BoundingFrustum a, BoundingFrustum b) => a.ViewProjection != b.ViewProjection;
+    public static bool operator !=(BoundingFrustum a, BoundingFrustum b) =>
+        !ReferenceEquals(a, b) && (a is null || b is null || a.ViewProjection != b.ViewProjection);
 
     public override int GetHashCode() => ViewProjection.GetHashCode();
 }
