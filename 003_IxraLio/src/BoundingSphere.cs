@@ -108,8 +108,8 @@ public class BoundingSphere: Bounding
 
     public ContainmentType Contains(BoundingAABB aabb)
     {
-        // Containment is judged from the Min and Max corners only.
-        if ((Center - aabb.Min).LengthSquared <= RadiusSquared)
+        // Containment is judged from the box corner farthest from the center.
+        if (FarthestCornerDistanceSquared(aabb.Min, aabb.Max) <= RadiusSquared)
         {
             if ((Center - aabb.Max).LengthSquared <= RadiusSquared)
             {
@@ -130,7 +130,7 @@ public class BoundingSphere: Bounding
     public ContainmentType Contains(BoundingAABBi aabb)
     {
         // Integer corners are converted to vectors before the same test as the float box.
-        if ((Center - aabb.Min.ToVector()).LengthSquared <= RadiusSquared)
+        if (FarthestCornerDistanceSquared(aabb.Min.ToVector(), aabb.Max.ToVector()) <= RadiusSquared)
         {
             if ((Center - aabb.Max.ToVector()).LengthSquared <= RadiusSquared)
             {
@@ -148,6 +148,14 @@ public class BoundingSphere: Bounding
 
     public Vector3 ClosestPoint(Vector3 point)
         => Center + Vector3.Scale(Vector3.Normalize(point - Center), Radius);
+
+    private float FarthestCornerDistanceSquared(Vector3 min, Vector3 max)
+    {
+        var dx = Math.Max(Math.Abs(Center.X - min.X), Math.Abs(Center.X - max.X));
+        var dy = Math.Max(Math.Abs(Center.Y - min.Y), Math.Abs(Center.Y - max.Y));
+        var dz = Math.Max(Math.Abs(Center.Z - min.Z), Math.Abs(Center.Z - max.Z));
+        return dx * dx + dy * dy + dz * dz;
+    }
 
     public float? Intersects(Ray ray) => ray.IntersectsBoundingSphere(this);
 
