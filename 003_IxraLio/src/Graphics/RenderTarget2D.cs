@@ -9,8 +9,7 @@ namespace IxraLio.Graphics
     /// </summary>
     public class RenderTarget2D : Texture
     {
-        // GL_CLAMP
-        private const int ClampWrapMode = 0x2900;
+        private const int ClampWrapMode = (int)TextureWrapMode.GL_CLAMP_TO_EDGE;
 
         public readonly FramebufferAttachment Attachment;
 
