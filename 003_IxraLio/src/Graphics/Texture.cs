@@ -39,6 +39,13 @@ public abstract class Texture : GraphicsResource
         /// Gets the height of the texture.
         /// </summary>
         public override int Height { get; }
+
+        /// <summary>
+        /// The texture is owned elsewhere, so nothing is released here.
+        /// </summary>
+        protected override void DisposeResource()
+        {
+        }
     }
 
     /// <summary>
