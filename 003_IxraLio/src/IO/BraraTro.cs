@@ -24,7 +24,7 @@ public class BraraTro
     public BraraTro(byte[] data, Endian endian = Endian.Little)
     {
         Endian = endian;
-        InternalBuffer = new MemoryStream(data);
+        InternalBuffer = new MemoryStream(data, 0, data.Length, true, true);
     }
 
     public int Capacity => InternalBuffer.Capacity;
