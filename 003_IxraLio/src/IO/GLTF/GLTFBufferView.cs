@@ -38,7 +38,9 @@ public class GLTFBufferView : GLTFChildOfRootProperty
         get
         {
             if (Buffer == null || Buffer.Uri == null) return null;
-            var bytes = Convert.FromBase64String(Buffer.Uri.Split(GLTFBuffer.UriPrefix)[1]);
+            var uriParts = Buffer.Uri.Split(GLTFBuffer.UriPrefix);
+            if (uriParts.Length < 2) return null;
+            var bytes = Convert.FromBase64String(uriParts[1]);
             var data = new byte[ByteLength];
             Array.Copy(bytes, ByteOffset, data, 0, ByteLength);
             return data;
