@@ -83,6 +83,7 @@ public class TGAImage : Image
 	    _ = stream.ReadBytes(IDLength);
 	    
 	    // Ignore pixel data for now
+	    if (ImageType < (byte)TGAImage.ImageType.RLEColorMapped)
 	    for (int y = 0; y < Height; y++)
 	    {
 		    for (int x = 0; x < Width; x++)
@@ -147,7 +148,7 @@ public class TGAImage : Image
 		    ushort jobTimeHours = stream.ReadUint16();
 		    ushort jobTimeMinutes = stream.ReadUint16();
 		    ushort jobTimeSeconds = stream.ReadUint16();
-		    TimeOnly jobTimeSpan = new TimeOnly(jobTimeHours, jobTimeMinutes, jobTimeSeconds );
+		    TimeSpan jobTimeSpan = new TimeSpan(jobTimeHours, jobTimeMinutes, jobTimeSeconds );
 		    
 		    
 		    image.Software = stream.ReadStringUtf8(41).Trim().Trim('\0');
