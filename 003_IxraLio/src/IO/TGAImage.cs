@@ -83,8 +83,9 @@ namespace IxraLio.IO
             // Bytes per pixel rounds down, so 15-bit pixels take 1 byte here and the stream can
             // drift from the footer; later reads seek by absolute offset and do not depend on this
             // position.
+            stream.ReadBytes(colorMapType == (int)ColorMapType.ColorMap ? colorMapLength * ((colorMapSize + 7) / 8) : 0);
             int colorBytes = pixelSize / 8;
-            for (int y = 0; y < height; y++) {
+            for (int y = 0; y < height && imageType < ImageType.RLEColorMapped; y++) {
                 for (int x = 0; x < width; x++) {
                     byte[] data = stream.ReadBytes(colorBytes);
                 }
@@ -151,13 +152,13 @@ namespace IxraLio.IO
                     ushort dateMinute = (ushort)stream.ReadUint16();
                     ushort dateSecond = (ushort)stream.ReadUint16();
                     // The DateTime constructor throws on out-of-range parts, so an all-zero date
-                    // field (month 0) throws here.
-                    DateTime creationDate = new DateTime(dateYear, dateMonth, dateDay, dateHour, dateMinute, dateSecond);
+                    // field (month 0), which marks the date as unused, keeps the default value.
+                    DateTime creationDate = dateMonth == 0 ? default : new DateTime(dateYear, dateMonth, dateDay, dateHour, dateMinute, dateSecond);
                     string jobId = stream.ReadStringUtf8(41).Trim();
                     ushort jobHour = (ushort)stream.ReadUint16();
                     ushort jobMinute = (ushort)stream.ReadUint16();
                     ushort jobSecond = (ushort)stream.ReadUint16();
-                    TimeOnly jobTime = new TimeOnly(jobHour, jobMinute, jobSecond);
+                    TimeSpan jobTime = new TimeSpan(jobHour, jobMinute, jobSecond);
                     string softwareId = stream.ReadStringUtf8(41).Trim();
                     ushort softwareVersionNumber = (ushort)stream.ReadUint16();
                     char softwareVersionCharacter = (char)stream.ReadUint8();
