@@ -51,15 +51,15 @@ namespace IxraLio
         {
             // The distance is divided by the normal's length before normalising, so the pair
             // describes the same plane scaled to a unit normal. For example, normal (0,2,0) with
-            // distance 4 gives Normal (0,1,0), Distance 2 and Position (0,2,0). A zero-length
+            // distance 4 gives Normal (0,1,0), Distance 2 and Position (0,-2,0). A zero-length
             // normal makes this a float division by zero.
             Distance = distance / normal.Length;
             Normal = Vector3.Normalize(normal);
 
-            // Position is set as Normal scaled by Distance, whereas the position-and-normal and
-            // three-point constructors store the given point and derive Distance with the opposite
-            // sign.
-            Position = Vector3.Scale(Normal, Distance);
+            // Position is set as Normal scaled by -Distance, so that it satisfies
+            // Dot(Normal, Position) + Distance = 0 like the position-and-normal and three-point
+            // constructors.
+            Position = Vector3.Scale(Normal, -Distance);
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace IxraLio
             // consistently with the normal. A zero xyz part divides by zero here.
             Distance = normalDistance.W / normal.Length;
 
-            Position = Vector3.Scale(Normal, Distance);
+            Position = Vector3.Scale(Normal, -Distance);
         }
 
         /// <summary>
