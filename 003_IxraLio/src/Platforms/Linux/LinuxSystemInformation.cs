@@ -41,7 +41,13 @@ public sealed class LinuxSystemInformation : SystemInformation
             // whole line is used. For example, "DISTRIB_RELEASE=22.04" becomes Version 22.04.
             var token = trimmedLine[(trimmedLine.IndexOf("=", StringComparison.Ordinal) + 1)..];
             if (trimmedLine.StartsWith("DISTRIB_ID")) PlatformName = token;
-            else if (trimmedLine.StartsWith("DISTRIB_RELEASE")) PlatformVersion = new Version(token);
+            else if (trimmedLine.StartsWith("DISTRIB_RELEASE"))
+            {
+                var release = token.Trim().Trim('"', '\'');
+                if (Version.TryParse(release, out var version)) PlatformVersion = version;
+                else if (int.TryParse(release, NumberStyles.None, CultureInfo.InvariantCulture, out var major)) PlatformVersion = new Version(major, 0);
+                else PlatformVersion = new Version(1, 0);
+            }
         }
     }
 
