@@ -362,7 +362,7 @@ public class LinuxWindow : Window
                             for (int i = 0; i < formatCount && this._xdndFormat == IntPtr.Zero; ++i)
                             {
                                 IntPtr format = System.Runtime.InteropServices.Marshal.ReadIntPtr(formats, IntPtr.Size * i);
-                                if (X11.GetAtomName(this.LinuxHandle.Display, format) == "text/uri-list")
+                                if (format != IntPtr.Zero && X11.GetAtomName(this.LinuxHandle.Display, format) == "text/uri-list")
                                 {
                                     this._xdndFormat = format;
                                 }
@@ -486,5 +486,7 @@ public class LinuxWindow : Window
             X11.XCloseDisplay(this.LinuxHandle.Display);
             this.LinuxHandle.Display = IntPtr.Zero;
         }
+
+        this._disposed = true;
     }
 }
