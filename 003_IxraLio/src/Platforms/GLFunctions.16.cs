@@ -256,7 +256,7 @@ public abstract partial class GLFunctions
     /// <summary>
     /// The element type of value is taken as declared and passed straight through to the delegate.
     /// </summary>
-    public void glProgramUniform1i64vNV(uint program, int location, uint count, int[] value)
+    public void glProgramUniform1i64vNV(uint program, int location, uint count, long[] value)
     {
         glProgramUniform1i64vNV d = Get<glProgramUniform1i64vNV>();
         if (d != null)
@@ -406,7 +406,7 @@ public abstract partial class GLFunctions
         if (d != null)
             d(program, location, count, value);
     }
-    public void glProgramUniform2i64vNV(uint program, int location, uint count, int[] value)
+    public void glProgramUniform2i64vNV(uint program, int location, uint count, long[] value)
     {
         glProgramUniform2i64vNV d = Get<glProgramUniform2i64vNV>();
         if (d != null)
@@ -556,7 +556,7 @@ public abstract partial class GLFunctions
         if (d != null)
             d(program, location, count, value);
     }
-    public void glProgramUniform3i64vNV(uint program, int location, uint count, int[] value)
+    public void glProgramUniform3i64vNV(uint program, int location, uint count, long[] value)
     {
         glProgramUniform3i64vNV d = Get<glProgramUniform3i64vNV>();
         if (d != null)
@@ -706,7 +706,7 @@ public abstract partial class GLFunctions
         if (d != null)
             d(program, location, count, value);
     }
-    public void glProgramUniform4i64vNV(uint program, int location, uint count, int[] value)
+    public void glProgramUniform4i64vNV(uint program, int location, uint count, long[] value)
     {
         glProgramUniform4i64vNV d = Get<glProgramUniform4i64vNV>();
         if (d != null)

@@ -220,7 +220,7 @@ public delegate void glProgramUniform1i(uint program, int location, int v0);
 public delegate void glProgramUniform1i64ARB(uint program, int location, long x);
 public delegate void glProgramUniform1i64NV(uint program, int location, long x);
 public delegate void glProgramUniform1i64vARB(uint program, int location, uint count, long[] value);
-public delegate void glProgramUniform1i64vNV(uint program, int location, uint count, int[] value);
+public delegate void glProgramUniform1i64vNV(uint program, int location, uint count, long[] value);
 public delegate void glProgramUniform1iEXT(uint program, int location, int v0);
 public delegate void glProgramUniform1iv(uint program, int location, uint count, int[] value);
 public delegate void glProgramUniform1ivEXT(uint program, int location, uint count, int[] value);
@@ -247,7 +247,7 @@ public delegate void glProgramUniform2i(uint program, int location, int v0, int 
 public delegate void glProgramUniform2i64ARB(uint program, int location, long x, long y);
 public delegate void glProgramUniform2i64NV(uint program, int location, long x, long y);
 public delegate void glProgramUniform2i64vARB(uint program, int location, uint count, long[] value);
-public delegate void glProgramUniform2i64vNV(uint program, int location, uint count, int[] value);
+public delegate void glProgramUniform2i64vNV(uint program, int location, uint count, long[] value);
 public delegate void glProgramUniform2iEXT(uint program, int location, int v0, int v1);
 public delegate void glProgramUniform2iv(uint program, int location, uint count, int[] value);
 public delegate void glProgramUniform2ivEXT(uint program, int location, uint count, int[] value);
@@ -271,7 +271,7 @@ public delegate void glProgramUniform3i(uint program, int location, int v0, int 
 public delegate void glProgramUniform3i64ARB(uint program, int location, long x, long y, long z);
 public delegate void glProgramUniform3i64NV(uint program, int location, long x, long y, long z);
 public delegate void glProgramUniform3i64vARB(uint program, int location, uint count, long[] value);
-public delegate void glProgramUniform3i64vNV(uint program, int location, uint count, int[] value);
+public delegate void glProgramUniform3i64vNV(uint program, int location, uint count, long[] value);
 public delegate void glProgramUniform3iEXT(uint program, int location, int v0, int v1, int v2);
 public delegate void glProgramUniform3iv(uint program, int location, uint count, int[] value);
 public delegate void glProgramUniform3ivEXT(uint program, int location, uint count, int[] value);
@@ -298,7 +298,7 @@ public delegate void glProgramUniform4i(uint program, int location, int v0, int 
 public delegate void glProgramUniform4i64ARB(uint program, int location, long x, long y, long z, long w);
 public delegate void glProgramUniform4i64NV(uint program, int location, long x, long y, long z, long w);
 public delegate void glProgramUniform4i64vARB(uint program, int location, uint count, long[] value);
-public delegate void glProgramUniform4i64vNV(uint program, int location, uint count, int[] value);
+public delegate void glProgramUniform4i64vNV(uint program, int location, uint count, long[] value);
 public delegate void glProgramUniform4iEXT(uint program, int location, int v0, int v1, int v2, int v3);
 public delegate void glProgramUniform4iv(uint program, int location, uint count, int[] value);
 public delegate void glProgramUniform4ivEXT(uint program, int location, uint count, int[] value);
