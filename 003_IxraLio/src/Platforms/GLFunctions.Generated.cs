@@ -368,7 +368,7 @@ public abstract partial class GLFunctions
         glUniform1i64vARB? fn = Get<glUniform1i64vARB>();
         fn?.Invoke(location, count, value);
     }
-    public void glUniform1i64vNV(int location, uint count, int[] value)
+    public void glUniform1i64vNV(int location, uint count, long[] value)
     {
         glUniform1i64vNV? fn = Get<glUniform1i64vNV>();
         fn?.Invoke(location, count, value);
@@ -482,7 +482,7 @@ public abstract partial class GLFunctions
         glUniform2i64vARB? fn = Get<glUniform2i64vARB>();
         fn?.Invoke(location, count, value);
     }
-    public void glUniform2i64vNV(int location, uint count, int[] value)
+    public void glUniform2i64vNV(int location, uint count, long[] value)
     {
         glUniform2i64vNV? fn = Get<glUniform2i64vNV>();
         fn?.Invoke(location, count, value);
@@ -596,7 +596,7 @@ public abstract partial class GLFunctions
         glUniform3i64vARB? fn = Get<glUniform3i64vARB>();
         fn?.Invoke(location, count, value);
     }
-    public void glUniform3i64vNV(int location, uint count, int[] value)
+    public void glUniform3i64vNV(int location, uint count, long[] value)
     {
         glUniform3i64vNV? fn = Get<glUniform3i64vNV>();
         fn?.Invoke(location, count, value);
@@ -710,7 +710,7 @@ public abstract partial class GLFunctions
         glUniform4i64vARB? fn = Get<glUniform4i64vARB>();
         fn?.Invoke(location, count, value);
     }
-    public void glUniform4i64vNV(int location, uint count, int[] value)
+    public void glUniform4i64vNV(int location, uint count, long[] value)
     {
         glUniform4i64vNV? fn = Get<glUniform4i64vNV>();
         fn?.Invoke(location, count, value);
