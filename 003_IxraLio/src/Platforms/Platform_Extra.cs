@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Text;
 
 namespace IxraLio.Platforms
@@ -328,68 +329,68 @@ namespace IxraLio.Platforms
     public delegate void glInvalidateTexImage(uint texture, int level);
     public delegate void glInvalidateTexSubImage(uint texture, int level, int xoffset, int yoffset, int zoffset, uint width, uint height, uint depth);
     /// <summary>
-    /// The return is marshalled as a 4-byte Win32 BOOL by default, while GL returns a one-byte
-    /// GLboolean. Only the low byte is meaningful.
+    /// The return is marshalled as a one-byte value to match the one-byte GLboolean that GL
+    /// returns, rather than the 4-byte Win32 BOOL default. Only the low byte is meaningful.
     /// </summary>
-    public delegate bool glIsAsyncMarkerSGIX(uint marker);
-    public delegate bool glIsBuffer(uint buffer);
-    public delegate bool glIsBufferARB(uint buffer);
-    public delegate bool glIsBufferResidentNV(uint target);
-    public delegate bool glIsCommandListNV(uint list);
-    public delegate bool glIsEnabled(uint cap);
-    public delegate bool glIsEnabledIndexedEXT(uint target, uint index);
-    public delegate bool glIsEnabledi(uint target, uint index);
-    public delegate bool glIsEnablediEXT(uint target, uint index);
-    public delegate bool glIsEnablediNV(uint target, uint index);
-    public delegate bool glIsEnablediOES(uint target, uint index);
-    public delegate bool glIsFenceAPPLE(uint fence);
-    public delegate bool glIsFenceNV(uint fence);
-    public delegate bool glIsFramebuffer(uint framebuffer);
-    public delegate bool glIsFramebufferEXT(uint framebuffer);
-    public delegate bool glIsFramebufferOES(uint framebuffer);
-    public delegate bool glIsImageHandleResidentARB(ulong handle);
-    public delegate bool glIsImageHandleResidentNV(ulong handle);
-    public delegate bool glIsList(uint list);
-    public delegate bool glIsMemoryObjectEXT(uint memoryObject);
-    public delegate bool glIsNameAMD(uint identifier, uint name);
-    public delegate bool glIsNamedBufferResidentNV(uint buffer);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsAsyncMarkerSGIX(uint marker);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsBuffer(uint buffer);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsBufferARB(uint buffer);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsBufferResidentNV(uint target);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsCommandListNV(uint list);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsEnabled(uint cap);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsEnabledIndexedEXT(uint target, uint index);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsEnabledi(uint target, uint index);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsEnablediEXT(uint target, uint index);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsEnablediNV(uint target, uint index);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsEnablediOES(uint target, uint index);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsFenceAPPLE(uint fence);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsFenceNV(uint fence);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsFramebuffer(uint framebuffer);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsFramebufferEXT(uint framebuffer);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsFramebufferOES(uint framebuffer);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsImageHandleResidentARB(ulong handle);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsImageHandleResidentNV(ulong handle);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsList(uint list);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsMemoryObjectEXT(uint memoryObject);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsNameAMD(uint identifier, uint name);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsNamedBufferResidentNV(uint buffer);
     /// <summary>
     /// namelen is signed. A negative value is commonly taken to mean a null-terminated name.
     /// </summary>
-    public delegate bool glIsNamedStringARB(int namelen, StringBuilder name);
-    public delegate bool glIsObjectBufferATI(uint buffer);
-    public delegate bool glIsOcclusionQueryNV(uint id);
-    public delegate bool glIsPathNV(uint path);
-    public delegate bool glIsPointInFillPathNV(uint path, uint mask, float x, float y);
-    public delegate bool glIsPointInStrokePathNV(uint path, float x, float y);
-    public delegate bool glIsProgram(uint program);
-    public delegate bool glIsProgramARB(uint program);
-    public delegate bool glIsProgramNV(uint id);
-    public delegate bool glIsProgramPipeline(uint pipeline);
-    public delegate bool glIsProgramPipelineEXT(uint pipeline);
-    public delegate bool glIsQuery(uint id);
-    public delegate bool glIsQueryARB(uint id);
-    public delegate bool glIsQueryEXT(uint id);
-    public delegate bool glIsRenderbuffer(uint renderbuffer);
-    public delegate bool glIsRenderbufferEXT(uint renderbuffer);
-    public delegate bool glIsRenderbufferOES(uint renderbuffer);
-    public delegate bool glIsSampler(uint sampler);
-    public delegate bool glIsSemaphoreEXT(uint semaphore);
-    public delegate bool glIsShader(uint shader);
-    public delegate bool glIsStateNV(uint state);
-    public delegate bool glIsSync(nint sync);
-    public delegate bool glIsSyncAPPLE(nint sync);
-    public delegate bool glIsTexture(uint texture);
-    public delegate bool glIsTextureEXT(uint texture);
-    public delegate bool glIsTextureHandleResidentARB(ulong handle);
-    public delegate bool glIsTextureHandleResidentNV(ulong handle);
-    public delegate bool glIsTransformFeedback(uint id);
-    public delegate bool glIsTransformFeedbackNV(uint id);
-    public delegate bool glIsVariantEnabledEXT(uint id, uint cap);
-    public delegate bool glIsVertexArray(uint array);
-    public delegate bool glIsVertexArrayAPPLE(uint array);
-    public delegate bool glIsVertexArrayOES(uint array);
-    public delegate bool glIsVertexAttribEnabledAPPLE(uint index, uint pname);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsNamedStringARB(int namelen, StringBuilder name);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsObjectBufferATI(uint buffer);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsOcclusionQueryNV(uint id);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsPathNV(uint path);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsPointInFillPathNV(uint path, uint mask, float x, float y);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsPointInStrokePathNV(uint path, float x, float y);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsProgram(uint program);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsProgramARB(uint program);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsProgramNV(uint id);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsProgramPipeline(uint pipeline);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsProgramPipelineEXT(uint pipeline);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsQuery(uint id);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsQueryARB(uint id);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsQueryEXT(uint id);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsRenderbuffer(uint renderbuffer);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsRenderbufferEXT(uint renderbuffer);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsRenderbufferOES(uint renderbuffer);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsSampler(uint sampler);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsSemaphoreEXT(uint semaphore);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsShader(uint shader);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsStateNV(uint state);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsSync(nint sync);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsSyncAPPLE(nint sync);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsTexture(uint texture);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsTextureEXT(uint texture);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsTextureHandleResidentARB(ulong handle);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsTextureHandleResidentNV(ulong handle);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsTransformFeedback(uint id);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsTransformFeedbackNV(uint id);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsVariantEnabledEXT(uint id, uint cap);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsVertexArray(uint array);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsVertexArrayAPPLE(uint array);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsVertexArrayOES(uint array);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glIsVertexAttribEnabledAPPLE(uint index, uint pname);
     /// <summary>
     /// The srxY parameter name stands as it is. Parameter names do not affect marshalling because
     /// only position matters.
