@@ -256,7 +256,10 @@ public class WGLGraphicsContext : DesktopGraphicsContext<WGLGraphicsContext.WGLF
                     // If this branch is skipped or finds nothing usable, pixelFormat keeps the
                     // value that ChoosePixelFormat gave for the throw-away window, so the older
                     // GDI choice is the fallback.
-                    pixelFormat = _chooseBestConfig(parameters, pixelFormats);
+                    if (pixelFormats.Length > 0)
+                    {
+                        pixelFormat = _chooseBestConfig(parameters, pixelFormats);
+                    }
                 }
             }
         }
