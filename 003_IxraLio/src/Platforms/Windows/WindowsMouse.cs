@@ -9,6 +9,7 @@ namespace IxraLio.Platforms.Windows;
 public class WindowsMouse : QueueBaseMouse
 {
     readonly WindowsWindow _window;
+    int _wheelRemainder;
 
     internal WindowsMouse(WindowsWindow window)
     {
@@ -21,8 +22,11 @@ public class WindowsMouse : QueueBaseMouse
         if (message == Message.WmMousewheel)
         {
             // The high word of wParam is the signed wheel delta in multiples of 120 per notch, so
-            // 240 becomes 2 and any partial notch is truncated.
-            base.AddWheelDelta(0, ((short)(wParam >> 16)) / 120);
+            // 240 becomes 2 and any partial notch is carried over to the next message.
+            this._wheelRemainder += (short)(wParam >> 16);
+            var notches = this._wheelRemainder / 120;
+            this._wheelRemainder -= notches * 120;
+            base.AddWheelDelta(0, notches);
             return;
         }
 
