@@ -16,14 +16,16 @@ public class WindowsStorageContext : StorageContext
 
     public WindowsStorageContext()
     {
-        var buffer = new char[64];
+        // Up to 26 roots of the form "X:\" plus a null each, and the final null.
+        const int bufferLength = 26 * 4 + 1;
+        var buffer = new char[bufferLength];
         unsafe
         {
             fixed (char* bufferPtr = &buffer[0])
             {
                 // The buffer is a null-separated list of root strings ending in an empty string.
                 // The zero runs split it, and the empty tail is skipped.
-                var length = GetLogicalDriveStrings(32, bufferPtr);
+                var length = GetLogicalDriveStrings(bufferLength, bufferPtr);
                 string path = "";
                 for (var i = 0; i < length; i++)
                 {
