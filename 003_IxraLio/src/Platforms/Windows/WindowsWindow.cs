@@ -56,9 +56,9 @@ public sealed unsafe class WindowsWindow : Window
         get
         {
             var rect = default(RECT);
-            // The client rect is in client coordinates, so this reads (0,0) rather than the
-            // window's screen position.
-            GetClientRect(_window.Handle, ref rect);
+            // The window rect is in screen coordinates, so this reads the window's screen
+            // position.
+            GetWindowRect(_window.Handle, ref rect);
             return new Point2(rect.left, rect.top);
         }
     }
@@ -166,8 +166,8 @@ public sealed unsafe class WindowsWindow : Window
         switch (message)
         {
             case Message.WmClose:
-                // Returning false when a closing handler cancels lets default processing go ahead
-                // with the destroy.
+                // Returning true when a closing handler cancels stops default processing from going
+                // ahead with the destroy.
                 return !InvokeClosing();
             case Message.WmDestroy:
                 _isDisposed = true;
