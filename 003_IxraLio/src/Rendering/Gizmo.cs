@@ -774,7 +774,7 @@ namespace IxraLio.Rendering
         private bool _intersectsAxis(ref Vector3 axis, ref Vector3 target)
         {
             var distTgt = target.Length;
-            var dot0 = Vector3.Dot(target, axis);
+            var dot0 = Vector3.Dot(target, Vector3.Normalize(axis));
 
             // dist is the perpendicular distance from the axis and len is the distance along it.
             // They come from the angle between the target and the axis.
