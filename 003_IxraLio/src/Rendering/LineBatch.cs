@@ -265,10 +265,10 @@ namespace IxraLio.Rendering
     {
       color ??= Color.White;
 
-      // A cross product of parallel vectors is zero, so Left replaces Up when the normal is
-      // exactly Up. The result is a unit vector perpendicular to the normal, used as the radius
+      // A cross product of parallel vectors is zero, so Left replaces Up when the normal lies
+      // along the Y axis. The result is a unit vector perpendicular to the normal, used as the radius
       // direction.
-      var p = Vector3.CrossNormalized(normal == Vector3.Up ? Vector3.Left : Vector3.Up, normal);
+      var p = Vector3.CrossNormalized(normal.X == 0 && normal.Z == 0 ? Vector3.Left : Vector3.Up, normal);
       var deltaAngle = MathF.PI * 2f / steps;
       var m = Matrix.CreateRotation(0, normal);
       for (int j = 1; j <= steps; j++)
