@@ -865,7 +865,7 @@ namespace IxraLio.Rendering
                     r1, 0, 0, 0,
                     0, r2, 0, 0,
                     0, 0, 1, 0,
-                    -1f - r1, 1f - r2, 0, 1
+                    -1f, 1f, 0, 1
                 );
             }
 
