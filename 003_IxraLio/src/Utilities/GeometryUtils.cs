@@ -57,8 +57,8 @@ public static class GeometryUtils {
 	/// <returns></returns>
 	public static double Orient2dFast(Vector2 a, Vector2 b, Vector2 c) {
 		// The products are computed in float, so the double return adds no precision.
-		float detleft = (a.Y - c.Y) * (b.X - c.X);
-		float detright = (a.X - c.X) * (b.Y - c.Y);
+		float detleft = (a.X - c.X) * (b.Y - c.Y);
+		float detright = (a.Y - c.Y) * (b.X - c.X);
 		return detleft - detright;
 	}
 
