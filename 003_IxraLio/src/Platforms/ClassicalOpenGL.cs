@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace IxraLio.Platforms
 {
@@ -532,7 +533,7 @@ namespace IxraLio.Platforms
     /// The four out arrays each receive one value. Returns false if the distance lies outside the
     /// path, and the outputs are then not meaningful.
     /// </summary>
-    public delegate bool glPointAlongPathNV(uint path, uint startSegment, uint numSegments, float distance, float[] x, float[] y, float[] tangentX, float[] tangentY);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glPointAlongPathNV(uint path, uint startSegment, uint numSegments, float distance, float[] x, float[] y, float[] tangentX, float[] tangentY);
     public delegate void glPointParameterf(uint pname, float param);
     public delegate void glPointParameterfARB(uint pname, float param);
     public delegate void glPointParameterfEXT(uint pname, float param);

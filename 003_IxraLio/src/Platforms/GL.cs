@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace IxraLio.Platforms
 {
@@ -10,7 +11,7 @@ namespace IxraLio.Platforms
 	/// </summary>
 	public delegate void glAccum(UInt32 op, Single value);
 	public delegate void glAccumxOES(UInt32 op, Int32 value);
-	public delegate bool glAcquireKeyedMutexWin32EXT(UInt32 memory, UInt64 key, UInt32 timeout);
+	[return: MarshalAs(UnmanagedType.I1)] public delegate bool glAcquireKeyedMutexWin32EXT(UInt32 memory, UInt64 key, UInt32 timeout);
 	public delegate void glActiveProgramEXT(UInt32 program);
 	public delegate void glActiveShaderProgram(UInt32 pipeline, UInt32 program);
 	public delegate void glActiveShaderProgramEXT(UInt32 pipeline, UInt32 program);
@@ -37,9 +38,9 @@ namespace IxraLio.Platforms
 	/// driver how many entries to read. Passing an array shorter than n lets the driver read past
 	/// its end. The residences pointer must point to writable memory for n results.
 	/// </summary>
-	public delegate bool glAreProgramsResidentNV(UInt32 n, UInt32[] programs, IntPtr residences);
-	public delegate bool glAreTexturesResident(UInt32 n, UInt32[] textures, IntPtr residences);
-	public delegate bool glAreTexturesResidentEXT(UInt32 n, UInt32[] textures, IntPtr residences);
+	[return: MarshalAs(UnmanagedType.I1)] public delegate bool glAreProgramsResidentNV(UInt32 n, UInt32[] programs, IntPtr residences);
+	[return: MarshalAs(UnmanagedType.I1)] public delegate bool glAreTexturesResident(UInt32 n, UInt32[] textures, IntPtr residences);
+	[return: MarshalAs(UnmanagedType.I1)] public delegate bool glAreTexturesResidentEXT(UInt32 n, UInt32[] textures, IntPtr residences);
 	public delegate void glArrayElement(Int32 i);
 	public delegate void glArrayElementEXT(Int32 i);
 	public delegate void glArrayObjectATI(UInt32 array, Int32 size, UInt32 type, UInt32 stride, UInt32 buffer, UInt32 offset);

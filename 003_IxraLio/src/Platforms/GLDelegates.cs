@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Text;
 
 namespace IxraLio.Platforms;
@@ -221,9 +222,9 @@ public delegate void glTessellationModeAMD(uint mode);
 /// This is a non-blocking poll. It returns true once the fence has completed and does not wait for
 /// it.
 /// </summary>
-public delegate bool glTestFenceAPPLE(uint fence);
-public delegate bool glTestFenceNV(uint fence);
-public delegate bool glTestObjectAPPLE(uint _object, uint name);
+[return: MarshalAs(UnmanagedType.I1)] public delegate bool glTestFenceAPPLE(uint fence);
+[return: MarshalAs(UnmanagedType.I1)] public delegate bool glTestFenceNV(uint fence);
+[return: MarshalAs(UnmanagedType.I1)] public delegate bool glTestObjectAPPLE(uint _object, uint name);
 public delegate void glTexAttachMemoryNV(uint target, uint memory, ulong offset);
 public delegate void glTexBuffer(uint target, uint internalformat, uint buffer);
 public delegate void glTexBufferARB(uint target, uint internalformat, uint buffer);

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Text;
 
 // ReSharper disable IdentifierTypo
@@ -495,7 +496,7 @@ public delegate void glReferencePlaneSGIX(double[] equation);
 /// <summary>
 /// Returns whether the release succeeded. key must match the value the peer acquires with.
 /// </summary>
-public delegate bool glReleaseKeyedMutexWin32EXT(uint memory, ulong key);
+[return: MarshalAs(UnmanagedType.I1)] public delegate bool glReleaseKeyedMutexWin32EXT(uint memory, ulong key);
 public delegate void glReleaseShaderCompiler();
 public delegate void glRenderGpuMaskNV(uint mask);
 /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Text;
 
 #pragma warning disable 1591
@@ -322,7 +323,7 @@ namespace IxraLio.Platforms
     /// <summary>
     /// The result comes back through the default bool marshalling of the delegate.
     /// </summary>
-    public delegate bool glExtIsProgramBinaryQCOM(uint program);
+    [return: MarshalAs(UnmanagedType.I1)] public delegate bool glExtIsProgramBinaryQCOM(uint program);
     public delegate void glExtTexObjectStateOverrideiQCOM(uint target, uint pname, int param);
     public delegate void glExtractComponentEXT(uint res, uint src, uint num);
     public delegate void glExtrapolateTex2DQCOM(uint src1, uint src2, uint output, float scaleFactor);

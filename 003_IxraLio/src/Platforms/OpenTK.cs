@@ -1,3 +1,5 @@
+using System.Runtime.InteropServices;
+
 namespace IxraLio.Platforms;
 
 /// <summary>
@@ -211,15 +213,15 @@ public  delegate void  glUnlockArraysEXT();
 /// after a display mode change. The data must then be uploaded again. The mapping is released
 /// either way.
 /// </summary>
-public  delegate bool  glUnmapBuffer(uint target);
-public  delegate bool  glUnmapBufferARB(uint target);
-public  delegate bool  glUnmapBufferOES(uint target);
+[return: MarshalAs(UnmanagedType.I1)] public  delegate bool  glUnmapBuffer(uint target);
+[return: MarshalAs(UnmanagedType.I1)] public  delegate bool  glUnmapBufferARB(uint target);
+[return: MarshalAs(UnmanagedType.I1)] public  delegate bool  glUnmapBufferOES(uint target);
 /// <summary>
 /// This is the direct-state form, which names the buffer itself rather than a binding target. The
 /// current buffer bindings are therefore left untouched.
 /// </summary>
-public  delegate bool  glUnmapNamedBuffer(uint buffer);
-public  delegate bool  glUnmapNamedBufferEXT(uint buffer);
+[return: MarshalAs(UnmanagedType.I1)] public  delegate bool  glUnmapNamedBuffer(uint buffer);
+[return: MarshalAs(UnmanagedType.I1)] public  delegate bool  glUnmapNamedBufferEXT(uint buffer);
 public  delegate void  glUnmapObjectBufferATI(uint buffer);
 public  delegate void  glUnmapTexture2DINTEL(uint texture, int level);
 /// <summary>
@@ -245,7 +247,7 @@ public  delegate void  glUseShaderProgramEXT(uint type, uint program);
 public  delegate void  glVDPAUFiniNV();
 public  delegate void  glVDPAUGetSurfaceivNV(nint surface, uint pname, uint count, uint[] length, int[] values);
 public  delegate void  glVDPAUInitNV(nint vdpDevice, nint getProcAddress);
-public  delegate bool  glVDPAUIsSurfaceNV(nint surface);
+[return: MarshalAs(UnmanagedType.I1)] public  delegate bool  glVDPAUIsSurfaceNV(nint surface);
 /// <summary>
 /// Surfaces is an address of numSurfaces consecutive surface handles. Surfaces must be mapped
 /// before GL reads them and unmapped before the video API uses them again.
