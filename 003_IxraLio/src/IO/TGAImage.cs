@@ -64,17 +64,17 @@ namespace IxraLio.IO
 
         public static TGAImage Load(BraraTro stream)
         {
-            byte idLength = (byte)stream.ReadUint8();
-            byte colorMapType = (byte)stream.ReadUint8();
+            byte idLength = stream.ReadUint8();
+            byte colorMapType = stream.ReadUint8();
             ImageType imageType = (ImageType)stream.ReadUint8();
-            ushort colorMapFirstEntry = (ushort)stream.ReadUint16();
-            ushort colorMapLength = (ushort)stream.ReadUint16();
-            byte colorMapSize = (byte)stream.ReadUint8();
-            ushort xOrigin = (ushort)stream.ReadUint16();
-            ushort yOrigin = (ushort)stream.ReadUint16();
-            ushort width = (ushort)stream.ReadUint16();
-            ushort height = (ushort)stream.ReadUint16();
-            byte pixelSize = (byte)stream.ReadUint8();
+            ushort colorMapFirstEntry = stream.ReadUint16();
+            ushort colorMapLength = stream.ReadUint16();
+            byte colorMapSize = stream.ReadUint8();
+            ushort xOrigin = stream.ReadUint16();
+            ushort yOrigin = stream.ReadUint16();
+            ushort width = stream.ReadUint16();
+            ushort height = stream.ReadUint16();
+            byte pixelSize = stream.ReadUint8();
             // Bits 4-5 of the descriptor byte give the first pixel's screen corner, matching
             // FirstPixelScreenDestination.
             int xScreenDestination = (stream.ReadUint8() >> 4) & 0b11;
@@ -97,8 +97,8 @@ namespace IxraLio.IO
                 return new TGAImage();
             }
             stream.Seek(stream.ByteLength - 26);
-            uint extensionOffset = (uint)stream.ReadUint32();
-            uint developerDirectoryOffset = (uint)stream.ReadUint32();
+            uint extensionOffset = stream.ReadUint32();
+            uint developerDirectoryOffset = stream.ReadUint32();
             // The footer counts only if the signature, including its trailing NUL, matches
             // exactly; otherwise the extension and developer areas are ignored.
             if (stream.ReadStringUtf8(18) != "TRUEVISION-XFILE.\0") {
@@ -107,7 +107,7 @@ namespace IxraLio.IO
 
             if (developerDirectoryOffset != 0 && IsInRange(stream, developerDirectoryOffset, 2)) {
                 stream.Seek(developerDirectoryOffset);
-                ushort developerCount = (ushort)stream.ReadUint16();
+                ushort developerCount = stream.ReadUint16();
                 // Each directory entry is 10 bytes (2 tag, 4 offset, 4 length), so 3 entries need
                 // 30 bytes after the count. If they do not all fit, no tags are read at all.
                 if (!IsInRange(stream, developerDirectoryOffset + 2L, developerCount * 10L)) {
@@ -115,9 +115,9 @@ namespace IxraLio.IO
                 }
                 DeveloperTag[] developerTags = new DeveloperTag[developerCount];
                 for (int i = 0; i < developerCount; i++) {
-                    developerTags[i].Tag = (ushort)stream.ReadUint16();
-                    developerTags[i].ByteOffset = (uint)stream.ReadUint32();
-                    developerTags[i].ByteLength = (uint)stream.ReadUint32();
+                    developerTags[i].Tag = stream.ReadUint16();
+                    developerTags[i].ByteOffset = stream.ReadUint32();
+                    developerTags[i].ByteLength = stream.ReadUint32();
                 }
                 // Entries are all read before any data so that seeking to each tag's data does not
                 // disturb the directory walk. A tag whose data runs past the end keeps an empty
@@ -136,7 +136,7 @@ namespace IxraLio.IO
             if (extensionOffset != 0 && IsInRange(stream, extensionOffset, 495)) {
                 stream.Seek(extensionOffset);
 
-                ushort extensionSize = (ushort)stream.ReadUint16();
+                ushort extensionSize = stream.ReadUint16();
                 if (extensionSize == 495) {
                     string authorName = stream.ReadStringUtf8(41).Trim();
                     string[] authorComments = new string[] {
@@ -145,22 +145,22 @@ namespace IxraLio.IO
                         stream.ReadStringUtf8(81).Trim(),
                         stream.ReadStringUtf8(81).Trim()
                     };
-                    ushort dateMonth = (ushort)stream.ReadUint16();
-                    ushort dateDay = (ushort)stream.ReadUint16();
-                    ushort dateYear = (ushort)stream.ReadUint16();
-                    ushort dateHour = (ushort)stream.ReadUint16();
-                    ushort dateMinute = (ushort)stream.ReadUint16();
-                    ushort dateSecond = (ushort)stream.ReadUint16();
+                    ushort dateMonth = stream.ReadUint16();
+                    ushort dateDay = stream.ReadUint16();
+                    ushort dateYear = stream.ReadUint16();
+                    ushort dateHour = stream.ReadUint16();
+                    ushort dateMinute = stream.ReadUint16();
+                    ushort dateSecond = stream.ReadUint16();
                     // The DateTime constructor throws on out-of-range parts, so an all-zero date
                     // field (month 0), which marks the date as unused, keeps the default value.
                     DateTime creationDate = dateMonth == 0 ? default : new DateTime(dateYear, dateMonth, dateDay, dateHour, dateMinute, dateSecond);
                     string jobId = stream.ReadStringUtf8(41).Trim();
-                    ushort jobHour = (ushort)stream.ReadUint16();
-                    ushort jobMinute = (ushort)stream.ReadUint16();
-                    ushort jobSecond = (ushort)stream.ReadUint16();
+                    ushort jobHour = stream.ReadUint16();
+                    ushort jobMinute = stream.ReadUint16();
+                    ushort jobSecond = stream.ReadUint16();
                     TimeSpan jobTime = new TimeSpan(jobHour, jobMinute, jobSecond);
                     string softwareId = stream.ReadStringUtf8(41).Trim();
-                    ushort softwareVersionNumber = (ushort)stream.ReadUint16();
+                    ushort softwareVersionNumber = stream.ReadUint16();
                     char softwareVersionCharacter = (char)stream.ReadUint8();
                     string softwareVersionFull;
                     if (softwareVersionNumber != 0) {
@@ -168,14 +168,14 @@ namespace IxraLio.IO
                         // a space letter is dropped.
                         softwareVersionFull = $"{(softwareVersionNumber / 100)}.{(softwareVersionNumber % 100):00}{(softwareVersionCharacter == ' ' ? "" : softwareVersionCharacter)}";
                     }
-                    Color_ keyColor = Color_.FromIntegerARGB((uint)stream.ReadUint32());
-                    ushort pixelAspectRatioNumerator = (ushort)stream.ReadUint16();
-                    ushort pixelAspectRatioDenominator = (ushort)stream.ReadUint16();
-                    ushort gammaNumerator = (ushort)stream.ReadUint16();
-                    ushort gammaDenominator = (ushort)stream.ReadUint16();
-                    uint colorCorrectionOffset = (uint)stream.ReadUint32();
-                    uint postageStampthumbnailOffset = (uint)stream.ReadUint32();
-                    uint scanLineOffset = (uint)stream.ReadUint32();
+                    Color_ keyColor = Color_.FromIntegerARGB(stream.ReadUint32());
+                    ushort pixelAspectRatioNumerator = stream.ReadUint16();
+                    ushort pixelAspectRatioDenominator = stream.ReadUint16();
+                    ushort gammaNumerator = stream.ReadUint16();
+                    ushort gammaDenominator = stream.ReadUint16();
+                    uint colorCorrectionOffset = stream.ReadUint32();
+                    uint postageStampthumbnailOffset = stream.ReadUint32();
+                    uint scanLineOffset = stream.ReadUint32();
                     ExtensionAlphaChannelType alphaChannelType = (ExtensionAlphaChannelType)stream.ReadUint8();
 
                     // Scan-line and thumbnail data are only seeked to and never read, so a zero
@@ -192,10 +192,10 @@ namespace IxraLio.IO
                         stream.Seek(colorCorrectionOffset);
                         Color16[] colorCorrectionTable = new Color16[256];
                         for (int i = 0; i < colorCorrectionTable.Length; i++) {
-                            ushort alpha = (ushort)stream.ReadUint16();
-                            ushort red = (ushort)stream.ReadUint16();
-                            ushort green = (ushort)stream.ReadUint16();
-                            ushort blue = (ushort)stream.ReadUint16();
+                            ushort alpha = stream.ReadUint16();
+                            ushort red = stream.ReadUint16();
+                            ushort green = stream.ReadUint16();
+                            ushort blue = stream.ReadUint16();
                             colorCorrectionTable[i] = new Color16(red, green, blue, alpha);
                         }
                     }
