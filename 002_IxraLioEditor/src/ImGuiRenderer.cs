@@ -35,13 +35,13 @@ namespace IxraLio.Editor
         private int? _fontTextureId;
         private byte[] _idxBufferDataSwapAllocation;
         private IndexBuffer _indexBuffer;
-        private BraraTro _indexData;
+        private BinaryStream _indexData;
         private readonly Dictionary<int, Texture2D> _loadedTextures;
         private int _indexBufferSize;
         private ImGuiMouseCursor _lastMouseCursor;
         private int _textureId;
         private VertexBuffer _vertexBuffer;
-        private BraraTro _vertexData;
+        private BinaryStream _vertexData;
         private byte[] _vtxBufferDataSwapAllocation;
         private int _vertexBufferSize;
 
@@ -316,7 +316,7 @@ namespace IxraLio.Editor
                     VertexDeclaration,
                     false
                 );
-                _vertexData = new BraraTro(
+                _vertexData = new BinaryStream(
                     _vertexBufferSize * VertexDeclaration.VertexStride
                 );
             }
@@ -332,7 +332,7 @@ namespace IxraLio.Editor
                     IndexBufferStrideType.UnsignedShort,
                     false
                 );
-                _indexData = new BraraTro(_indexBufferSize * sizeof(ushort));
+                _indexData = new BinaryStream(_indexBufferSize * sizeof(ushort));
             }
 
             // Rewinding makes each frame overwrite the data from the start instead of appending to

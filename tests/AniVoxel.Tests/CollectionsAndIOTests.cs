@@ -112,19 +112,19 @@ public class CollectionsAndIOTests
     }
 
     [Fact]
-    public void BraraTro_ByteOrder()
+    public void BinaryStream_ByteOrder()
     {
-        var little = new BraraTro(16, Endian.Little);
+        var little = new BinaryStream(16, Endian.Little);
         little.WriteUint32(0x01020304);
         little.WriteInt16(-2);
         Assert.Equal(new byte[] { 4, 3, 2, 1, 0xFE, 0xFF }, little.WrittenBuffer.ToArray());
 
-        var big = new BraraTro(16, Endian.Big);
+        var big = new BinaryStream(16, Endian.Big);
         big.WriteUint32(0x01020304);
         big.WriteFloat32(1.5f);
         Assert.Equal(new byte[] { 1, 2, 3, 4, 0x3F, 0xC0, 0, 0 }, big.WrittenBuffer.ToArray());
 
-        var reader = new BraraTro(big.WrittenBuffer.ToArray(), Endian.Big);
+        var reader = new BinaryStream(big.WrittenBuffer.ToArray(), Endian.Big);
         Assert.Equal(0x01020304u, reader.ReadUint32());
         Assert.Equal(1.5f, reader.ReadFloat32());
         Assert.Throws<EndOfStreamException>(() => reader.ReadUint16());
@@ -134,14 +134,14 @@ public class CollectionsAndIOTests
     public void Fbx_BinaryArrayPropertiesMayBeZlibCompressed()
     {
         // One top-level node "A" holding a double array with encoding 1 (zlib), as exporters write larger arrays.
-        var values = new BraraTro();
+        var values = new BinaryStream();
         foreach (double v in new[] { 1.5, -2, 30 })
             values.WriteFloat64(v);
         var compressed = new MemoryStream();
         using (var zlib = new System.IO.Compression.ZLibStream(compressed, System.IO.Compression.CompressionLevel.Optimal, true))
             zlib.Write(values.WrittenBuffer.ToArray());
 
-        var file = new BraraTro();
+        var file = new BinaryStream();
         file.WriteBytes(System.Text.Encoding.ASCII.GetBytes("Kaydara FBX Binary  \0\x1A\0"));
         file.WriteUint32(7400);
         int propertyLength = 13 + (int)compressed.Length;
@@ -157,7 +157,7 @@ public class CollectionsAndIOTests
         file.WriteBytes(compressed.ToArray());
         file.WriteBytes(new byte[13]);
 
-        var document = IxraLio.IO.Fbx.FbxDocument.Load(new BraraTro(file.WrittenBuffer.ToArray()));
+        var document = IxraLio.IO.Fbx.FbxDocument.Load(new BinaryStream(file.WrittenBuffer.ToArray()));
 
         Assert.Equal(new[] { 1.5, -2, 30 }, (double[])Assert.Single(document!.Children).Properties[0]);
     }
@@ -199,9 +199,9 @@ public class CollectionsAndIOTests
         document.TimeSamples.Add(new TimeSampling(1.0 / 24, 0));
         document.MaxSamples.Add(2);
 
-        var stream = new BraraTro();
+        var stream = new BinaryStream();
         document.Write(stream);
-        var loaded = AlembicDocument.Load(new BraraTro(stream.WrittenBuffer.ToArray()));
+        var loaded = AlembicDocument.Load(new BinaryStream(stream.WrittenBuffer.ToArray()));
 
         Assert.Equal(10709, loaded.Version);
         Assert.Equal("test", loaded.Metadata["_ai_Application"]);
@@ -263,15 +263,15 @@ public class CollectionsAndIOTests
         Assert.Contains("\"alphaMode\": \"BLEND\"", json);
         Assert.Contains("\"target\": 34962", json);
 
-        var ascii = new BraraTro();
+        var ascii = new BinaryStream();
         document.WriteAscii(ascii);
-        var binary = new BraraTro();
+        var binary = new BinaryStream();
         document.WriteBinary(binary);
         Assert.Equal(0, binary.ByteLength % 4);
 
         foreach (var written in new[] { ascii, binary })
         {
-            var loaded = GLTFDocument.Load(new BraraTro(written.WrittenBuffer.ToArray()));
+            var loaded = GLTFDocument.Load(new BinaryStream(written.WrittenBuffer.ToArray()));
             Assert.NotNull(loaded);
             Assert.Equal("test", loaded.Generator);
             var loadedNode = Assert.Single(loaded.Scene.Nodes);

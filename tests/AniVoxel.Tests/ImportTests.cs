@@ -35,9 +35,9 @@ public class ImportTests
         return result!;
     }
 
-    private static byte[] _bytes(Action<BraraTro> write)
+    private static byte[] _bytes(Action<BinaryStream> write)
     {
-        var stream = new BraraTro();
+        var stream = new BinaryStream();
         write(stream);
         return stream.WrittenBuffer.ToArray();
     }
@@ -52,13 +52,13 @@ public class ImportTests
     [Fact]
     public void Vox_TwoModelsPlacedByNodeTransformsWithFilePalette()
     {
-        void chunk(BraraTro s, string id, Action content)
+        void chunk(BinaryStream s, string id, Action content)
         {
             s.WriteRiffId(id);
             s.WriteChunk(content, null);
         }
 
-        void transform(BraraTro s, int id, int child, Dictionary<string, string> attributes, Dictionary<string, string> frame) =>
+        void transform(BinaryStream s, int id, int child, Dictionary<string, string> attributes, Dictionary<string, string> frame) =>
             chunk(s, "nTRN", () =>
             {
                 s.WriteInt32(id);
@@ -70,7 +70,7 @@ public class ImportTests
                 s.WriteDict(frame);
             });
 
-        void shape(BraraTro s, int id, int modelId) => chunk(s, "nSHP", () =>
+        void shape(BinaryStream s, int id, int modelId) => chunk(s, "nSHP", () =>
         {
             s.WriteInt32(id);
             s.WriteDict([]);
@@ -196,7 +196,7 @@ public class ImportTests
         }
         """;
 
-        var glb = _bytes(GLTFDocument.Load(new BraraTro(Encoding.UTF8.GetBytes(json)))!.WriteBinary);
+        var glb = _bytes(GLTFDocument.Load(new BinaryStream(Encoding.UTF8.GetBytes(json)))!.WriteBinary);
         foreach (var (extension, data) in new[] { (".gltf", Encoding.UTF8.GetBytes(json)), (".glb", glb) })
         {
             var model = _import(new GLTFImporter(), extension, data, new GLTFImportOptions());

@@ -138,7 +138,7 @@ public class MeshedExportGltfFbxTests
             files.Keys.Order());
         foreach (var (name, _, quads, voxels) in frames)
         {
-            var document = GLTFDocument.Load(new BraraTro(files[name + extension]))!;
+            var document = GLTFDocument.Load(new BinaryStream(files[name + extension]))!;
             var primitive = document.Meshes.Single().Primitives.Single();
             var attributes = primitive.Attributes.ToDictionary(a => a.Key, a => a.Value);
             Assert.Equal((quads * 4, quads * 4, quads * 6), (attributes[GLTFMeshAttribute.Position].Count, attributes[GLTFMeshAttribute.TexCoord0].Count, primitive.Indices!.Count));
@@ -201,7 +201,7 @@ public class MeshedExportGltfFbxTests
 
     private static FbxContent _readBinaryFbx(byte[] bytes)
     {
-        var document = FbxDocument.Load(new BraraTro(bytes))!;
+        var document = FbxDocument.Load(new BinaryStream(bytes))!;
         var objects = document.Objects.Children;
         var geometry = objects.Single(n => n.Name == "Geometry");
         float[] doubles(FbxNode node, string child) => ((double[])node.FindNode<FbxNode>(child)!.Properties[0]).Select(d => (float)d).ToArray();

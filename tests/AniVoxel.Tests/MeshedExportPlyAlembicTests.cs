@@ -134,7 +134,7 @@ public class MeshedExportPlyAlembicTests
         foreach (var (name, animation, frames) in _expected(mode, "tentacle", false))
         {
             expectedFiles.AddRange([name + ".abc", name + "_diffuse.png", name + "_emission.png"]);
-            var document = AlembicDocument.Load(new BraraTro(files[name + ".abc"]));
+            var document = AlembicDocument.Load(new BinaryStream(files[name + ".abc"]));
 
             var geom = (CompoundProperty)document.Objects.Children[0].Children[0].Properties[0];
             var samples = geom.Properties.OfType<ArrayProperty>().ToDictionary(p => p.Header.Name, p => p.Data);

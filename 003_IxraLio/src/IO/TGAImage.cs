@@ -59,10 +59,10 @@ namespace IxraLio.IO
         public static TGAImage Load(string filePath, Endian endian = Endian.Little)
         {
             // The whole file is read into memory before parsing.
-            return Load(new BraraTro(File.ReadAllBytes(filePath), endian));
+            return Load(new BinaryStream(File.ReadAllBytes(filePath), endian));
         }
 
-        public static TGAImage Load(BraraTro stream)
+        public static TGAImage Load(BinaryStream stream)
         {
             byte idLength = stream.ReadUint8();
             byte colorMapType = stream.ReadUint8();
@@ -205,7 +205,7 @@ namespace IxraLio.IO
             return new TGAImage();
         }
 
-        private static bool IsInRange(BraraTro stream, long offset, long length)
+        private static bool IsInRange(BinaryStream stream, long offset, long length)
         {
             // Lengths are longs so that offset plus a 32-bit length cannot overflow before the
             // comparison.

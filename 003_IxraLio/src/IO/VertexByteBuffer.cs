@@ -1,6 +1,6 @@
 namespace IxraLio.IO;
 
-public class VertexByteBuffer : BraraTro
+public class VertexByteBuffer : BinaryStream
 {
     public VertexByteBuffer(int initialSize) : base(initialSize, Endian.Little) { }
     public void SetPoint(Vector2 point)

@@ -132,7 +132,7 @@ namespace AniVoxel.IO.Alembic
 
             textures?.Save(path, saveFileCallback);
 
-            BraraTro stream = new BraraTro();
+            BinaryStream stream = new BinaryStream();
             document.Write(stream);
             saveFileCallback(path, stream.InternalBuffer);
         }

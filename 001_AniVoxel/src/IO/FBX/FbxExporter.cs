@@ -46,7 +46,7 @@ namespace AniVoxel.IO.FBX
                 FbxDocument document = _createDocument(options, Path.GetFileNameWithoutExtension(framePath), frame.Quads,
                     frame.Placements, frameTextures, texturePath);
 
-                BraraTro stream = new BraraTro();
+                BinaryStream stream = new BinaryStream();
                 if (options.Ascii)
                 {
                     document.WriteAscii(stream);

@@ -25,7 +25,7 @@ namespace AniVoxel.IO.FBX {
 
             // The whole file is read into memory before parsing, so a missing or unreadable path
             // throws here rather than reporting through InvokeError.
-            BraraTro st = new BraraTro(File.ReadAllBytes(filePath));
+            BinaryStream st = new BinaryStream(File.ReadAllBytes(filePath));
 
             InvokeProgress(1, "Loading FBX document...");
             FbxDocument document = FbxDocument.Load(st);

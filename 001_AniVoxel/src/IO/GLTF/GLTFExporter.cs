@@ -65,7 +65,7 @@ namespace AniVoxel.IO.GLTF
                     saveFileCallback(binPath, new MemoryStream(bufferData));
                 }
 
-                BraraTro stream = new BraraTro();
+                BinaryStream stream = new BinaryStream();
                 if (binary)
                 {
                     document.WriteBinary(stream);

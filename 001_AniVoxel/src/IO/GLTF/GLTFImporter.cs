@@ -24,7 +24,7 @@ namespace AniVoxel.IO.GLTF
         protected override void Import(string filePath, ImportOptions options)
         {
             var opt = options != null ? (options as GLTFImportOptions) : new GLTFImportOptions();
-            var stream = new BraraTro(File.ReadAllBytes(filePath), Endian.Little);
+            var stream = new BinaryStream(File.ReadAllBytes(filePath), Endian.Little);
             InvokeProgress(1, "Loading glTF document...");
             var doc = GLTFDocument.Load(stream);
             if (doc == null)

@@ -21,7 +21,7 @@ namespace AniVoxel.IO.QB
 
         protected override void Import(string filePath, ImportOptions options)
         {
-            var stream = new BraraTro(File.ReadAllBytes(filePath), Endian.Little);
+            var stream = new BinaryStream(File.ReadAllBytes(filePath), Endian.Little);
             InvokeProgress(1, "Importing header...");
             int voxelId = 0;
             int meshId = 0;

@@ -19,7 +19,7 @@ namespace AniVoxel.IO.QBT
 
         protected override void Import(string filePath, ImportOptions options)
         {
-            var stream = new BraraTro(File.ReadAllBytes(filePath), Endian.Little);
+            var stream = new BinaryStream(File.ReadAllBytes(filePath), Endian.Little);
             InvokeProgress(1, "Importing header...");
             if (stream.ReadStringUtf8(4) != "QB 2")
             {
@@ -53,7 +53,7 @@ namespace AniVoxel.IO.QBT
             InvokeSuccess();
         }
 
-        private Color[] _readColorMap(BraraTro stream)
+        private Color[] _readColorMap(BinaryStream stream)
         {
             if (stream.ReadStringUtf8(8) != "COLORMAP")
             {
@@ -72,7 +72,7 @@ namespace AniVoxel.IO.QBT
             return colorMap;
         }
 
-        private void _readDataTree(BraraTro stream, Color[] colorMap, VOXAModel model, ref int voxelId, ref int meshId)
+        private void _readDataTree(BinaryStream stream, Color[] colorMap, VOXAModel model, ref int voxelId, ref int meshId)
         {
             if (stream.ReadStringUtf8(8) != "DATATREE")
             {
@@ -81,7 +81,7 @@ namespace AniVoxel.IO.QBT
             _readNode(stream, colorMap, model, ref voxelId, ref meshId);
         }
 
-        private void _readNode(BraraTro stream, Color[] colorMap, VOXAModel model, ref int voxelId, ref int meshId)
+        private void _readNode(BinaryStream stream, Color[] colorMap, VOXAModel model, ref int voxelId, ref int meshId)
         {
             uint type = stream.ReadUint32();
             uint len = stream.ReadUint32();
@@ -104,7 +104,7 @@ namespace AniVoxel.IO.QBT
             }
         }
 
-        private void _readMatrixNode(BraraTro stream, Color[] colorMap, VOXAModel model, ref int voxelId, ref int meshId)
+        private void _readMatrixNode(BinaryStream stream, Color[] colorMap, VOXAModel model, ref int voxelId, ref int meshId)
         {
             int len = stream.ReadInt32();
             string name = stream.ReadStringUtf8(len);
@@ -171,7 +171,7 @@ namespace AniVoxel.IO.QBT
             return new ZLibStream(new MemoryStream(buffer), CompressionMode.Decompress);
         }
 
-        private void _readModelNode(BraraTro stream, Color[] colorMap, VOXAModel model, ref int voxelId, ref int meshId)
+        private void _readModelNode(BinaryStream stream, Color[] colorMap, VOXAModel model, ref int voxelId, ref int meshId)
         {
             uint childNodeCount = stream.ReadUint32();
             for (int i = 0; i < childNodeCount; i++)
@@ -180,7 +180,7 @@ namespace AniVoxel.IO.QBT
             }
         }
 
-        private void _readCompoundNode(BraraTro stream, Color[] colorMap, VOXAModel model, ref int voxelId)
+        private void _readCompoundNode(BinaryStream stream, Color[] colorMap, VOXAModel model, ref int voxelId)
         {
             int len = stream.ReadInt32();
             string name = stream.ReadStringUtf8(len);

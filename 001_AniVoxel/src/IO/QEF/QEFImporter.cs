@@ -20,7 +20,7 @@ namespace AniVoxel.IO.QEF
 
         protected override void Import(string filePath, ImportOptions options)
         {
-            var stream = new BraraTro(File.ReadAllBytes(filePath), Endian.Little);
+            var stream = new BinaryStream(File.ReadAllBytes(filePath), Endian.Little);
             InvokeProgress(1, "Loading file lines...");
             var lines = stream.ReadStringUtf8((int)(stream.ByteLength - stream.Position)).Split("\n", StringSplitOptions.None).Select(e => e.Trim().TrimEnd('\r')).ToList();
             lines.RemoveWhere(string.IsNullOrEmpty);

@@ -106,7 +106,7 @@ public class VOXExporter : Exporter
                 slotMaterials[slot] = model.MaterialPalette.Materials.GetValueOrDefault(id);
         }
 
-        var stream = new BraraTro();
+        var stream = new BinaryStream();
         stream.WriteRiffId("VOX ");
         stream.WriteInt32(Version);
 
@@ -186,7 +186,7 @@ public class VOXExporter : Exporter
     /// Writes the SIZE and XYZI chunks of one model and returns its transform translation: the
     /// model's centre as MagicaVoxel places it. A frame with no voxels gives an empty 1x1x1 model.
     /// </summary>
-    private static string _writeModel(BraraTro stream, List<(Point3 Position, int MaterialId)> voxels,
+    private static string _writeModel(BinaryStream stream, List<(Point3 Position, int MaterialId)> voxels,
         Dictionary<int, int> slots)
     {
         var min = new Point3(int.MaxValue, int.MaxValue, int.MaxValue);
@@ -223,7 +223,7 @@ public class VOXExporter : Exporter
         return $"{translation.X} {translation.Y} {translation.Z}";
     }
 
-    private static void _writeTransform(BraraTro stream, int id, int childId, int layerId,
+    private static void _writeTransform(BinaryStream stream, int id, int childId, int layerId,
         Dictionary<string, string> attributes, List<Dictionary<string, string>> frameAttributes)
     {
         stream.WriteRiffId("nTRN");

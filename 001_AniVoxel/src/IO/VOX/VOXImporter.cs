@@ -29,7 +29,7 @@ public class VOXImporter : Importer
 
     protected override void Import(string filePath, ImportOptions options)
     {
-        var stream = new BraraTro(File.ReadAllBytes(filePath));
+        var stream = new BinaryStream(File.ReadAllBytes(filePath));
 
         InvokeProgress(1, "Importing header...");
 
@@ -97,7 +97,7 @@ public class VOXImporter : Importer
         InvokeSuccess();
     }
 
-    private void _readNextChunk(BraraTro stream)
+    private void _readNextChunk(BinaryStream stream)
     {
         var id = VoxUtils.ReadRiffId(stream);
         var numBytes = stream.ReadInt32(); // Number of bytes for this chunk excluding the header.

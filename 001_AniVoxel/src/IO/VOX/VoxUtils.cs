@@ -13,17 +13,17 @@ public static class VoxUtils
     /// <summary>
     /// A chunk id is four raw bytes decoded as UTF-8.
     /// </summary>
-    public static string ReadRiffId(this BraraTro stream)
+    public static string ReadRiffId(this BinaryStream stream)
     {
         return Encoding.UTF8.GetString([stream.ReadUint8(), stream.ReadUint8(), stream.ReadUint8(), stream.ReadUint8()]);
     }
-    public static void WriteRiffId(this BraraTro stream, string riffId)
+    public static void WriteRiffId(this BinaryStream stream, string riffId)
     {
         // Writes exactly four characters of the id.
         stream.WriteChars(riffId, 0, 4);
     }
 
-    public static string ReadString(this BraraTro stream)
+    public static string ReadString(this BinaryStream stream)
     {
         int length = stream.ReadInt32();
         // Zero or negative lengths yield an empty string without consuming any more bytes.
@@ -35,14 +35,14 @@ public static class VoxUtils
             
         return Encoding.UTF8.GetString(stream.ReadBytes(length));
     }
-    public static void WriteString(this BraraTro stream, string value)
+    public static void WriteString(this BinaryStream stream, string value)
     {
         // The prefix is the UTF-8 byte count, which is what ReadString reads back.
         stream.WriteInt32(Encoding.UTF8.GetByteCount(value));
         stream.WriteChars(value, 0);
     }
 
-    public static Dictionary<string, string> ReadDict(this BraraTro stream)
+    public static Dictionary<string, string> ReadDict(this BinaryStream stream)
     {
         int length = stream.ReadInt32();
         // Each entry needs at least 8 bytes (two length prefixes), so a count larger than the
@@ -61,7 +61,7 @@ public static class VoxUtils
 
         return dict;
     }
-    public static void WriteDict(this BraraTro stream, Dictionary<string, string> dict)
+    public static void WriteDict(this BinaryStream stream, Dictionary<string, string> dict)
     {
         stream.WriteInt32(dict.Count);
 
@@ -72,7 +72,7 @@ public static class VoxUtils
         }
     }
 
-    public static void WriteChunk(this BraraTro stream, Action? contentCallback, Action? childrenCallback)
+    public static void WriteChunk(this BinaryStream stream, Action? contentCallback, Action? childrenCallback)
     {
         long start = stream.Position;
         // Placeholders for the content and children lengths. They are patched once both callbacks
@@ -94,7 +94,7 @@ public static class VoxUtils
         // Returns to the end so the caller continues writing after the chunk.
         stream.Seek(afterChildren);
     }
-    public static void ReadChunk(this BraraTro stream, Action<BraraTro, string>? contentCallback)
+    public static void ReadChunk(this BinaryStream stream, Action<BinaryStream, string>? contentCallback)
     {
         string riffId = ReadRiffId(stream);
         int contentLength = stream.ReadInt32();

@@ -18,7 +18,7 @@ public class VOXAExporter : Exporter
 
     protected override void Export(VOXAModel model, string filePath, ExportOptions options)
     {
-        var stream = new BraraTro();
+        var stream = new BinaryStream();
 
         InvokeProgress(1, "Exporting header...");
         stream.WriteRiffId("VOXA");
@@ -42,7 +42,7 @@ public class VOXAExporter : Exporter
     }
 
     // ARMA (Armature)
-    private static void _writeArmature(BraraTro stream, Armature armature)
+    private static void _writeArmature(BinaryStream stream, Armature armature)
     {
         stream.WriteRiffId("ARMA");
         stream.WriteChunk(() =>
@@ -60,7 +60,7 @@ public class VOXAExporter : Exporter
                 _writeAnimation(stream, animation);
         });
     }
-    private static void _writeBone(BraraTro stream, Bone bone)
+    private static void _writeBone(BinaryStream stream, Bone bone)
     {
         stream.WriteInt32(bone.Id);
         stream.WriteInt32(bone.ParentId ?? -1);
@@ -71,20 +71,20 @@ public class VOXAExporter : Exporter
         _writeColor(stream, bone.Color);
         _writeColor(stream, bone.AssignmentColor);
     }
-    private static void _writeVector3(BraraTro stream, Vector3 value)
+    private static void _writeVector3(BinaryStream stream, Vector3 value)
     {
         stream.WriteFloat32(value.X);
         stream.WriteFloat32(value.Y);
         stream.WriteFloat32(value.Z);
     }
-    private static void _writeColor(BraraTro stream, Color color)
+    private static void _writeColor(BinaryStream stream, Color color)
     {
         stream.WriteUint8(color.R);
         stream.WriteUint8(color.G);
         stream.WriteUint8(color.B);
         stream.WriteUint8(color.A);
     }
-    private static void _writeAnimation(BraraTro stream, ArmatureAnimation animation)
+    private static void _writeAnimation(BinaryStream stream, ArmatureAnimation animation)
     {
         stream.WriteRiffId("ANIM");
         stream.WriteChunk(() =>
@@ -142,7 +142,7 @@ public class VOXAExporter : Exporter
     }
 
     // MATP (Material Palette)
-    private static void _writeMaterialPalette(BraraTro stream, MaterialPalette materialPalette)
+    private static void _writeMaterialPalette(BinaryStream stream, MaterialPalette materialPalette)
     {
         stream.WriteRiffId("MATP");
         stream.WriteChunk(() => stream.WriteInt32(materialPalette.Materials.Count), () =>
@@ -164,7 +164,7 @@ public class VOXAExporter : Exporter
     }
 
     // XYZM (Voxel Model)
-    private static void _writeModel(BraraTro stream, VOXAModel model)
+    private static void _writeModel(BinaryStream stream, VOXAModel model)
     {
         stream.WriteRiffId("XYZM");
         stream.WriteChunk(() => stream.WriteInt32(model.Meshes.Count), () =>

@@ -14,7 +14,7 @@ public class VOXAImporter : Importer
 
     protected override void Import(string filePath, ImportOptions options)
     {
-        var stream = new BraraTro(File.ReadAllBytes(filePath));
+        var stream = new BinaryStream(File.ReadAllBytes(filePath));
 
         InvokeProgress(1, "Importing header...");
         // Stops importing if the magic id does not match. The version is read only after this
@@ -42,7 +42,7 @@ public class VOXAImporter : Importer
         InvokeError("Not a valid VOXA format");
     }
 
-    private void _readMainChunk(BraraTro stream, string riffId)
+    private void _readMainChunk(BinaryStream stream, string riffId)
     {
         // Reports an error but keeps reading the chunk anyway.
         if (riffId != "MAIN")
@@ -63,7 +63,7 @@ public class VOXAImporter : Importer
     }
     
     // ARMA (Armature)
-    private Armature _readArmature(BraraTro stream)
+    private Armature _readArmature(BinaryStream stream)
     {
         Armature armature = new();
         stream.ReadChunk((_, riffId) =>
@@ -80,7 +80,7 @@ public class VOXAImporter : Importer
         });
         return armature;
     }
-    private void _readBone(BraraTro stream, Armature armature)
+    private void _readBone(BinaryStream stream, Armature armature)
     {
         int id = stream.ReadInt32();
         int parentId = stream.ReadInt32();
@@ -96,16 +96,16 @@ public class VOXAImporter : Importer
         };
         armature.Bones[id] = bone;
     }
-    private static Vector3 _readVector3(BraraTro stream)
+    private static Vector3 _readVector3(BinaryStream stream)
     {
         return new Vector3(stream.ReadFloat32(), stream.ReadFloat32(), stream.ReadFloat32());
     }
-    private static Color _readColor(BraraTro stream)
+    private static Color _readColor(BinaryStream stream)
     {
         // Four bytes in stream order, passed straight to the Color constructor.
         return new Color(stream.ReadUint8(), stream.ReadUint8(), stream.ReadUint8(), stream.ReadUint8());
     }
-    private void _readAnimation(BraraTro stream, Armature armature)
+    private void _readAnimation(BinaryStream stream, Armature armature)
     {
         int id = stream.ReadInt32();
         string name = stream.ReadString();
@@ -181,7 +181,7 @@ public class VOXAImporter : Importer
     }
     
     // MATP (Material Palette)
-    private void _readMaterialPalette(BraraTro stream, MaterialPalette materialPalette)
+    private void _readMaterialPalette(BinaryStream stream, MaterialPalette materialPalette)
     {
         stream.ReadChunk((_, riffId) =>
         {
@@ -193,7 +193,7 @@ public class VOXAImporter : Importer
                 stream.ReadChunk((_, _) => _readMaterial(stream, materialPalette));
         });
     }
-    private void _readMaterial(BraraTro stream, MaterialPalette materialPalette)
+    private void _readMaterial(BinaryStream stream, MaterialPalette materialPalette)
     {
         int id = stream.ReadInt32();
         Material material = new(_readColor(stream));
@@ -215,7 +215,7 @@ public class VOXAImporter : Importer
     }
 
     // XYZM (Voxel Model)
-    private void _readModel(BraraTro stream, Armature armature, MaterialPalette materialPalette)
+    private void _readModel(BinaryStream stream, Armature armature, MaterialPalette materialPalette)
     {
         stream.ReadChunk((_, riffId) =>
         {

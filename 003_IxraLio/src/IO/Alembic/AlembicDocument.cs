@@ -60,7 +60,7 @@ namespace IxraLio.IO.Alembic
         /// </summary>
         /// <param name="stream">The stream to read the alembic data from</param>
         /// <returns>A document instance, null if the document could not be read</returns>
-        public static AlembicDocument Load(BraraTro stream)
+        public static AlembicDocument Load(BinaryStream stream)
         {
             // A null archive leads to a null result. Structural and version errors throw
             // FormatException instead.
@@ -142,7 +142,7 @@ namespace IxraLio.IO.Alembic
         {
             OgawaData data = ogawa.Root.GetChild<OgawaData>(4);
 
-            BraraTro stream = data.ToStream();
+            BinaryStream stream = data.ToStream();
             while (stream.Position < stream.ByteLength)
             {
                 uint maxSample = stream.ReadUint32();
@@ -193,7 +193,7 @@ namespace IxraLio.IO.Alembic
             // writer skips entry 0 for the same reason.
             document.IndexedMetadata.Add(new Dictionary<string, string>());
 
-            BraraTro stream = ogawa.Root.GetChild<OgawaData>(5).ToStream();
+            BinaryStream stream = ogawa.Root.GetChild<OgawaData>(5).ToStream();
 
             // The indexed metadata buffer is rejected when it is larger than 0xFFFF bytes.
             if (stream.ByteLength > 0xFFFF)
@@ -227,7 +227,7 @@ namespace IxraLio.IO.Alembic
             OgawaData childData = objectGroupNode.Last<OgawaData>();
             if (childData != null)
             {
-                BraraTro stream = childData.ToStream();
+                BinaryStream stream = childData.ToStream();
                 if (stream.ByteLength > 32)
                 {
                     // The last 32 bytes of the header data are two 16-byte blocks that are read
@@ -282,7 +282,7 @@ namespace IxraLio.IO.Alembic
 
             List<PropertyHeader> headers = new List<PropertyHeader>();
 
-            BraraTro headerData = parent.GetChild<OgawaData>(parent.NumChildren - 1).ToStream();
+            BinaryStream headerData = parent.GetChild<OgawaData>(parent.NumChildren - 1).ToStream();
             while (headerData.Position < headerData.ByteLength)
             {
                 PropertyHeader propertyHeader = new PropertyHeader();
@@ -394,21 +394,21 @@ namespace IxraLio.IO.Alembic
             }
         }
 
-        private static ulong _remainingBytes(BraraTro stream)
+        private static ulong _remainingBytes(BinaryStream stream)
         {
             // This returns 0 when the position is at or past the end, so callers never see a
             // negative count.
             return stream.Position < stream.ByteLength ? (ulong)(stream.ByteLength - stream.Position) : 0;
         }
 
-        private static byte[] _readBytesWithinStream(BraraTro stream, uint length)
+        private static byte[] _readBytesWithinStream(BinaryStream stream, uint length)
         {
             if (length > _remainingBytes(stream))
                 throw new FormatException("Read invalid: Length exceeds the available data");
             return stream.ReadBytes(length);
         }
 
-        private static uint _readUint32WithHint(BraraTro stream, uint hint)
+        private static uint _readUint32WithHint(BinaryStream stream, uint hint)
         {
             switch (hint)
             {
@@ -591,7 +591,7 @@ namespace IxraLio.IO.Alembic
             return output;
         }
 
-        public void Write(BraraTro stream)
+        public void Write(BinaryStream stream)
         {
             Write().Write(stream);
         }
@@ -628,7 +628,7 @@ namespace IxraLio.IO.Alembic
 
         private OgawaData _writeIndexedMetadata()
         {
-            BraraTro stream = new BraraTro();
+            BinaryStream stream = new BinaryStream();
 
             // Entry 0 is the implicit empty entry that Load adds, so it is not written.
             for (int i = 1; i < IndexedMetadata.Count; i++)
@@ -638,7 +638,7 @@ namespace IxraLio.IO.Alembic
             return new OgawaData((uint)data.Length, data);
         }
 
-        private void _writeMetadataWithLength(BraraTro stream, Dictionary<string, string> metadata)
+        private void _writeMetadataWithLength(BinaryStream stream, Dictionary<string, string> metadata)
         {
             string metadataString = _buildMetadataText(metadata);
             stream.WriteUint8((byte)metadataString.Length);
@@ -647,7 +647,7 @@ namespace IxraLio.IO.Alembic
 
         private OgawaData _writeTimeSamples()
         {
-            BraraTro stream = new BraraTro();
+            BinaryStream stream = new BinaryStream();
             for (int i = 0; i < TimeSamples.Count; i++)
             {
                 // MaxSamples and TimeSamples are parallel lists, and each index writes one record.
@@ -676,7 +676,7 @@ namespace IxraLio.IO.Alembic
             for (int i = 0; i < group.ChildHeaders.Count; i++)
                 nodes[i + 1] = _writeObjectGroup(group.Children[i]);
 
-            BraraTro stream = new BraraTro();
+            BinaryStream stream = new BinaryStream();
             foreach ((string name, Metadata metadata) in group.ChildHeaders)
             {
                 stream.WriteUint32((uint)name.Length);
@@ -710,7 +710,7 @@ namespace IxraLio.IO.Alembic
         private OgawaGroup _writeCompoundProperty(Compound compound)
         {
             OgawaNode[] nodes = new OgawaNode[compound.Properties.Count + 1];
-            BraraTro headerStream = new BraraTro();
+            BinaryStream headerStream = new BinaryStream();
 
             foreach (Property property in compound.Properties)
             {
@@ -811,7 +811,7 @@ namespace IxraLio.IO.Alembic
             return new OgawaGroup(nodes);
         }
 
-        private static void _writeUint32WithHint(BraraTro stream, uint hint, uint value)
+        private static void _writeUint32WithHint(BinaryStream stream, uint hint, uint value)
         {
             switch (hint)
             {

@@ -57,7 +57,7 @@ namespace IxraLio.IO.Fbx {
             return node;
         }
 
-        public void WriteAscii(BraraTro stream) {
+        public void WriteAscii(BinaryStream stream) {
             int majorVersion = Version / 1000;
             int minorVersion = (Version % 1000) / 100;
 
@@ -70,7 +70,7 @@ namespace IxraLio.IO.Fbx {
                 _writeNodeAscii(stream, "", child);
         }
 
-        private void _writeNodeAscii(BraraTro stream, string indent, FbxNode node) {
+        private void _writeNodeAscii(BinaryStream stream, string indent, FbxNode node) {
             stream.WriteChars($"{indent}{node.Name}: ");
 
             for(int i = 0; i < node.Properties.Count; i++) {
@@ -92,7 +92,7 @@ namespace IxraLio.IO.Fbx {
             stream.WriteChars("\n");
         }
 
-        private void _writePropertyAscii(BraraTro stream, string indent, object property) {
+        private void _writePropertyAscii(BinaryStream stream, string indent, object property) {
             if(property is short sh) { stream.WriteChars($"{sh}"); return; }
             if(property is bool b) { stream.WriteChars($"{(b ? 1 : 0)}"); return; }
             if(property is int i) { stream.WriteChars($"{i}"); return; }
@@ -111,7 +111,7 @@ namespace IxraLio.IO.Fbx {
             Console.WriteLine($"unknown property type {property.GetType()}");
         }
 
-        public void WriteBinary(BraraTro stream) {
+        public void WriteBinary(BinaryStream stream) {
             stream.WriteChars("Kaydara FBX Binary  \x00\x1A\x00");
             stream.WriteUint32((uint) Version);
 
@@ -120,11 +120,11 @@ namespace IxraLio.IO.Fbx {
             _writeNullRecord(stream);
         }
 
-        private void _writeNullRecord(BraraTro stream) {
+        private void _writeNullRecord(BinaryStream stream) {
             stream.WriteBytes(Version >= LongOffsetsVersion ? NullRecord75 : NullRecord);
         }
 
-        private void _writeNodeBinary(BraraTro stream, FbxNode node) {
+        private void _writeNodeBinary(BinaryStream stream, FbxNode node) {
             long startOffset = stream.Position;
 
             _writeLengthBinary(stream, 0); // reset it later
@@ -156,7 +156,7 @@ namespace IxraLio.IO.Fbx {
             stream.Seek(newStart);
         }
 
-        private void _writeLengthBinary(BraraTro stream, ulong value) {
+        private void _writeLengthBinary(BinaryStream stream, ulong value) {
             if(Version >= LongOffsetsVersion) {
                 stream.WriteUint64(value);
             } else {
@@ -164,7 +164,7 @@ namespace IxraLio.IO.Fbx {
             }
         }
 
-        private void _writePropertyBinary(BraraTro stream, object property) {
+        private void _writePropertyBinary(BinaryStream stream, object property) {
             if(property is short sh) { stream.WriteUint8((byte) 'Y'); stream.WriteInt16(sh); return; }
             if(property is bool b) { stream.WriteUint8((byte) 'C'); stream.WriteUint8((byte) (b ? 1 : 0)); return; }
             if(property is int i) { stream.WriteUint8((byte) 'I'); stream.WriteInt32(i); return; }
@@ -226,7 +226,7 @@ namespace IxraLio.IO.Fbx {
             Console.WriteLine($"unknown property type {property.GetType()}");
         }
 
-        public static FbxDocument? Load(BraraTro stream) {
+        public static FbxDocument? Load(BinaryStream stream) {
             char prefix = (char) stream.ReadUint8();
             return prefix switch {
                 ';' => _loadAscii(stream),
@@ -235,11 +235,11 @@ namespace IxraLio.IO.Fbx {
             };
         }
 
-        private static FbxDocument? _loadAscii(BraraTro stream) {
+        private static FbxDocument? _loadAscii(BinaryStream stream) {
             return null;
         }
 
-        private static FbxDocument? _loadBinary(BraraTro stream) {
+        private static FbxDocument? _loadBinary(BinaryStream stream) {
             byte[] magicBytes = stream.ReadBytes("aydara FBX Binary  \x00\x1A\x00".Length);
             string magic = Encoding.UTF8.GetString(magicBytes);
             if(magic != "aydara FBX Binary  \x00\x1A\x00")
@@ -254,7 +254,7 @@ namespace IxraLio.IO.Fbx {
             return doc;
         }
 
-        private static FbxNode? _readNodeBinary(BraraTro stream, FbxDocument document, string depth = "") {
+        private static FbxNode? _readNodeBinary(BinaryStream stream, FbxDocument document, string depth = "") {
             int nullRecordLength = document.Version >= LongOffsetsVersion ? NullRecord75.Length : NullRecord.Length;
 
             ulong endOffset = _readLengthBinary(stream, document.Version);
@@ -307,21 +307,21 @@ namespace IxraLio.IO.Fbx {
             return node;
         }
 
-        private static ulong _readLengthBinary(BraraTro stream, int version) {
+        private static ulong _readLengthBinary(BinaryStream stream, int version) {
             return version < LongOffsetsVersion ? stream.ReadUint32() : stream.ReadUint64();
         }
 
         // Array properties with encoding 1 hold their elements zlib-compressed in the next comp bytes.
-        private static BraraTro _arrayData(BraraTro stream, uint encoding, uint comp) {
+        private static BinaryStream _arrayData(BinaryStream stream, uint encoding, uint comp) {
             if(encoding != 1)
                 return stream;
             using var inflated = new MemoryStream();
             using(var zlib = new System.IO.Compression.ZLibStream(new MemoryStream(stream.ReadBytes((int)comp)), System.IO.Compression.CompressionMode.Decompress))
                 zlib.CopyTo(inflated);
-            return new BraraTro(inflated.ToArray());
+            return new BinaryStream(inflated.ToArray());
         }
 
-        private static object? _readPropertyBinary(BraraTro stream) {
+        private static object? _readPropertyBinary(BinaryStream stream) {
             char type = (char) stream.ReadUint8();
             switch(type) {
                 case 'Y': return stream.ReadInt16();
@@ -346,7 +346,7 @@ namespace IxraLio.IO.Fbx {
                     uint arrayLength = stream.ReadUint32();
                     uint encoding = stream.ReadUint32();
                     uint comp = stream.ReadUint32();
-                    BraraTro data = _arrayData(stream, encoding, comp);
+                    BinaryStream data = _arrayData(stream, encoding, comp);
 
                     bool[] arr = new bool[arrayLength];
                     for(int i = 0; i < arr.Length; i++)
@@ -357,7 +357,7 @@ namespace IxraLio.IO.Fbx {
                     uint arrayLength = stream.ReadUint32();
                     uint encoding = stream.ReadUint32();
                     uint comp = stream.ReadUint32();
-                    BraraTro data = _arrayData(stream, encoding, comp);
+                    BinaryStream data = _arrayData(stream, encoding, comp);
 
                     int[] arr = new int[arrayLength];
                     for(int i = 0; i < arr.Length; i++)
@@ -368,7 +368,7 @@ namespace IxraLio.IO.Fbx {
                     uint arrayLength = stream.ReadUint32();
                     uint encoding = stream.ReadUint32();
                     uint comp = stream.ReadUint32();
-                    BraraTro data = _arrayData(stream, encoding, comp);
+                    BinaryStream data = _arrayData(stream, encoding, comp);
 
                     long[] arr = new long[arrayLength];
                     for(int i = 0; i < arr.Length; i++)
@@ -379,7 +379,7 @@ namespace IxraLio.IO.Fbx {
                     uint arrayLength = stream.ReadUint32();
                     uint encoding = stream.ReadUint32();
                     uint comp = stream.ReadUint32();
-                    BraraTro data = _arrayData(stream, encoding, comp);
+                    BinaryStream data = _arrayData(stream, encoding, comp);
 
                     float[] arr = new float[arrayLength];
                     for(int i = 0; i < arr.Length; i++)
@@ -390,7 +390,7 @@ namespace IxraLio.IO.Fbx {
                     uint arrayLength = stream.ReadUint32();
                     uint encoding = stream.ReadUint32();
                     uint comp = stream.ReadUint32();
-                    BraraTro data = _arrayData(stream, encoding, comp);
+                    BinaryStream data = _arrayData(stream, encoding, comp);
 
                     double[] arr = new double[arrayLength];
                     for(int i = 0; i < arr.Length; i++)

@@ -67,7 +67,7 @@ public class GLTFDocument : GLTFProperty
         return writer.ToString();
     }
 
-    public void WriteAscii(BraraTro stream)
+    public void WriteAscii(BinaryStream stream)
     {
         var serializer = JsonSerializer.CreateDefault(new JsonSerializerSettings { Formatting = Formatting.Indented });
 
@@ -78,7 +78,7 @@ public class GLTFDocument : GLTFProperty
         stream.WriteChars(writer.ToString());
     }
 
-    public void WriteBinary(BraraTro stream)
+    public void WriteBinary(BinaryStream stream)
     {
         // Write GLB header
         stream.WriteChars("glTF");
@@ -132,7 +132,7 @@ public class GLTFDocument : GLTFProperty
         for (int i = 0; i < binaries.Length; i++) Buffers[i].Uri = binaries[i];
     }
 
-    public static GLTFDocument? Load(BraraTro stream)
+    public static GLTFDocument? Load(BinaryStream stream)
     {
         var serializer = JsonSerializer.CreateDefault(new JsonSerializerSettings { Formatting = Formatting.Indented });
 

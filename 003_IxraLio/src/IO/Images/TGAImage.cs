@@ -62,8 +62,8 @@ public class TGAImage : Image
 		public byte[] Data;
 	}
 	
-	public static TGAImage Load(string filePath, Endian endian = Endian.Little) => Load(new BraraTro(File.ReadAllBytes(filePath), endian));
-    public static TGAImage Load(BraraTro stream)
+	public static TGAImage Load(string filePath, Endian endian = Endian.Little) => Load(new BinaryStream(File.ReadAllBytes(filePath), endian));
+    public static TGAImage Load(BinaryStream stream)
     {
 	    TGAImage image = new TGAImage();
 	    byte IDLength = stream.ReadUint8();

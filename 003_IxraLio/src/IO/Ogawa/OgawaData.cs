@@ -14,7 +14,7 @@ namespace IxraLio.IO.Ogawa
         }
         public ulong ByteLength { get; }
         public byte[] Data { get; }
-        public BraraTro ToStream()
+        public BinaryStream ToStream()
         {
             return new(Data, Endian.Little);
         }

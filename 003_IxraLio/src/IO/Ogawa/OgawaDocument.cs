@@ -11,7 +11,7 @@ namespace IxraLio.IO.Ogawa
         }
         public int Version { get; }
         public OgawaGroup Root { get; }
-        public void Write(BraraTro stream)
+        public void Write(BinaryStream stream)
         {
             stream.WriteChars("Ogawa");
             stream.WriteUint8(0xff);
@@ -29,7 +29,7 @@ namespace IxraLio.IO.Ogawa
                 OgawaGroup.WriteOffsetAndType(stream, offset.Value.Item2, offset.Key is OgawaData);
             }
         }
-        private void _writeNodeRecursive(BraraTro stream, OgawaNode node, Dictionary<OgawaNode, (long, ulong)> nodeOffsets)
+        private void _writeNodeRecursive(BinaryStream stream, OgawaNode node, Dictionary<OgawaNode, (long, ulong)> nodeOffsets)
         {
             switch (node)
             {
@@ -67,7 +67,7 @@ namespace IxraLio.IO.Ogawa
                 }
             }
         }
-        public static OgawaDocument? Load(BraraTro stream)
+        public static OgawaDocument? Load(BinaryStream stream)
         {
             string header = stream.ReadStringUtf8(5);
             if (header != "Ogawa") return null;

@@ -12,10 +12,10 @@ namespace IxraLio.IO.Ogawa
             NumChildren = (ulong)children.Length;
             Children = children;
         }
-        public OgawaGroup(BraraTro stream) : this(stream, new HashSet<long>())
+        public OgawaGroup(BinaryStream stream) : this(stream, new HashSet<long>())
         {
         }
-        private OgawaGroup(BraraTro stream, HashSet<long> ancestors)
+        private OgawaGroup(BinaryStream stream, HashSet<long> ancestors)
         {
             RuntimeHelpers.EnsureSufficientExecutionStack();
             long length = (long)stream.ByteLength;
@@ -79,14 +79,14 @@ namespace IxraLio.IO.Ogawa
         public T GetChild<T>(int index) where T : OgawaNode => (T)Children[index];
         public T GetChild<T>(ulong index) where T : OgawaNode => (T)Children[index];
 
-        public static (ulong, bool) ReadOffsetAndType(BraraTro stream)
+        public static (ulong, bool) ReadOffsetAndType(BinaryStream stream)
         {
             ulong offsetAndType = stream.ReadUint64();
             bool isData = ((offsetAndType >> 63) & 1) == 1;
             return (offsetAndType & OffsetBitMask, isData);
         }
 
-        public static void WriteOffsetAndType(BraraTro stream, ulong offset, bool isData)
+        public static void WriteOffsetAndType(BinaryStream stream, ulong offset, bool isData)
         {
             stream.WriteUint64(isData ? (OffsetBitMask + 1) | offset : offset);
         }

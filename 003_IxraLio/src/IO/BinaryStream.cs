@@ -8,11 +8,11 @@ namespace IxraLio.IO;
 /// Wraps a MemoryStream for reading and writing; the byte order is fixed at construction and
 /// applies to every multi-byte value.
 /// </summary>
-public class BraraTro
+public class BinaryStream
 {
     public readonly Endian Endian;
 
-    public BraraTro(int initialSize = 512, Endian endian = Endian.Little)
+    public BinaryStream(int initialSize = 512, Endian endian = Endian.Little)
     {
         Endian = endian;
         InternalBuffer = new MemoryStream(initialSize);
@@ -21,7 +21,7 @@ public class BraraTro
     /// <summary>
     /// The stream wraps the given array, so writes cannot grow it past the array's length.
     /// </summary>
-    public BraraTro(byte[] data, Endian endian = Endian.Little)
+    public BinaryStream(byte[] data, Endian endian = Endian.Little)
     {
         Endian = endian;
         InternalBuffer = new MemoryStream(data, 0, data.Length, true, true);
