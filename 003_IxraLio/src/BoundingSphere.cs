@@ -111,10 +111,7 @@ public class BoundingSphere: Bounding
         // Containment is judged from the box corner farthest from the center.
         if (FarthestCornerDistanceSquared(aabb.Min, aabb.Max) <= RadiusSquared)
         {
-            if ((Center - aabb.Max).LengthSquared <= RadiusSquared)
-            {
-                return ContainmentType.Contains;
-            }
+            return ContainmentType.Contains;
         }
 
         // If the box's closest point to the center lies within the radius, the box and sphere
@@ -132,10 +129,7 @@ public class BoundingSphere: Bounding
         // Integer corners are converted to vectors before the same test as the float box.
         if (FarthestCornerDistanceSquared(aabb.Min.ToVector(), aabb.Max.ToVector()) <= RadiusSquared)
         {
-            if ((Center - aabb.Max.ToVector()).LengthSquared <= RadiusSquared)
-            {
-                return ContainmentType.Contains;
-            }
+            return ContainmentType.Contains;
         }
 
         if ((Center - aabb.ClosestPoint(Center)).LengthSquared <= RadiusSquared)
