@@ -173,25 +173,34 @@ public class CollectionsAndIOTests
         };
         bounds.Data.Add(new double[] { 0, 0, 0, 1, 1, 1 });
         bounds.Data.Add(new double[] { 0, 0, 0, 2, 3, 4 });
-        var visible = new ScalarProperty(new PropertyHeader("visible", PropertyType.Scalar,
+        var visible = new ScalarProperty(new PropertyHeader("sichtbär", PropertyType.Scalar,
             new Metadata(new Dictionary<string, string> { ["interpretation"] = "flag" }),
             new DataTypeWithExtent(DataType.Boolean, 1), 0))
         {
             NextSampleIndex = 1
         };
         visible.Data.Add(new[] { true });
+        // A one-string property with empty inline metadata, and a half-float one.
+        var label = new ScalarProperty(new PropertyHeader("label", PropertyType.Scalar, new Metadata(new Dictionary<string, string>()),
+            new DataTypeWithExtent(DataType.String, 1), 0)) { NextSampleIndex = 1 };
+        label.Data.Add("Tentakel");
+        var weight = new ScalarProperty(new PropertyHeader("weight", PropertyType.Scalar, new Metadata(0),
+            new DataTypeWithExtent(DataType.Float16, 2), 0)) { NextSampleIndex = 1 };
+        weight.Data.Add(new[] { (Half)0.5f, (Half)(-2f) });
         // Like the exporter's compounds, this one clears IsScalarLike so the writer marks it a compound.
         var geometry = new CompoundProperty(new PropertyHeader(".geom", new Metadata(0)) { IsScalarLike = false });
         geometry.Properties.Add(bounds);
         geometry.Properties.Add(visible);
+        geometry.Properties.Add(label);
+        geometry.Properties.Add(weight);
         mesh.Properties.Add(geometry);
 
         var root = new ObjectGroup();
-        root.ChildHeaders.Add(("mesh", new Metadata(new Dictionary<string, string> { ["schema"] = "AbcGeom_PolyMesh_v1" })));
+        root.ChildHeaders.Add(("mèsh", new Metadata(new Dictionary<string, string> { ["schema"] = "AbcGeom_PolyMesh_v1" })));
         root.Children.Add(mesh);
 
         var document = new AlembicDocument(10709, root);
-        document.Metadata["_ai_Application"] = "test";
+        document.Metadata["_ai_Application"] = "tést";
         document.IndexedMetadata.Add(new Dictionary<string, string>());
         document.IndexedMetadata.Add(new Dictionary<string, string> { ["interpretation"] = "box" });
         document.TimeSamples.Add(new TimeSampling());
@@ -204,11 +213,11 @@ public class CollectionsAndIOTests
         var loaded = AlembicDocument.Load(new BinaryStream(stream.WrittenBuffer.ToArray()));
 
         Assert.Equal(10709, loaded.Version);
-        Assert.Equal("test", loaded.Metadata["_ai_Application"]);
+        Assert.Equal("tést", loaded.Metadata["_ai_Application"]);
         Assert.Equal(1.0 / 24, loaded.TimeSamples[1].Type.TimePerCycle);
         Assert.Equal(new uint[] { 1, 2 }, loaded.MaxSamples);
         var (name, metadata) = Assert.Single(loaded.Objects.ChildHeaders);
-        Assert.Equal("mesh", name);
+        Assert.Equal("mèsh", name);
         Assert.Equal("AbcGeom_PolyMesh_v1", metadata.GetMetadata(loaded)["schema"]);
 
         var loadedGeometry = Assert.IsType<CompoundProperty>(Assert.Single(loaded.Objects.Children[0].Properties));
@@ -222,6 +231,9 @@ public class CollectionsAndIOTests
         var loadedVisible = Assert.IsType<ScalarProperty>(loadedGeometry.Properties[1]);
         Assert.Equal(new[] { true }, loadedVisible.Data[0]);
         Assert.Equal("flag", loadedVisible.Header.Metadata.GetMetadata(loaded)["interpretation"]);
+        Assert.Equal("sichtbär", loadedVisible.Header.Name);
+        Assert.Equal("Tentakel", Assert.IsType<ScalarProperty>(loadedGeometry.Properties[2]).Data[0]);
+        Assert.Equal(new[] { (Half)0.5f, (Half)(-2f) }, Assert.IsType<ScalarProperty>(loadedGeometry.Properties[3]).Data[0]);
     }
 
     [Fact]

@@ -3,6 +3,7 @@ using IxraLio.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text;
 
 namespace IxraLio.IO.Alembic
@@ -176,12 +177,14 @@ namespace IxraLio.IO.Alembic
         {
             Dictionary<string, string> parsedData = new Dictionary<string, string>();
 
-            foreach (string entry in metadata.Split(';'))
+            // Empty text and empty entries give no pairs, and an entry without '=' is skipped.
+            foreach (string entry in metadata.Split(';', StringSplitOptions.RemoveEmptyEntries))
             {
                 // The limit of 2 keeps any '=' characters inside the value.
                 string[] keyAndValue = entry.Split('=', 2);
                 // When a key appears more than once, the last value wins.
-                parsedData[keyAndValue[0]] = keyAndValue[1];
+                if (keyAndValue.Length == 2)
+                    parsedData[keyAndValue[0]] = keyAndValue[1];
             }
 
             return parsedData;
@@ -517,7 +520,8 @@ namespace IxraLio.IO.Alembic
                 case DataType.Float16:
                     {
                         Half[] halfs = new Half[elements];
-                        Buffer.BlockCopy(sampleNode.Data, 16, halfs, 0, halfs.Length * 2);
+                        // Half is no primitive type, so Buffer.BlockCopy refuses it.
+                        MemoryMarshal.Cast<byte, Half>(sampleNode.Data.AsSpan(16, halfs.Length * 2)).CopyTo(halfs);
                         return halfs;
                     }
                 case DataType.Float32:
@@ -534,16 +538,16 @@ namespace IxraLio.IO.Alembic
                     }
                 case DataType.String:
                     {
-                        byte[] bytes = new byte[elements];
+                        // A string's extent counts strings, not bytes, so the whole sample is text.
+                        byte[] bytes = new byte[sampleNode.Data.Length - 16];
                         Array.Copy(sampleNode.Data, 16, bytes, 0, bytes.Length);
                         return Encoding.UTF8.GetString(bytes);
                     }
                 case DataType.WString:
                     {
-                        byte[] bytes = new byte[elements];
+                        byte[] bytes = new byte[sampleNode.Data.Length - 16];
                         Array.Copy(sampleNode.Data, 16, bytes, 0, bytes.Length);
-                        // For WString, the element count is a byte count that is decoded as
-                        // UTF-32.
+                        // Like String, the whole sample is text, decoded as UTF-32.
                         return Encoding.UTF32.GetString(bytes);
                     }
                 default: throw new ArgumentOutOfRangeException();
@@ -617,8 +621,8 @@ namespace IxraLio.IO.Alembic
 
         private OgawaData _writeMetadata()
         {
-            string metadataString = _buildMetadataText(Metadata);
-            return new OgawaData((uint)metadataString.Length, Encoding.UTF8.GetBytes(metadataString));
+            byte[] metadataBytes = Encoding.UTF8.GetBytes(_buildMetadataText(Metadata));
+            return new OgawaData((uint)metadataBytes.Length, metadataBytes);
         }
 
         private string _buildMetadataText(Dictionary<string, string> metadata)
@@ -641,7 +645,7 @@ namespace IxraLio.IO.Alembic
         private void _writeMetadataWithLength(BinaryStream stream, Dictionary<string, string> metadata)
         {
             string metadataString = _buildMetadataText(metadata);
-            stream.WriteUint8((byte)metadataString.Length);
+            stream.WriteUint8((byte)Encoding.UTF8.GetByteCount(metadataString));
             stream.WriteChars(metadataString);
         }
 
@@ -679,7 +683,7 @@ namespace IxraLio.IO.Alembic
             BinaryStream stream = new BinaryStream();
             foreach ((string name, Metadata metadata) in group.ChildHeaders)
             {
-                stream.WriteUint32((uint)name.Length);
+                stream.WriteUint32((uint)Encoding.UTF8.GetByteCount(name));
                 stream.WriteBytes(Encoding.UTF8.GetBytes(name));
 
                 if (metadata.Data != null)
@@ -688,7 +692,7 @@ namespace IxraLio.IO.Alembic
                     // reader expects.
                     string metadataText = _buildMetadataText(metadata.Data);
                     stream.WriteUint8(255);
-                    stream.WriteUint32((uint)metadataText.Length);
+                    stream.WriteUint32((uint)Encoding.UTF8.GetByteCount(metadataText));
                     stream.WriteChars(metadataText);
                 }
                 else
@@ -754,10 +758,11 @@ namespace IxraLio.IO.Alembic
                 else
                     info |= ((uint)header.Metadata.IndexedMetadataRef.Value << 20) & 0b11111111 << 20;
 
-                // This length is the metadata text's character count, and it feeds the width
+                // This length is the metadata text's UTF-8 byte count, and it feeds the width
                 // choice.
-                int metadataLength = header.Metadata.Data != null ? _buildMetadataText(header.Metadata.Data).Length : 0;
-                uint maxInteger = MathExtensions.Max((uint)header.Name.Length, (uint)metadataLength, header.PropertyType != PropertyType.Compound ? header.NextSampleIndex : 0,
+                int metadataLength = header.Metadata.Data != null ? Encoding.UTF8.GetByteCount(_buildMetadataText(header.Metadata.Data)) : 0;
+                uint nameLength = (uint)Encoding.UTF8.GetByteCount(header.Name);
+                uint maxInteger = MathExtensions.Max(nameLength, (uint)metadataLength, header.PropertyType != PropertyType.Compound ? header.NextSampleIndex : 0,
                     header.PropertyType != PropertyType.Compound && ((info >> 9) & 1) == 1 ? header.FirstChangedIndex : 0, header.PropertyType != PropertyType.Compound && ((info >> 9) & 1) == 1 ? header.LastChangedIndex : 0,
                     header.PropertyType != PropertyType.Compound && header.TimeSamplingIndex != 0 ? header.TimeSamplingIndex : 0);
 
@@ -782,13 +787,13 @@ namespace IxraLio.IO.Alembic
                         _writeUint32WithHint(headerStream, nextSampleHint, header.TimeSamplingIndex);
                 }
 
-                _writeUint32WithHint(headerStream, nextSampleHint, (uint)header.Name.Length);
+                _writeUint32WithHint(headerStream, nextSampleHint, nameLength);
                 headerStream.WriteBytes(Encoding.UTF8.GetBytes(header.Name));
 
                 if (header.Metadata.Data != null)
                 {
                     string writtenMetadata = _buildMetadataText(header.Metadata.Data);
-                    _writeUint32WithHint(headerStream, nextSampleHint, (uint)writtenMetadata.Length);
+                    _writeUint32WithHint(headerStream, nextSampleHint, (uint)Encoding.UTF8.GetByteCount(writtenMetadata));
                     headerStream.WriteChars(writtenMetadata);
                 }
             }
@@ -928,7 +933,7 @@ namespace IxraLio.IO.Alembic
                     {
                         Half[] halfs = (Half[])data;
                         byte[] bytes = new byte[halfs.Length * 2 + 16];
-                        Buffer.BlockCopy(halfs, 0, bytes, 16, halfs.Length * 2);
+                        MemoryMarshal.AsBytes(halfs.AsSpan()).CopyTo(bytes.AsSpan(16));
                         return new OgawaData((uint)bytes.Length, bytes);
                     }
                 case DataType.Float32:
