@@ -202,6 +202,7 @@ public class MeshedExportGltfFbxTests
     private static FbxContent _readBinaryFbx(byte[] bytes)
     {
         var document = FbxDocument.Load(new BinaryStream(bytes))!;
+        Assert.Equal("AniVoxel", document.CreatorValue);
         var objects = document.Objects.Children;
         var geometry = objects.Single(n => n.Name == "Geometry");
         float[] doubles(FbxNode node, string child) => ((double[])node.FindNode<FbxNode>(child)!.Properties[0]).Select(d => (float)d).ToArray();

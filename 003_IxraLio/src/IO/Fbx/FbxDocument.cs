@@ -408,6 +408,7 @@ namespace IxraLio.IO.Fbx {
                 "CreationTimeStamp" => new FbxCreationTimeStampNode(),
                 "LayerElement" => new FbxLayerElementNode(),
                 "P" => new FbxPropertyNode("P"),
+                "Creator" => new FbxPropertyNode("Creator"),
                 _ => new FbxNode(name),
             };
         }
