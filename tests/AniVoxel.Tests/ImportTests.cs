@@ -169,7 +169,8 @@ public class ImportTests
     {
         var buffer = new byte[40];
         Buffer.BlockCopy(new[] { 0f, 1f / 24, 0, 0, 0, 1, 0, 0, MathF.Sqrt(0.5f), MathF.Sqrt(0.5f) }, 0, buffer, 0, 40);
-        // The Armature node above the joints is no joint, so the importer passes over its channel.
+        // The Armature node above the joints is no joint, so the importer passes over its channel. Both accessors
+        // share one buffer view, the values from byte 8 on.
         var json = $$"""
         {
           "asset": { "version": "2.0" },
@@ -180,10 +181,10 @@ public class ImportTests
           ],
           "skins": [ { "joints": [0, 1] } ],
           "buffers": [ { "uri": "{{GLTFBuffer.UriPrefix + Convert.ToBase64String(buffer)}}", "byteLength": 40 } ],
-          "bufferViews": [ { "buffer": 0, "byteLength": 8 }, { "buffer": 0, "byteOffset": 8, "byteLength": 32 } ],
+          "bufferViews": [ { "buffer": 0, "byteLength": 40 } ],
           "accessors": [
             { "bufferView": 0, "componentType": 5126, "type": "SCALAR", "count": 2 },
-            { "bufferView": 1, "componentType": 5126, "type": "VEC4", "count": 2 }
+            { "bufferView": 0, "byteOffset": 8, "componentType": 5126, "type": "VEC4", "count": 2 }
           ],
           "animations": [ {
             "name": "bend",

@@ -179,13 +179,13 @@ namespace AniVoxel.IO.GLTF
                     byte[] sourceInput = input.BufferView.Data;
                     byte[] sourceOutput = output.BufferView.Data;
                     float[] inputData = new float[input.Count];
-                    System.Buffer.BlockCopy(sourceInput, 0, inputData, 0, sourceInput.Length);
+                    System.Buffer.BlockCopy(sourceInput, input.ByteOffset, inputData, 0, inputData.Length * sizeof(float));
                     animation.FrameLength = Math.Max(animation.FrameLength, (int)Math.Ceiling(1f + inputData.DefaultIfEmpty(0f).Max() * animation.Fps));
                     switch (channel.Target.Path)
                     {
                         case GLTFAnimationChannelTargetPath.Translation:
                             float[] positionData = new float[output.Count * 3];
-                            System.Buffer.BlockCopy(sourceOutput, 0, positionData, 0, sourceOutput.Length);
+                            System.Buffer.BlockCopy(sourceOutput, output.ByteOffset, positionData, 0, positionData.Length * sizeof(float));
                             Vector3[] posValues = new Vector3[output.Count];
                             for (int i = 0; i < output.Count; i++)
                             {
@@ -206,7 +206,7 @@ namespace AniVoxel.IO.GLTF
                             break;
                         case GLTFAnimationChannelTargetPath.Rotation:
                             float[] rotationData = new float[output.Count * 4];
-                            System.Buffer.BlockCopy(sourceOutput, 0, rotationData, 0, sourceOutput.Length);
+                            System.Buffer.BlockCopy(sourceOutput, output.ByteOffset, rotationData, 0, rotationData.Length * sizeof(float));
                             var origin = channel.Target.Node.Rotation ?? Quaternion.Identity;
                             var rotValues = new Vector3[output.Count];
                             for (int i = 0; i < output.Count; i++)
