@@ -158,7 +158,7 @@ public class MeshedExportGltfFbxTests
             var indices = MemoryMarshal.Cast<byte, int>(primitive.Indices.BufferView!.Data).ToArray();
             _assertCounterClockwise(floats(GLTFMeshAttribute.Position), floats(GLTFMeshAttribute.Normal), indices.Chunk(3));
             _assertFaceColours(floats(GLTFMeshAttribute.Position), floats(GLTFMeshAttribute.Normal), floats(GLTFMeshAttribute.TexCoord0),
-                png(images.Single(i => i.Name == name + "_diffuse")), false, voxels);
+                png(document.Materials.Single().PBRMetallicRoughness!.BaseColorTexture!.Texture.Source), false, voxels);
         }
     }
 

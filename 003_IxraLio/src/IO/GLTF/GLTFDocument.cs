@@ -229,6 +229,12 @@ public class GLTFDocument : GLTFProperty
 
             if (material.OcclusionTexture != null)
                 material.OcclusionTexture.Document = this;
+
+            if (material.PBRMetallicRoughness?.BaseColorTexture != null)
+                material.PBRMetallicRoughness.BaseColorTexture.Document = this;
+
+            if (material.PBRMetallicRoughness?.MetallicRoughnessTexture != null)
+                material.PBRMetallicRoughness.MetallicRoughnessTexture.Document = this;
         }
 
         foreach (var mesh in Meshes)
