@@ -80,8 +80,12 @@ public class FileBrowserGUI
         catch
         {
             // A folder that can't be listed falls back to the working directory; if that fails
-            // too, the recursion never ends.
-            _updateCurrentPath(new DirectoryInfo(Directory.GetCurrentDirectory()));
+            // too, the list stays empty.
+            var workingDirectory = new DirectoryInfo(Directory.GetCurrentDirectory());
+            if (workingDirectory.FullName != newPath.FullName)
+                _updateCurrentPath(workingDirectory);
+            else
+                _currentEntities = [];
         }
     }
 
@@ -118,8 +122,8 @@ public class FileBrowserGUI
         }
 
         // BeginPopupModal sets this false when the title-bar close button is used, which then
-        // counts as cancel.
-        var open = ImGui.IsPopupOpen(_modalId);
+        // counts as cancel; while the modal is not open it stays true and nothing is reported.
+        var open = true;
 
         if (ImGui.BeginPopupModal(_modalId, ref open,
                 ImGuiWindowFlags.NoSavedSettings | ImGuiWindowFlags.NoDocking))

@@ -1,3 +1,5 @@
+using AniVoxel.Examples;
+using AniVoxel.GUI;
 using IxraLio;
 using IxraLio.Cameras;
 using IxraLio.Editor;
@@ -167,7 +169,7 @@ public class EditorTests
     public class Display
     {
         [GuiTests.X64Fact]
-        public unsafe void ImGuiRenderer_RendersAWindowWithAnIcon()
+        public unsafe void ImGuiRenderer_RendersAWindowWithAnIcon_FileBrowserAndBoneTreeDrawCleanly()
         {
             var dir = Directory.CreateTempSubdirectory("anivoxel_imgui_").FullName;
             var root = new DirectoryInfo(AppContext.BaseDirectory);
@@ -183,14 +185,27 @@ public class EditorTests
             {
                 var vertices = 0;
                 var iconGlyph = false;
+                var reports = 0;
+                var paddings = (Before: System.Numerics.Vector2.Zero, After: System.Numerics.Vector2.Zero);
                 new ImGuiFrameGame((renderer, time) =>
                 {
+                    var state = new EditorState(time);
+                    state.Model = new Tentacle(state).Model;
                     renderer.BeforeLayout(time);
                     // A window with a size set is shown on its first frame.
                     ImGui.SetNextWindowSize(new System.Numerics.Vector2(200, 100));
                     ImGui.Begin("Editor test");
                     ImGui.TextUnformatted($"{Icons.Folder.Text()} assets");
                     ImGui.End();
+                    // Drawn before Show, the file browser reports nothing.
+                    new FileBrowserGUI([], [], FileBrowserType.OpenFile, ["voxa"], (_, _) => reports++, dir).Draw();
+                    // A collapsed bone node with children leaves the style as it found it.
+                    ImGui.Begin("Armature");
+                    ImGui.GetStateStorage().SetInt(ImGui.GetID($"{Icons.Crosshair.Text()} root##anivoxel_bone_treenode_1"), 0);
+                    ImGui.End();
+                    paddings.Before = ImGui.GetStyle().FramePadding;
+                    new BoneHierarchyGUI(state).Render();
+                    paddings.After = ImGui.GetStyle().FramePadding;
                     iconGlyph = ImGui.GetFont().FindGlyphNoFallback((ushort)Icons.Folder).NativePtr != null;
                     renderer.AfterLayout();
                     vertices = ImGui.GetDrawData().TotalVtxCount;
@@ -198,6 +213,8 @@ public class EditorTests
 
                 Assert.True(iconGlyph);
                 Assert.True(vertices > 0);
+                Assert.Equal(0, reports);
+                Assert.Equal(paddings.Before, paddings.After);
             }
             finally
             {

@@ -372,6 +372,9 @@ public class BoneHierarchyGUI {
             // all its children are laid out. If it ran earlier, a deleted child id in childBones
             // would still be looked up in Bones afterwards.
             boneOperationAction?.Redo(_state);
+        } else {
+            // A collapsed node pops the padding pushed for it as well.
+            ImGui.PopStyleVar();
         }
     }
 
