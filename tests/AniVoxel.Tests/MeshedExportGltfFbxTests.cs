@@ -202,7 +202,10 @@ public class MeshedExportGltfFbxTests
     private static FbxContent _readBinaryFbx(byte[] bytes)
     {
         var document = FbxDocument.Load(new BinaryStream(bytes))!;
+        // The header's typed nodes read back from the loaded file.
         Assert.Equal("AniVoxel", document.CreatorValue);
+        Assert.Equal(document.Version, (int)document.Header.Version.Properties[0]);
+        Assert.InRange(document.Header.CreationTimeStamp.MonthValue, 1, 12);
         var objects = document.Objects.Children;
         var geometry = objects.Single(n => n.Name == "Geometry");
         float[] doubles(FbxNode node, string child) => ((double[])node.FindNode<FbxNode>(child)!.Properties[0]).Select(d => (float)d).ToArray();

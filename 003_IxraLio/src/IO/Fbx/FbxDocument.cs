@@ -408,7 +408,8 @@ namespace IxraLio.IO.Fbx {
                 "CreationTimeStamp" => new FbxCreationTimeStampNode(),
                 "LayerElement" => new FbxLayerElementNode(),
                 "P" => new FbxPropertyNode("P"),
-                "Creator" => new FbxPropertyNode("Creator"),
+                "Creator" or "EncryptionType" or "FBXHeaderVersion" or "FBXVersion" or "Year" or "Month" or "Day" or "Hour"
+                    or "Minute" or "Second" or "Millisecond" => new FbxPropertyNode(name),
                 _ => new FbxNode(name),
             };
         }
