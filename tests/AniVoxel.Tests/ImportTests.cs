@@ -183,7 +183,8 @@ public class ImportTests
           "buffers": [ { "uri": "{{GLTFBuffer.UriPrefix + Convert.ToBase64String(buffer)}}", "byteLength": 40 } ],
           "bufferViews": [ { "buffer": 0, "byteLength": 40 } ],
           "accessors": [
-            { "bufferView": 0, "componentType": 5126, "type": "SCALAR", "count": 2 },
+            { "bufferView": 0, "componentType": 5126, "type": "SCALAR", "count": 2,
+              "sparse": { "count": 1, "indices": { "bufferView": 0, "componentType": 5125 }, "values": { "bufferView": 0 } } },
             { "bufferView": 0, "byteOffset": 8, "componentType": 5126, "type": "VEC4", "count": 2 }
           ],
           "animations": [ {
@@ -197,7 +198,10 @@ public class ImportTests
         }
         """;
 
-        var glb = _bytes(GLTFDocument.Load(new BinaryStream(Encoding.UTF8.GetBytes(json)))!.WriteBinary);
+        var document = GLTFDocument.Load(new BinaryStream(Encoding.UTF8.GetBytes(json)))!;
+        // A sparse accessor's parts resolve their buffer view in the loaded document.
+        Assert.Same(document.BufferViews[0], document.Accessors[0].Sparse!.Values.BufferView);
+        var glb = _bytes(document.WriteBinary);
         foreach (var (extension, data) in new[] { (".gltf", Encoding.UTF8.GetBytes(json)), (".glb", glb) })
         {
             var model = _import(new GLTFImporter(), extension, data, new GLTFImportOptions());

@@ -207,7 +207,16 @@ public class GLTFDocument : GLTFProperty
 
     private void _updateDocumentLinks()
     {
-        foreach (var accessor in Accessors) accessor.Document = this;
+        foreach (var accessor in Accessors)
+        {
+            accessor.Document = this;
+
+            if (accessor.Sparse != null)
+            {
+                accessor.Sparse.Indices.Document = this;
+                accessor.Sparse.Values.Document = this;
+            }
+        }
 
         foreach (var bufferView in BufferViews) bufferView.Document = this;
 
