@@ -683,8 +683,9 @@ namespace IxraLio.IO.Alembic
             BinaryStream stream = new BinaryStream();
             foreach ((string name, Metadata metadata) in group.ChildHeaders)
             {
-                stream.WriteUint32((uint)Encoding.UTF8.GetByteCount(name));
-                stream.WriteBytes(Encoding.UTF8.GetBytes(name));
+                byte[] nameBytes = Encoding.UTF8.GetBytes(name);
+                stream.WriteUint32((uint)nameBytes.Length);
+                stream.WriteBytes(nameBytes);
 
                 if (metadata.Data != null)
                 {
@@ -761,8 +762,8 @@ namespace IxraLio.IO.Alembic
                 // This length is the metadata text's UTF-8 byte count, and it feeds the width
                 // choice.
                 int metadataLength = header.Metadata.Data != null ? Encoding.UTF8.GetByteCount(_buildMetadataText(header.Metadata.Data)) : 0;
-                uint nameLength = (uint)Encoding.UTF8.GetByteCount(header.Name);
-                uint maxInteger = MathExtensions.Max(nameLength, (uint)metadataLength, header.PropertyType != PropertyType.Compound ? header.NextSampleIndex : 0,
+                byte[] nameBytes = Encoding.UTF8.GetBytes(header.Name);
+                uint maxInteger = MathExtensions.Max((uint)nameBytes.Length, (uint)metadataLength, header.PropertyType != PropertyType.Compound ? header.NextSampleIndex : 0,
                     header.PropertyType != PropertyType.Compound && ((info >> 9) & 1) == 1 ? header.FirstChangedIndex : 0, header.PropertyType != PropertyType.Compound && ((info >> 9) & 1) == 1 ? header.LastChangedIndex : 0,
                     header.PropertyType != PropertyType.Compound && header.TimeSamplingIndex != 0 ? header.TimeSamplingIndex : 0);
 
@@ -787,8 +788,8 @@ namespace IxraLio.IO.Alembic
                         _writeUint32WithHint(headerStream, nextSampleHint, header.TimeSamplingIndex);
                 }
 
-                _writeUint32WithHint(headerStream, nextSampleHint, nameLength);
-                headerStream.WriteBytes(Encoding.UTF8.GetBytes(header.Name));
+                _writeUint32WithHint(headerStream, nextSampleHint, (uint)nameBytes.Length);
+                headerStream.WriteBytes(nameBytes);
 
                 if (header.Metadata.Data != null)
                 {
